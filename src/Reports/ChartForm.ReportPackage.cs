@@ -1,0 +1,915 @@
+namespace Reports
+{
+    public partial class ChartForm : DevExpress.XtraEditors.XtraForm
+    {
+        /// <summary>
+        /// Click handler that builds every page family for the current settings, merges them behind
+        /// the summary page and opens one print preview. The debugger attributes make the debugger
+        /// step over this method. With Just My Code on, it skips the method entirely, so stepping
+        /// into it needs those attributes removed or that option turned off.
+        /// </summary>
+        [System.Diagnostics.DebuggerStepThrough]
+        [System.Diagnostics.DebuggerNonUserCode]
+        void GenerateReportPackage(object sender, System.EventArgs e)
+        {
+            // Any exception raised anywhere below ends the whole build and only its message is
+            // shown. Fields assigned before the failure keep their new values.
+            try
+            {
+                // The wait form stays up while every CreateDocument call below runs. It is closed
+                // just before the preview opens.
+                splashScreenManager.ShowWaitForm();
+                pagesTable = ActiveDataSet.Tables[Strings.Get(520)];
+                // This is the same table that the code below reads again by name through
+                // ActiveDataSet.Tables.
+                detailTable = ActiveDataSet.Tables[Strings.Get(539)];
+                // The photo page is built only when showGrid is set and sourceData is non-null.
+                // The merge step further down checks showGrid alone before appending
+                // configuration.Pages.
+                if (showGrid)
+                {
+                    if (sourceData != null)
+                    {
+                        configuration
+                            = new PhotoPageReport(
+                                  sourceData
+                              );
+                        configuration.LogoPicture.Image = thumbnailPicture.Image;
+                        configuration.NameValue.Text = minValueTextBox.Text;
+                        configuration.CodeValue.Text = averageTextBox.Text;
+                        configuration.TitleValue.Text = totalTextBox.Text;
+                        configuration.LocationValue.Text = filterTextBox.Text;
+                        configuration.DateValue.Text = startDateTextBox.Text;
+                        configuration.DescriptionValue.Text = notesMemo.Text;
+                        // Rows[1] is the second row, so this table must hold at least two rows or
+                        // an IndexOutOfRangeException is thrown. The cast throws for DBNull or any
+                        // non-string value. DataTableCollection's name indexer returns null when
+                        // no table has that name.
+                        configuration.AddressValue.Text = (string)ActiveDataSet.Tables[Strings.Get(539)].Rows[1][Strings.Get(1211)];
+                        configuration.DataSource = sourceData;
+                        string photoFormat = Strings.Get(44043);
+                        // The format string is applied to the bound value of the caption heading
+                        // when the document is generated. It has no effect on the other text
+                        // fields set above.
+                        DevExpress.XtraReports.UI.XRBinding photoBinding = new DevExpress.XtraReports.UI.XRBinding(Strings.Get(44066), sourceData, Strings.Get(44075), photoFormat);
+                        configuration.PhotoCaptionHeading.DataBindings.Add(photoBinding);
+                        // Pages exist only after CreateDocument has run. Every report whose Pages
+                        // are merged below is generated first, in this part of the method.
+                        configuration.CreateDocument();
+                    }
+                }
+                // Exactly one of eight results reports is built, chosen by allowExport, showLegend
+                // and autoRefresh. allowExport and showLegend both true gives AnalysisReport, or
+                // ComplianceReport4 when autoRefresh is set. allowExport alone gives
+                // ComplianceReport2, or ResultsReport. showLegend alone gives ThresholdReport, or
+                // ComplianceReport3. Neither gives ComplianceReport, or ComplianceReport5. The
+                // merge step picks the field by the same three flags, so the two selections must
+                // change together.
+                if (allowEdit)
+                {
+                    if (ActiveDataSet != null)
+                    {
+                        if (allowExport)
+                        {
+                            if (showLegend)
+                            {
+                                if (!autoRefresh)
+                                {
+                                    // endDateTextBox.Text goes to the constructor and is also
+                                    // shown in MetaValueFour further down.
+                                    printSettings
+                                        = new AnalysisReport(
+                                              ActiveDataSet,
+                                              endDateTextBox.Text
+                                          );
+                                    printSettings.LogoPicture.Image = thumbnailPicture.Image;
+                                    printSettings.DetailValueOne.Text = minValueTextBox.Text;
+                                    printSettings.DetailValueTwo.Text = averageTextBox.Text;
+                                    printSettings.DetailValueThree.Text = totalTextBox.Text;
+                                    printSettings.DetailValueFour.Text = filterTextBox.Text;
+                                    printSettings.DetailValueFive.Text = startDateTextBox.Text;
+                                    printSettings.DescriptionLabel.Text = notesMemo.Text;
+                                    printSettings.MetaValueTwo.Text = maxValueTextBox2.Text;
+                                    // Every page family repeats this rule: the logo image is
+                                    // stamped only in trial mode, and otherwise the picture keeps
+                                    // its designer content.
+                                    if (isTrial)
+                                    {
+                                        printSettings.RightPicture.Image = logoPicture.Image;
+                                    }
+                                    printSettings.MetaValueThree.Text = categoryTextBox.Text;
+                                    printSettings.MetaValueFour.Text = endDateTextBox.Text;
+                                    // The same second-row read as the photo page. It carries the
+                                    // same two-row and string-cast preconditions.
+                                    printSettings.MetaValueOne.Text = (string)ActiveDataSet.Tables[Strings.Get(539)].Rows[1][Strings.Get(1211)];
+                                    printSettings.CreateDocument();
+                                }
+                                else
+                                {
+                                    exportOptions
+                                        = new ComplianceReport4(
+                                              ActiveDataSet,
+                                              endDateTextBox.Text
+                                          );
+                                    exportOptions.LeftImage.Image = thumbnailPicture.Image;
+                                    exportOptions.ValueRow1.Text = minValueTextBox.Text;
+                                    exportOptions.ValueRow2.Text = averageTextBox.Text;
+                                    exportOptions.ValueRow3.Text = totalTextBox.Text;
+                                    exportOptions.ValueRow4.Text = filterTextBox.Text;
+                                    exportOptions.ValueRow5.Text = startDateTextBox.Text;
+                                    exportOptions.DescriptionLabel.Text = notesMemo.Text;
+                                    exportOptions.RightValue2.Text = maxValueTextBox2.Text;
+                                    if (isTrial)
+                                    {
+                                        exportOptions.RightImage.Image = logoPicture.Image;
+                                    }
+                                    exportOptions.RightValue3.Text = categoryTextBox.Text;
+                                    exportOptions.RightValue4.Text = endDateTextBox.Text;
+                                    exportOptions.RightValue1.Text = (string)ActiveDataSet.Tables[Strings.Get(539)].Rows[1][Strings.Get(1211)];
+                                    exportOptions.CreateDocument();
+                                }
+                            }
+                            else
+                            {
+                                if (!autoRefresh)
+                                {
+                                    filterState
+                                        = new ComplianceReport2(
+                                              ActiveDataSet,
+                                              endDateTextBox.Text
+                                          );
+                                    filterState.LeftPictureBox.Image = thumbnailPicture.Image;
+                                    filterState.ValueRow1Label.Text = minValueTextBox.Text;
+                                    filterState.ValueRow2Label.Text = averageTextBox.Text;
+                                    filterState.ValueRow3Label.Text = totalTextBox.Text;
+                                    filterState.ValueRow4Label.Text = filterTextBox.Text;
+                                    filterState.ValueRow5Label.Text = startDateTextBox.Text;
+                                    filterState.NotesLabel.Text = notesMemo.Text;
+                                    filterState.FarRightRow2Label.Text = maxValueTextBox2.Text;
+                                    if (isTrial)
+                                    {
+                                        filterState.RightPictureBox.Image = logoPicture.Image;
+                                    }
+                                    filterState.FarRightRow3Label.Text = categoryTextBox.Text;
+                                    filterState.FarRightRow4Label.Text = endDateTextBox.Text;
+                                    filterState.MiddleRow1Label.Text = (string)ActiveDataSet.Tables[Strings.Get(539)].Rows[1][Strings.Get(1211)];
+                                    filterState.CreateDocument();
+                                }
+                                else
+                                {
+                                    sortOrder
+                                        = new ResultsReport(
+                                              ActiveDataSet,
+                                              endDateTextBox.Text
+                                          );
+                                    sortOrder.LeftPictureBox.Image = thumbnailPicture.Image;
+                                    sortOrder.ReferenceValueLabel.Text = minValueTextBox.Text;
+                                    sortOrder.CodeValueLabel.Text = averageTextBox.Text;
+                                    sortOrder.StatusValueLabel.Text = totalTextBox.Text;
+                                    sortOrder.OwnerValueLabel.Text = filterTextBox.Text;
+                                    sortOrder.DateValueLabel.Text = startDateTextBox.Text;
+                                    sortOrder.NoteLabel.Text = notesMemo.Text;
+                                    sortOrder.RevisionValueLabel.Text = maxValueTextBox2.Text;
+                                    if (isTrial)
+                                    {
+                                        sortOrder.RightPictureBox.Image = logoPicture.Image;
+                                    }
+                                    sortOrder.VersionValueLabel.Text = categoryTextBox.Text;
+                                    sortOrder.ApprovalValueLabel.Text = endDateTextBox.Text;
+                                    sortOrder.IssueDateValueLabel.Text = (string)ActiveDataSet.Tables[Strings.Get(539)].Rows[1][Strings.Get(1211)];
+                                    sortOrder.CreateDocument();
+                                }
+                            }
+                        }
+                        else
+                        {
+                            if (showLegend)
+                            {
+                                if (!autoRefresh)
+                                {
+                                    // Only this variant also receives detailCodeBox and
+                                    // detailNoteBox.
+                                    themeSettings
+                                        = new ThresholdReport(
+                                              ActiveDataSet,
+                                              endDateTextBox.Text
+                                          );
+                                    themeSettings.LogoPicture.Image = thumbnailPicture.Image;
+                                    themeSettings.LeftValueTop.Text = minValueTextBox.Text;
+                                    themeSettings.LeftValueUpper.Text = averageTextBox.Text;
+                                    themeSettings.LeftValueMiddle.Text = totalTextBox.Text;
+                                    themeSettings.LeftValueLower.Text = filterTextBox.Text;
+                                    themeSettings.LeftValueBottom.Text = startDateTextBox.Text;
+                                    themeSettings.DescriptionLabel.Text = notesMemo.Text;
+                                    themeSettings.RightValueUpper.Text = maxValueTextBox2.Text;
+                                    // ThresholdReport is the only results layout that shows the
+                                    // detail code and note values.
+                                    themeSettings.RightUnitLabelUpper.Text = detailCodeBox.Text;
+                                    themeSettings.RightValueUnit.Text = detailNoteBox.Text;
+                                    if (isTrial)
+                                    {
+                                        themeSettings.StampPicture.Image = logoPicture.Image;
+                                    }
+                                    themeSettings.RightValueLower.Text = categoryTextBox.Text;
+                                    themeSettings.RightValueBottom.Text = endDateTextBox.Text;
+                                    themeSettings.RightValueTop.Text = (string)ActiveDataSet.Tables[Strings.Get(539)].Rows[1][Strings.Get(1211)];
+                                    themeSettings.CreateDocument();
+                                }
+                                else
+                                {
+                                    dataFilter
+                                        = new ComplianceReport3(
+                                              ActiveDataSet,
+                                              endDateTextBox.Text
+                                          );
+                                    dataFilter.logoLeft.Image = thumbnailPicture.Image;
+                                    dataFilter.LeftValue1.Text = minValueTextBox.Text;
+                                    dataFilter.LeftValue2.Text = averageTextBox.Text;
+                                    dataFilter.LeftValue3.Text = totalTextBox.Text;
+                                    dataFilter.LeftValue4.Text = filterTextBox.Text;
+                                    dataFilter.LeftValue5.Text = startDateTextBox.Text;
+                                    dataFilter.NotesLabel.Text = notesMemo.Text;
+                                    dataFilter.RightValue2.Text = maxValueTextBox2.Text;
+                                    if (isTrial)
+                                    {
+                                        dataFilter.logoRight.Image = logoPicture.Image;
+                                    }
+                                    dataFilter.RightValue3.Text = categoryTextBox.Text;
+                                    dataFilter.RightValue4.Text = endDateTextBox.Text;
+                                    dataFilter.RightValue1.Text = (string)ActiveDataSet.Tables[Strings.Get(539)].Rows[1][Strings.Get(1211)];
+                                    dataFilter.CreateDocument();
+                                }
+                            }
+                            else
+                            {
+                                if (!autoRefresh)
+                                {
+                                    viewState
+                                        = new ComplianceReport(
+                                              ActiveDataSet,
+                                              endDateTextBox.Text
+                                          );
+                                    viewState.LeftLogo.Image = thumbnailPicture.Image;
+                                    viewState.LeftValueRow1.Text = minValueTextBox.Text;
+                                    viewState.LeftValueRow2.Text = averageTextBox.Text;
+                                    viewState.LeftValueRow3.Text = totalTextBox.Text;
+                                    viewState.LeftValueRow4.Text = filterTextBox.Text;
+                                    viewState.LeftValueRow5.Text = startDateTextBox.Text;
+                                    viewState.DescriptionLabel.Text = notesMemo.Text;
+                                    viewState.RightValueRow2.Text = maxValueTextBox2.Text;
+                                    if (isTrial)
+                                    {
+                                        viewState.RightLogo.Image = logoPicture.Image;
+                                    }
+                                    viewState.RightValueRow3.Text = categoryTextBox.Text;
+                                    viewState.RightValueRow4.Text = endDateTextBox.Text;
+                                    viewState.RightValueRow1.Text = (string)ActiveDataSet.Tables[Strings.Get(539)].Rows[1][Strings.Get(1211)];
+                                    viewState.CreateDocument();
+                                }
+                                else
+                                {
+                                    locale
+                                        = new ComplianceReport5(
+                                              ActiveDataSet,
+                                              endDateTextBox.Text
+                                          );
+                                    locale.logoPicture.Image = thumbnailPicture.Image;
+                                    locale.customerValueLabel.Text = minValueTextBox.Text;
+                                    locale.referenceValueLabel.Text = averageTextBox.Text;
+                                    locale.dateValueLabel.Text = totalTextBox.Text;
+                                    locale.versionValueLabel.Text = filterTextBox.Text;
+                                    locale.statusValueLabel.Text = startDateTextBox.Text;
+                                    locale.notesLabel.Text = notesMemo.Text;
+                                    locale.buyerValueLabel.Text = maxValueTextBox2.Text;
+                                    if (isTrial)
+                                    {
+                                        locale.stampPicture.Image = logoPicture.Image;
+                                    }
+                                    locale.contactValueLabel.Text = categoryTextBox.Text;
+                                    locale.addressValueLabel.Text = endDateTextBox.Text;
+                                    locale.sellerValueLabel.Text = (string)ActiveDataSet.Tables[Strings.Get(539)].Rows[1][Strings.Get(1211)];
+                                    locale.CreateDocument();
+                                }
+                            }
+                        }
+                    }
+                }
+                // The chart page with the map image is built only when showToolbar is set. Only
+                // the merge branches that test showToolbar as true append it.
+                if (showToolbar)
+                {
+                    layoutOptions = new ChartPage();
+                    layoutOptions.DescriptionLabel.Text = notesMemo.Text;
+                    layoutOptions.LogoPicture.Image = thumbnailPicture.Image;
+                    // The path is plain string concatenation of the folder, a separator string and
+                    // the file name. exportFolder must not already end with that separator, or it
+                    // appears twice.
+                    exportPath = exportFolder + Strings.Get(2051) + resourceText;
+                    // If a file with the current name already exists, a new timestamped name is
+                    // made so that ExportMapImage writes a fresh file. resourceText keeps the new
+                    // name for later runs. exportPath must be rebuilt from it so the Bitmap below
+                    // loads the file that was just written.
+                    if (System.IO.File.Exists(exportPath))
+                    {
+                        resourceText = Strings.Get(44110) + System.DateTime.Now.ToString(Strings.Get(44141)) + Strings.Get(44162);
+                        exportPath = exportFolder + Strings.Get(2051) + resourceText;
+                        ExportMapImage(mapControl, resourceText);
+                    }
+                    else
+                    {
+                        ExportMapImage(mapControl, resourceText);
+                    }
+                    // The map is loaded only after ExportMapImage has written it. A Bitmap made
+                    // from a path keeps that file open until the Bitmap is disposed.
+                    layoutOptions.MapPicture.Image = (System.Drawing.Image)new System.Drawing.Bitmap(exportPath);
+                    if (isTrial)
+                    {
+                        layoutOptions.StampPicture.Image = logoPicture.Image;
+                    }
+                    layoutOptions.CreateDocument();
+                }
+                // The summary page is always built and is the base document. Every other page in
+                // the package is appended after its own pages, in the order the merge step adds
+                // them.
+                SummaryPage summaryReport = new SummaryPage();
+                summaryReport.ValueRow1Label.Text = minValueTextBox.Text;
+                summaryReport.ValueRow2Label.Text = averageTextBox.Text;
+                summaryReport.SerialLabel.Text = serialTextBox.Text;
+                summaryReport.ValueRow3Label.Text = totalTextBox.Text;
+                summaryReport.FilterLabel.Text = filterTextBox.Text;
+                summaryReport.FooterLabel.Text = footerText;
+                // This date is taken when the package is generated. It does not come from
+                // startDateTextBox.
+                summaryReport.DateLabel.Text = System.DateTime.Now.ToString(Strings.Get(44171));
+                summaryReport.LogoPicture.Image = thumbnailPicture.Image;
+                summaryReport.DescriptionLabel.Text = notesMemo.Text;
+                summaryReport.CustomerLabel.Text = customerName;
+                summaryReport.StaffNameLabel.Text = ZalmeLia.Properties.Settings.Default.staffName;
+                summaryReport.StaffPositionLabel.Text = ZalmeLia.Properties.Settings.Default.staffPosition;
+                summaryReport.ReportNumberCaptionLabel.Text = ZalmeLia.Properties.Settings.Default.ReportNumLabel;
+                summaryReport.ReportNumberLabel.Text = ZalmeLia.Properties.Settings.Default.ReportNumberFrontPage;
+                summaryReport.EmailLabel.Text = emailTextBox.Text;
+                summaryReport.PhoneLabel.Text = phoneTextBox.Text;
+                summaryReport.SummaryLabel.Text = summaryMemo.Text;
+                summaryReport.EditionLabel.Text = licenseEdition;
+                summaryReport.ExpiryLabel.Text = licenseExpiry;
+                // showLegend also changes the cover. It appends a fixed suffix to the customer
+                // name set above.
+                if (showLegend)
+                {
+                    summaryReport.CustomerLabel.Text = customerName + Strings.Get(44188);
+                }
+                if (isTrial)
+                {
+                    summaryReport.StampPicture.Image = logoPicture.Image;
+                }
+                // A non-empty setting is treated as an image file path. A missing or unreadable
+                // file throws, and the whole package is abandoned through the catch below.
+                if (ZalmeLia.Properties.Settings.Default.staffSignature != "")
+                {
+                    summaryReport.SignaturePicture.Image = (System.Drawing.Image)new System.Drawing.Bitmap(ZalmeLia.Properties.Settings.Default.staffSignature);
+                }
+                // Both settings are shown through ToString, so their display text depends on the
+                // settings' types.
+                summaryReport.TestingStandardLabel.Text = ZalmeLia.Properties.Settings.Default.TestingStandard.ToString();
+                summaryReport.TestMethodLabel.Text = ZalmeLia.Properties.Settings.Default.TestMethod.ToString();
+                // Two user data fields from the license are joined by a separator string. Both
+                // lookups pass the same second argument.
+                summaryReport.LicensedToLabel.Text = license.GetUserDataFieldValue(Strings.Get(6851), Strings.Get(6876)) + Strings.Get(10174) + license.GetUserDataFieldValue(Strings.Get(6879), Strings.Get(6876));
+                summaryReport.CreateDocument();
+                // infoBox.Tag must be non-null, because ToString on a null Tag throws.
+                productName = infoBox.Tag.ToString();
+                // chartReport is a fresh local on every run, so the data bindings added to its
+                // labels below never pile up across runs.
+                SalesChartReport chartReport = null;
+                chartReport
+                    = new SalesChartReport(
+                          ActiveDataSet,
+                          productName,
+                          minText,
+                          maxText,
+                          autoRefresh,
+                          reportSubtitle,
+                          footerText,
+                          captionText,
+                          isLocked,
+                          isRegistered,
+                          isActivated
+                      );
+                chartReport.LogoPictureBox.Image = thumbnailPicture.Image;
+                chartReport.FirstValueLabel.Text = minValueTextBox.Text;
+                chartReport.SecondValueLabel.Text = averageTextBox.Text;
+                chartReport.ThirdValueLabel.Text = totalTextBox.Text;
+                chartReport.FourthValueLabel.Text = filterTextBox.Text;
+                chartReport.FifthValueLabel.Text = startDateTextBox.Text;
+                chartReport.DescriptionLabel.Text = notesMemo.Text;
+                // The middle column value is filled only when isRegistered is false. The two
+                // detail values are filled only when isLocked is false. Otherwise those labels
+                // keep their designer text.
+                if (!isRegistered)
+                {
+                    chartReport.MiddleColumnValueLabel.Text = maxValueTextBox2.Text;
+                }
+                if (!isLocked)
+                {
+                    chartReport.MiddleColumnNumberLabel.Text = detailCodeBox.Text;
+                    chartReport.RightColumnValueLabel.Text = detailNoteBox.Text;
+                }
+                chartReport.RowCountLabel.Text = categoryTextBox.Text;
+                chartReport.RightColumnLowerLabel.Text = endDateTextBox.Text;
+                // This reads Rows[0], the first row, while every results section above reads
+                // Rows[1].
+                chartReport.RightColumnUpperLabel.Text = (string)ActiveDataSet.Tables[Strings.Get(539)].Rows[0][Strings.Get(1211)];
+                if (isTrial)
+                {
+                    chartReport.PhotoPictureBox.Image = logoPicture.Image;
+                }
+                chartReport.StatusLabel.DataBindings.Add(Strings.Get(44066), ActiveDataSet, Strings.Get(44508));
+                chartReport.DataSource = ActiveDataSet;
+                // isDemo selects which data member feeds the header note. The binding target
+                // property is the same in both cases.
+                if (isDemo)
+                {
+                    chartReport.HeaderNoteLabel.DataBindings.Add(Strings.Get(44066), ActiveDataSet, Strings.Get(44559));
+                }
+                else
+                {
+                    chartReport.HeaderNoteLabel.DataBindings.Add(Strings.Get(44066), ActiveDataSet, Strings.Get(44590));
+                }
+                // tagText is spliced into the format pattern itself, so any braces in the tag are
+                // parsed as format items when the binding is applied.
+                string tagText = infoBox.Tag.ToString();
+                string formatString = null;
+                // autoRefresh picks both the pattern suffix here and the data member below.
+                // Pattern and member therefore always switch together.
+                if (autoRefresh)
+                {
+                    formatString = Strings.Get(31209) + tagText + Strings.Get(44635);
+                }
+                else
+                {
+                    formatString = Strings.Get(31209) + tagText + Strings.Get(44698);
+                }
+                DevExpress.XtraReports.UI.XRBinding subtitleBinding = null;
+                if (autoRefresh)
+                {
+                    subtitleBinding = new DevExpress.XtraReports.UI.XRBinding(Strings.Get(44066), ActiveDataSet, Strings.Get(44737), formatString);
+                }
+                else
+                {
+                    subtitleBinding = new DevExpress.XtraReports.UI.XRBinding(Strings.Get(44066), ActiveDataSet, Strings.Get(44808), formatString);
+                }
+                chartReport.SubtitleLabel.DataBindings.Add(subtitleBinding);
+                chartReport.TrendChart.DataSource = ActiveDataSet;
+                // The sales chart is bound to the same table the text fields read, while the trend
+                // chart gets the whole DataSet.
+                chartReport.SalesChart.DataSource = ActiveDataSet.Tables[Strings.Get(539)];
+                chartReport.SignatureLabel.DataBindings.Add(Strings.Get(44066), ActiveDataSet, Strings.Get(44881));
+                // In offline mode, headerText and subtitleText are treated as PDF file paths. An
+                // empty path skips that page, and a missing file makes ReadAllBytes throw.
+                if (isOffline)
+                {
+                    if (headerText != "")
+                    {
+                        // displayOptions and chartOptions are fields, so when their path is empty
+                        // they keep whatever an earlier run assigned.
+                        displayOptions = new DisplayOptions();
+                        displayOptions.LogoPicture.Image = thumbnailPicture.Image;
+                        displayOptions.DescriptionLabel.Text = notesMemo.Text;
+                        displayOptions.PdfContent.Source
+                            = System.IO.File.ReadAllBytes(
+                                  headerText
+                              );
+
+                        displayOptions.CreateDocument();
+                    }
+                    if (subtitleText != "")
+                    {
+                        chartOptions = new ChartOptions();
+                        chartOptions.LogoPicture.Image = thumbnailPicture.Image;
+                        chartOptions.DescriptionLabel.Text = notesMemo.Text;
+                        chartOptions.PdfContent.Source
+                            = System.IO.File.ReadAllBytes(
+                                  subtitleText
+                              );
+
+                        chartOptions.CreateDocument();
+                    }
+                }
+                // The chart report is generated last, after its DataSource and all of its bindings
+                // are in place. Bindings added after CreateDocument would not appear in the
+                // generated pages.
+                chartReport.CreateDocument();
+                splashScreenManager.CloseWaitForm();
+                // The merge chain lists twelve combinations of showGrid, allowEdit, showLegend and
+                // showToolbar. In every branch the order is: summary, photo page (showGrid),
+                // results (allowEdit), chart report, map chart page (showToolbar). For example,
+                // showGrid false, allowEdit true, showLegend true, showToolbar false, allowExport
+                // false and autoRefresh true gives summary, ComplianceReport3 pages, then chart
+                // report pages.
+                if (showGrid && allowEdit && showLegend && showToolbar)
+                {
+                    // The field appended here is the one the build step chose for these flags.
+                    // Changing one selection without the other appends a report from an earlier
+                    // run, or a null field.
+                    summaryReport.Pages.AddRange(configuration.Pages);
+                    if (allowExport)
+                    {
+                        if (autoRefresh)
+                        {
+                            summaryReport.Pages.AddRange(exportOptions.Pages);
+                        }
+                        else
+                        {
+                            summaryReport.Pages.AddRange(printSettings.Pages);
+                        }
+                    }
+                    else
+                    {
+                        if (autoRefresh)
+                        {
+                            summaryReport.Pages.AddRange(dataFilter.Pages);
+                        }
+                        else
+                        {
+                            summaryReport.Pages.AddRange(themeSettings.Pages);
+                        }
+                    }
+                    summaryReport.Pages.AddRange(chartReport.Pages);
+                    summaryReport.Pages.AddRange(layoutOptions.Pages);
+                    // Page numbers run across all merged pages instead of restarting inside each
+                    // source report.
+                    summaryReport.PrintingSystem.ContinuousPageNumbering = true;
+                    DevExpress.XtraReports.UI.ReportPrintTool printTool
+                        = new DevExpress.XtraReports.UI.ReportPrintTool(
+                              summaryReport,
+                              false
+                          );
+
+                    // The preview shows two page columns in one row.
+                    printTool.PreviewForm.PrintControl.SetPageView(2, 1);
+                    // Pages appended to summaryReport after this call land in the same document
+                    // the preview shows.
+                    printTool.ShowRibbonPreview();
+                }
+                else if (showGrid && allowEdit && showLegend && !showToolbar)
+                {
+                    summaryReport.Pages.AddRange(configuration.Pages);
+                    if (allowExport)
+                    {
+                        if (autoRefresh)
+                        {
+                            summaryReport.Pages.AddRange(exportOptions.Pages);
+                        }
+                        else
+                        {
+                            summaryReport.Pages.AddRange(printSettings.Pages);
+                        }
+                    }
+                    else
+                    {
+                        if (autoRefresh)
+                        {
+                            summaryReport.Pages.AddRange(dataFilter.Pages);
+                        }
+                        else
+                        {
+                            summaryReport.Pages.AddRange(themeSettings.Pages);
+                        }
+                    }
+                    summaryReport.Pages.AddRange(chartReport.Pages);
+                    summaryReport.PrintingSystem.ContinuousPageNumbering = true;
+                    DevExpress.XtraReports.UI.ReportPrintTool printTool
+                        = new DevExpress.XtraReports.UI.ReportPrintTool(
+                              summaryReport,
+                              false
+                          );
+
+                    printTool.PreviewForm.PrintControl.SetPageView(2, 1);
+                    printTool.ShowRibbonPreview();
+                }
+                else if (!showGrid && allowEdit && showLegend && showToolbar)
+                {
+                    if (allowExport)
+                    {
+                        if (autoRefresh)
+                        {
+                            summaryReport.Pages.AddRange(exportOptions.Pages);
+                        }
+                        else
+                        {
+                            summaryReport.Pages.AddRange(printSettings.Pages);
+                        }
+                    }
+                    else
+                    {
+                        if (autoRefresh)
+                        {
+                            summaryReport.Pages.AddRange(dataFilter.Pages);
+                        }
+                        else
+                        {
+                            summaryReport.Pages.AddRange(themeSettings.Pages);
+                        }
+                    }
+                    summaryReport.Pages.AddRange(chartReport.Pages);
+                    summaryReport.Pages.AddRange(layoutOptions.Pages);
+                    summaryReport.PrintingSystem.ContinuousPageNumbering = true;
+                    DevExpress.XtraReports.UI.ReportPrintTool printTool
+                        = new DevExpress.XtraReports.UI.ReportPrintTool(
+                              summaryReport,
+                              false
+                          );
+
+                    printTool.PreviewForm.PrintControl.SetPageView(2, 1);
+                    printTool.ShowRibbonPreview();
+                }
+                else if (!showGrid && allowEdit && showLegend && !showToolbar)
+                {
+                    if (allowExport)
+                    {
+                        if (autoRefresh)
+                        {
+                            summaryReport.Pages.AddRange(exportOptions.Pages);
+                        }
+                        else
+                        {
+                            summaryReport.Pages.AddRange(printSettings.Pages);
+                        }
+                    }
+                    else
+                    {
+                        if (autoRefresh)
+                        {
+                            summaryReport.Pages.AddRange(dataFilter.Pages);
+                        }
+                        else
+                        {
+                            summaryReport.Pages.AddRange(themeSettings.Pages);
+                        }
+                    }
+                    summaryReport.Pages.AddRange(chartReport.Pages);
+                    summaryReport.PrintingSystem.ContinuousPageNumbering = true;
+                    DevExpress.XtraReports.UI.ReportPrintTool printTool
+                        = new DevExpress.XtraReports.UI.ReportPrintTool(
+                              summaryReport,
+                              false
+                          );
+
+                    printTool.PreviewForm.PrintControl.SetPageView(2, 1);
+                    printTool.ShowRibbonPreview();
+                }
+                else if (showGrid && !allowEdit && showLegend && showToolbar)
+                {
+                    // With allowEdit false no results report is appended. showLegend no longer
+                    // changes the pages, so both legend states repeat the same body.
+                    summaryReport.Pages.AddRange(configuration.Pages);
+                    summaryReport.Pages.AddRange(chartReport.Pages);
+                    summaryReport.Pages.AddRange(layoutOptions.Pages);
+                    summaryReport.PrintingSystem.ContinuousPageNumbering = true;
+                    DevExpress.XtraReports.UI.ReportPrintTool printTool
+                        = new DevExpress.XtraReports.UI.ReportPrintTool(
+                              summaryReport,
+                              false
+                          );
+
+                    printTool.PreviewForm.PrintControl.SetPageView(2, 1);
+                    printTool.ShowRibbonPreview();
+                }
+                else if (showGrid && !allowEdit && showLegend && !showToolbar)
+                {
+                    summaryReport.Pages.AddRange(configuration.Pages);
+                    summaryReport.Pages.AddRange(chartReport.Pages);
+                    summaryReport.PrintingSystem.ContinuousPageNumbering = true;
+                    DevExpress.XtraReports.UI.ReportPrintTool printTool
+                        = new DevExpress.XtraReports.UI.ReportPrintTool(
+                              summaryReport,
+                              false
+                          );
+
+                    printTool.PreviewForm.PrintControl.SetPageView(2, 1);
+                    printTool.ShowRibbonPreview();
+                }
+                else if (showGrid && allowEdit && !showLegend && showToolbar)
+                {
+                    // From here on, the results pages come from the family built when showLegend
+                    // is false: sortOrder, filterState, locale and viewState. The flag checks
+                    // mirror the build step above.
+                    summaryReport.Pages.AddRange(configuration.Pages);
+                    if (allowExport)
+                    {
+                        if (autoRefresh)
+                        {
+                            summaryReport.Pages.AddRange(sortOrder.Pages);
+                        }
+                        else
+                        {
+                            summaryReport.Pages.AddRange(filterState.Pages);
+                        }
+                    }
+                    else
+                    {
+                        if (autoRefresh)
+                        {
+                            summaryReport.Pages.AddRange(locale.Pages);
+                        }
+                        else
+                        {
+                            summaryReport.Pages.AddRange(viewState.Pages);
+                        }
+                    }
+                    summaryReport.Pages.AddRange(chartReport.Pages);
+                    summaryReport.Pages.AddRange(layoutOptions.Pages);
+                    summaryReport.PrintingSystem.ContinuousPageNumbering = true;
+                    DevExpress.XtraReports.UI.ReportPrintTool printTool
+                        = new DevExpress.XtraReports.UI.ReportPrintTool(
+                              summaryReport,
+                              false
+                          );
+
+                    printTool.PreviewForm.PrintControl.SetPageView(2, 1);
+                    printTool.ShowRibbonPreview();
+                }
+                else if (showGrid && allowEdit && !showLegend && !showToolbar)
+                {
+                    summaryReport.Pages.AddRange(configuration.Pages);
+                    if (allowExport)
+                    {
+                        if (autoRefresh)
+                        {
+                            summaryReport.Pages.AddRange(sortOrder.Pages);
+                        }
+                        else
+                        {
+                            summaryReport.Pages.AddRange(filterState.Pages);
+                        }
+                    }
+                    else
+                    {
+                        if (autoRefresh)
+                        {
+                            summaryReport.Pages.AddRange(locale.Pages);
+                        }
+                        else
+                        {
+                            summaryReport.Pages.AddRange(viewState.Pages);
+                        }
+                    }
+                    summaryReport.Pages.AddRange(chartReport.Pages);
+                    summaryReport.PrintingSystem.ContinuousPageNumbering = true;
+                    DevExpress.XtraReports.UI.ReportPrintTool printTool
+                        = new DevExpress.XtraReports.UI.ReportPrintTool(
+                              summaryReport,
+                              false
+                          );
+
+                    printTool.PreviewForm.PrintControl.SetPageView(2, 1);
+                    printTool.ShowRibbonPreview();
+                }
+                else if (!showGrid && allowEdit && !showLegend && showToolbar)
+                {
+                    if (allowExport)
+                    {
+                        if (autoRefresh)
+                        {
+                            summaryReport.Pages.AddRange(sortOrder.Pages);
+                        }
+                        else
+                        {
+                            summaryReport.Pages.AddRange(filterState.Pages);
+                        }
+                    }
+                    else
+                    {
+                        if (autoRefresh)
+                        {
+                            summaryReport.Pages.AddRange(locale.Pages);
+                        }
+                        else
+                        {
+                            summaryReport.Pages.AddRange(viewState.Pages);
+                        }
+                    }
+                    summaryReport.Pages.AddRange(chartReport.Pages);
+                    summaryReport.Pages.AddRange(layoutOptions.Pages);
+                    summaryReport.PrintingSystem.ContinuousPageNumbering = true;
+                    DevExpress.XtraReports.UI.ReportPrintTool printTool
+                        = new DevExpress.XtraReports.UI.ReportPrintTool(
+                              summaryReport,
+                              false
+                          );
+
+                    printTool.PreviewForm.PrintControl.SetPageView(2, 1);
+                    printTool.ShowRibbonPreview();
+                }
+                else if (!showGrid && allowEdit && !showLegend && !showToolbar)
+                {
+                    if (allowExport)
+                    {
+                        if (autoRefresh)
+                        {
+                            summaryReport.Pages.AddRange(sortOrder.Pages);
+                        }
+                        else
+                        {
+                            summaryReport.Pages.AddRange(filterState.Pages);
+                        }
+                    }
+                    else
+                    {
+                        if (autoRefresh)
+                        {
+                            summaryReport.Pages.AddRange(locale.Pages);
+                        }
+                        else
+                        {
+                            summaryReport.Pages.AddRange(viewState.Pages);
+                        }
+                    }
+                    summaryReport.Pages.AddRange(chartReport.Pages);
+                    summaryReport.PrintingSystem.ContinuousPageNumbering = true;
+                    DevExpress.XtraReports.UI.ReportPrintTool printTool
+                        = new DevExpress.XtraReports.UI.ReportPrintTool(
+                              summaryReport,
+                              false
+                          );
+
+                    printTool.PreviewForm.PrintControl.SetPageView(2, 1);
+                    printTool.ShowRibbonPreview();
+                }
+                else if (showGrid && !allowEdit && !showLegend && showToolbar)
+                {
+                    summaryReport.Pages.AddRange(configuration.Pages);
+                    summaryReport.Pages.AddRange(chartReport.Pages);
+                    summaryReport.Pages.AddRange(layoutOptions.Pages);
+                    summaryReport.PrintingSystem.ContinuousPageNumbering = true;
+                    DevExpress.XtraReports.UI.ReportPrintTool printTool
+                        = new DevExpress.XtraReports.UI.ReportPrintTool(
+                              summaryReport,
+                              false
+                          );
+
+                    printTool.PreviewForm.PrintControl.SetPageView(2, 1);
+                    printTool.ShowRibbonPreview();
+                }
+                else if (showGrid && !allowEdit && !showLegend && !showToolbar)
+                {
+                    summaryReport.Pages.AddRange(configuration.Pages);
+                    summaryReport.Pages.AddRange(chartReport.Pages);
+                    summaryReport.PrintingSystem.ContinuousPageNumbering = true;
+                    DevExpress.XtraReports.UI.ReportPrintTool printTool
+                        = new DevExpress.XtraReports.UI.ReportPrintTool(
+                              summaryReport,
+                              false
+                          );
+
+                    printTool.PreviewForm.PrintControl.SetPageView(2, 1);
+                    printTool.ShowRibbonPreview();
+                }
+                else
+                {
+                    // This branch is reached only when showGrid and allowEdit are both false. It
+                    // appends just the chart report, leaves page numbering at its default, and
+                    // does not append the map chart page even when showToolbar built it.
+                    summaryReport.Pages.AddRange(chartReport.Pages);
+                    DevExpress.XtraReports.UI.ReportPrintTool printTool
+                        = new DevExpress.XtraReports.UI.ReportPrintTool(
+                              summaryReport,
+                              false
+                          );
+
+                    printTool.PreviewForm.PrintControl.SetPageView(2, 1);
+                    printTool.ShowRibbonPreview();
+                }
+                // The PDF pages are appended after the preview has been opened. The gate here is
+                // the correlation setting, not the two path checks that decided whether each PDF
+                // page was rebuilt.
+                if (isOffline)
+                {
+                    if (ZalmeLia.Properties.Settings.Default.ralvitraCorrelationInfo != null)
+                    {
+                        summaryReport.Pages.AddRange(displayOptions.Pages);
+                    }
+                    if (ZalmeLia.Properties.Settings.Default.ralvitraCorrelationInfo != null)
+                    {
+                        summaryReport.Pages.AddRange(chartOptions.Pages);
+                    }
+                }
+                // The license object is disposed on the success path, after LicensedToLabel has
+                // read its user data.
+                license.Dispose();
+            }
+            catch (System.Exception ex)
+            {
+                // Only the exception message is shown. The exception is not rethrown.
+                System.Windows.Forms.MessageBox.Show(
+                    ex.Message
+                );
+
+            }
+
+        }
+
+    }
+
+}
