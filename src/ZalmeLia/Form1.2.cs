@@ -156,7 +156,7 @@ namespace ZalmeLia
                         // Detach the scroll bar handler so that assigning Value does not run the
                         // scroll bar branch. It is attached again at the end of this branch.
                         hScrollBar1.ValueChanged -= new System.EventHandler(this.hScrollBar1_ValueChanged);
-                        hScrollBar1.Value = Convert.ToInt16(rw["DropID"]) + 1;
+                        hScrollBar1.Value = Convert.ToInt16(rw["DropID"]);
                         currentDrop.Text = (Convert.ToInt16(rw["DropID"]) + 1).ToString();
                         updateControls(pointIndex, dropIndx, dt, dtDrops);
                     }
@@ -204,6 +204,9 @@ namespace ZalmeLia
 
         private void printPreviewToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            PrintPreviewDialog preview = new PrintPreviewDialog();
+            preview.Document = TmpPrntPicDoc;
+            preview.ShowDialog(this);
         }
 
         private void TmpPrntPicDoc_PrintPage(object sender, PrintPageEventArgs e)
@@ -225,6 +228,28 @@ namespace ZalmeLia
 
         private void printtoolStripMenuItem_Click(object sender, EventArgs e)
         {
+            PrintDialog printDialog = new PrintDialog();
+            printDialog.Document = TmpPrntPicDoc;
+            if (printDialog.ShowDialog(this) == DialogResult.OK)
+                TmpPrntPicDoc.Print();
+        }
+
+        /// <summary>
+        /// Recalculates the current drop's surface modulus with the edited plate radius and
+        /// Poisson's ratio, and keeps both for the report.
+        /// </summary>
+        private void updateFileButton_Click(object sender, EventArgs e)
+        {
+            radius = Convert.ToDouble(plateRadius.Text);
+            poissRatio = Convert.ToDouble(poissonsRatio.Text);
+            // The scroll bar value is the current drop's row in RALVITRADrops.
+            force = Convert.ToDouble(dtDrops.Rows[hScrollBar1.Value]["Load [kN]"]);
+            peakDefl = Convert.ToDouble(dtDrops.Rows[hScrollBar1.Value]["Peak Deflection [microns]"]);
+            area = Math.PI * radius * radius;
+            // kN over mm² to kPa, as the .dynz loader does.
+            appliedStress = force / area * 1000000;
+            surModulus = Math.Round(2.0 * (1.0 - poissRatio * poissRatio) * radius * appliedStress / peakDefl, 0);
+            surfaceModulus.Text = surModulus.ToString();
         }
 
         private void exportTimeHistory_Click(object sender, EventArgs e)

@@ -80,6 +80,15 @@ public partial class Form1 : RibbonForm {
         }
     }
 
+    /// <summary>
+    /// Copies the selected cells of dataGridView1 to the clipboard.
+    /// </summary>
+    private void copyToolStripMenuItem_Click(object sender, EventArgs e) {
+        var content = dataGridView1.GetClipboardContent();
+        if (content != null)
+            Clipboard.SetDataObject(content);
+    }
+
     private void openStreetMapDataProvider1_WebRequest(object sender, MapWebRequestEventArgs e) {
         // SecurityProtocol is process-wide, so this sets TLS 1.2 for every later web request in
         // the app, not only map tiles.
@@ -116,7 +125,7 @@ public partial class Form1 : RibbonForm {
             // This changes the working directory for the whole process, not only the viewer.
             Directory.SetCurrentDirectory(currentDirectory.Text);
             frm4.Show();
-            frm4.dockPanel2.Visibility = DockVisibility.Visible;
+            frm4.dockPanel2.Visibility = DockVisibility.Hidden;
             frm4.richEditControl1.LoadDocument(currentDirectory.Text + "\\" + ralvitraFilename.Text, DevExpress.XtraRichEdit.DocumentFormat.PlainText);
             frm4.richEditControl1.Focus();
         }
@@ -128,7 +137,7 @@ public partial class Form1 : RibbonForm {
                 frm4.spreadsheetControl1.LoadDocument(fsSource, DevExpress.Spreadsheet.DocumentFormat.OpenXml);
             }
             frm4.Show();
-            frm4.dockPanel1.Visibility = DockVisibility.Visible;
+            frm4.dockPanel1.Visibility = DockVisibility.Hidden;
         }
     }
 

@@ -29,40 +29,7 @@ namespace ZalmeLia {
     private void mindynLoadButn_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
       if (ralvitraFilename.Text.Length > 0) {
 
-        // Clear out any data from previous point structures of the software
-        viewRALVITRAFile.Enabled = false;
-        // We want to always clear out the dataset - in this instance we only delete the contents of the datatables and not the datatables
-        // Doing this reduces memory usage of the software, prevents the datatable collection from becoming too big and improves software efficiency
-        dsPoints.Clear();
-        pt.Clear();
-
-        // Clear out the charts so that they are no longer pointing at the dsPoints dataset
-        chartControl1.DataSource = null;
-        // The charts and map are detached before dsPoints is replaced, so they hold no binding to
-        // the old dataset.
-        chartControl2.DataSource = null;
-
-        // Do the same for the map
-        vectorItemsLayer1.Data = null;
-
-        // Now build up the required structure within the dsPoints dataset
-        col1 = new createDataStructure();
-        dsPoints = col1.dsPoints;
-
-        PrimaryKeyColumns = new DataColumn[1];
-        tablesCol = dsPoints.Tables;
-        dt = tablesCol["RALVITRAPoints"];
-        dtDrops = tablesCol["RALVITRADrops"];
-        dtHistory = tablesCol["RALVITRAHistory"];
-
-        PrimaryKeyColumns[0] = dt.Columns["DropID"];
-        dt.PrimaryKey = PrimaryKeyColumns;
-
-        parentColumn = dsPoints.Tables["RALVITRAPoints"].Columns["PointID"];
-        childColumn = dsPoints.Tables["RALVITRADrops"].Columns["PointID"];
-
-        relation = new DataRelation("parent2Child", parentColumn, childColumn);
-        dsPoints.Tables["RALVITRADrops"].ParentRelations.Add(relation);
+        clearData();
       }
 
       OpenFileDialog openFileDialog1 = new OpenFileDialog();
@@ -261,83 +228,162 @@ namespace ZalmeLia {
 
         splashScreenManager2.CloseWaitForm();
 
-        int lastDropValue = dsPoints.Tables["RALVITRADrops"].Rows.Count;
-        hScrollBar1.Value = 0;
-        hScrollBar1.Maximum = lastDropValue - 1;
-        lastDrop.Text = lastDropValue.ToString();
-
-        // At least one point is needed here; the drop selector is filled from the first point
-        // only.
-        parentRow = dsPoints.Tables["RALVITRAPoints"].Rows[0];
-        relDropsPerPoint = dsPoints.Relations["parent2Child"];
-        childRows = parentRow.GetChildRows(relDropsPerPoint);
-
-        // recreate the charts
-        createChart2(childRows, dsPoints); // Surface and Base Modulus Vs Drop
-        createChart3(0, dsPoints);  // Load Vs time chart
-
-        foreach (DataRow childRow in childRows) {
-          dropComboBox.Properties.Items.Add(childRow["Drop"]);
-        }
-
-        pointComboBox.SelectedIndexChanged -= new System.EventHandler(hScrollBar1_ValueChanged);
-        dropComboBox.SelectedIndexChanged -= new System.EventHandler(hScrollBar1_ValueChanged);
-
-        //Automatically select first point to prevent iteration of drops before points
-        pointComboBox.SelectedIndex = 0;
-
-        int dropCount = dropComboBox.Properties.Items.Count;
-        // code to fix where drops data is not on first point
-        if (dropCount == 0) {
-          MessageBox.Show("There is no Drop information at the current point - The software automatically displays the next drop information", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-          // Assumes a second point exists.
-          pointComboBox.SelectedIndex = 1;
-        }
-        else // The normal mode
-          {
-          dropComboBox.SelectedIndex = 0;
-        }
-
-        // auto size columns
-        dataGridView1.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
-
-        //hide columns that are not required for survey
-        dataGridView1.Columns["Normalised Surface Modulus"].Visible = false;
-        dataGridView1.Columns["Mean Surface Modulus"].Visible = false;
-        dataGridView1.Columns["USER Comments"].Visible = false;
-        dataGridView1.Columns["Corrected Surface Modulus"].Visible = false;
-        dataGridView1.Columns["Data Compliance"].Visible = false;
-
-        // auto size columns
-        dataGridView2.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
-
-        //hide columns that are not required for survey
-        dataGridView2.Columns["Plot Data"].Visible = false;
-        dataGridView2.Columns["Normalised Surface Modulus"].Visible = false;
-        dataGridView2.Columns["Mean Surface Modulus"].Visible = false;
-        genReportBarButton.Enabled = true;
-        updateMapButn.Enabled = true;
-        viewRALVITRAFile.Enabled = true;
-        updateFileButton.Enabled = true;
-        xtraScrollableControl2.Enabled = true;
-        hScrollBar1.Enabled = true;
-
-        // Export stays off under an evaluation licence.
-        if (license.IsEvaluationLicense()) {
-          exportBarButton.Enabled = false;
-        } else {
-          exportBarButton.Enabled = true;
-        }
-        previousPt = 0; // reset the hscrollbar point 
-        updateControls(0, 0, dt, dtDrops);
-        updateGPS(gpsRecorded);
-        createChart(0, dsPoints);
-        pointComboBox.SelectedIndexChanged += new System.EventHandler(hScrollBar1_ValueChanged);
-        dropComboBox.SelectedIndexChanged += new System.EventHandler(hScrollBar1_ValueChanged);
-        this.Text = ralvitraFilename.Text + " - ZalmeLia";
+        showLoadedData();
       } else {
         //Nothing to do
       }
+    }
+
+    /// <summary>
+    /// Empties the tables and detaches the charts and map, then builds a new dsPoints.
+    /// </summary>
+    private void clearData() {
+      // Clear out any data from previous point structures of the software
+      viewRALVITRAFile.Enabled = false;
+      // We want to always clear out the dataset - in this instance we only delete the contents of the datatables and not the datatables
+      // Doing this reduces memory usage of the software, prevents the datatable collection from becoming too big and improves software efficiency
+      dsPoints.Clear();
+      pt.Clear();
+
+      // Clear out the charts so that they are no longer pointing at the dsPoints dataset
+      chartControl1.DataSource = null;
+      // The charts and map are detached before dsPoints is replaced, so they hold no binding to
+      // the old dataset.
+      chartControl2.DataSource = null;
+
+      // Do the same for the map
+      vectorItemsLayer1.Data = null;
+
+      // Now build up the required structure within the dsPoints dataset
+      col1 = new createDataStructure();
+      dsPoints = col1.dsPoints;
+
+      PrimaryKeyColumns = new DataColumn[1];
+      tablesCol = dsPoints.Tables;
+      dt = tablesCol["RALVITRAPoints"];
+      dtDrops = tablesCol["RALVITRADrops"];
+      dtHistory = tablesCol["RALVITRAHistory"];
+
+      PrimaryKeyColumns[0] = dt.Columns["DropID"];
+      dt.PrimaryKey = PrimaryKeyColumns;
+
+      parentColumn = dsPoints.Tables["RALVITRAPoints"].Columns["PointID"];
+      childColumn = dsPoints.Tables["RALVITRADrops"].Columns["PointID"];
+
+      relation = new DataRelation("parent2Child", parentColumn, childColumn);
+      dsPoints.Tables["RALVITRADrops"].ParentRelations.Add(relation);
+    }
+
+    /// <summary>
+    /// Shows the loaded points and drops: selectors, grids, charts, fields and map.
+    /// </summary>
+    private void showLoadedData() {
+      int lastDropValue = dsPoints.Tables["RALVITRADrops"].Rows.Count;
+      hScrollBar1.Value = 0;
+      hScrollBar1.Maximum = lastDropValue - 1;
+      lastDrop.Text = lastDropValue.ToString();
+
+      // At least one point is needed here; the drop selector is filled from the first point
+      // only.
+      parentRow = dsPoints.Tables["RALVITRAPoints"].Rows[0];
+      relDropsPerPoint = dsPoints.Relations["parent2Child"];
+      childRows = parentRow.GetChildRows(relDropsPerPoint);
+
+      // recreate the charts
+      createChart2(childRows, dsPoints); // Surface and Base Modulus Vs Drop
+      createChart3(0, dsPoints);  // Load Vs time chart
+
+      foreach (DataRow childRow in childRows) {
+        dropComboBox.Properties.Items.Add(childRow["Drop"]);
+      }
+
+      pointComboBox.SelectedIndexChanged -= new System.EventHandler(hScrollBar1_ValueChanged);
+      dropComboBox.SelectedIndexChanged -= new System.EventHandler(hScrollBar1_ValueChanged);
+
+      //Automatically select first point to prevent iteration of drops before points
+      pointComboBox.SelectedIndex = 0;
+
+      int dropCount = dropComboBox.Properties.Items.Count;
+      // code to fix where drops data is not on first point
+      if (dropCount == 0) {
+        MessageBox.Show("There is no Drop information at the current point - The software automatically displays the next drop information", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+        // Assumes a second point exists.
+        pointComboBox.SelectedIndex = 1;
+      }
+      else // The normal mode
+        {
+        dropComboBox.SelectedIndex = 0;
+      }
+
+      // auto size columns
+      dataGridView1.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
+
+      //hide columns that are not required for survey
+      dataGridView1.Columns["Normalised Surface Modulus"].Visible = false;
+      dataGridView1.Columns["Mean Surface Modulus"].Visible = false;
+      dataGridView1.Columns["USER Comments"].Visible = false;
+      dataGridView1.Columns["Corrected Surface Modulus"].Visible = false;
+      dataGridView1.Columns["Data Compliance"].Visible = false;
+
+      // auto size columns
+      dataGridView2.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
+
+      //hide columns that are not required for survey
+      dataGridView2.Columns["Plot Data"].Visible = false;
+      dataGridView2.Columns["Normalised Surface Modulus"].Visible = false;
+      dataGridView2.Columns["Mean Surface Modulus"].Visible = false;
+      genReportBarButton.Enabled = true;
+      updateMapButn.Enabled = true;
+      viewRALVITRAFile.Enabled = true;
+      updateFileButton.Enabled = true;
+      xtraScrollableControl2.Enabled = true;
+      hScrollBar1.Enabled = true;
+
+      // Export stays off under an evaluation licence.
+      if (license.IsEvaluationLicense()) {
+        exportBarButton.Enabled = false;
+      } else {
+        exportBarButton.Enabled = true;
+      }
+      previousPt = 0; // reset the hscrollbar point 
+      updateControls(0, 0, dt, dtDrops);
+      updateGPS(gpsRecorded);
+      createChart(0, dsPoints);
+      pointComboBox.SelectedIndexChanged += new System.EventHandler(hScrollBar1_ValueChanged);
+      dropComboBox.SelectedIndexChanged += new System.EventHandler(hScrollBar1_ValueChanged);
+      this.Text = ralvitraFilename.Text + " - ZalmeLia";
+    }
+
+    /// <summary>
+    /// Opens a RALVITRA test file, parses it with RalvitraFileParser and shows it as a .dynz
+    /// project is shown.
+    /// </summary>
+    private void openBarButton_ItemClick(object sender, ItemClickEventArgs e) {
+      OpenFileDialog openFileDialog1 = new OpenFileDialog();
+      openFileDialog1.Filter = "RALVITRA files (*.fw2)|*.fw2|All files (*.*)|*.*";
+      if (openFileDialog1.ShowDialog() != DialogResult.OK)
+        return;
+      RalvitraFileData fileData = new RalvitraFileParser().Parse(openFileDialog1.FileName);
+      if (ralvitraFilename.Text.Length > 0)
+        clearData();
+      dropComboBox.Properties.Items.Clear();
+      pointComboBox.Properties.Items.Clear();
+      newFile = new FileInfo(openFileDialog1.FileName);
+      currentDirectory.Text = newFile.DirectoryName;
+      ralvitraFilename.Text = newFile.Name;
+      dt.Merge(fileData.Points);
+      dtDrops.Merge(fileData.Drops);
+      dtHistory.Merge(fileData.History, false, MissingSchemaAction.Add);
+      gpsRecorded = 0;
+      foreach (DataRow point in dt.Rows) {
+        pointComboBox.Properties.Items.Add(point["Point"]);
+        pt.Add(point["Point"]);
+        if (point["Latitude"] != DBNull.Value)
+          gpsRecorded = 1;
+      }
+      dataGridView1.DataSource = dt;
+      dataGridView2.DataSource = dtDrops;
+      showLoadedData();
     }
 
     /// <summary>
