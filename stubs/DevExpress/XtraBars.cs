@@ -21,7 +21,12 @@ namespace DevExpress.XtraBars
         public BarItemVisibility Visibility { get => Available ? BarItemVisibility.Always : BarItemVisibility.Never; set => Available = value != BarItemVisibility.Never; }
 
         public event ItemClickEventHandler ItemClick;
-        protected override void OnClick(EventArgs e) { base.OnClick(e); ItemClick?.Invoke(this, new ItemClickEventArgs(this)); }
+        protected override void OnClick(EventArgs e)
+        {
+            if (!base.Enabled) return; // a disabled item does not click, PerformClick included
+            base.OnClick(e);
+            ItemClick?.Invoke(this, new ItemClickEventArgs(this));
+        }
     }
 
     public partial class BarButtonItem : BarItem { }
