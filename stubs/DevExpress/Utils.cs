@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace DevExpress.Utils
 {
-    // Shows hints through a Windows Forms ToolTip, at the cursor over the active form.
+    // Shows hints through a Windows Forms ToolTip, at the cursor over the active (else the first open) form.
     public partial class ToolTipController : Component
     {
         readonly ToolTip toolTip = new ToolTip();
@@ -15,7 +15,7 @@ namespace DevExpress.Utils
 
         public void ShowHint(string toolTip)
         {
-            var form = Form.ActiveForm;
+            var form = Form.ActiveForm ?? (Application.OpenForms.Count > 0 ? Application.OpenForms[0] : null);
             if (form == null) return;
             shownOn = form;
             this.toolTip.Show(toolTip, form, form.PointToClient(Cursor.Position));
