@@ -23,7 +23,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraSpreadsheet;
 using DevExpress.XtraSpreadsheet.Commands;
-using Formula;
 using LogicNP.CryptoLicensing;
 using Microsoft.Win32;
 

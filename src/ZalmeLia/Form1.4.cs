@@ -16,7 +16,6 @@ using DevExpress.XtraSplashScreen;
 using LogicNP.CryptoLicensing;
 using System.ComponentModel;
 using Pelrenor.PrjzLibrary;
-using static Pelrenor.PrjzLibrary.DynzFactory;
 using DevExpress.Utils.Drawing.Helpers;
 
 namespace ZalmeLia {

@@ -461,7 +461,7 @@ namespace ZalmeLia
 
         //-----------------------------------------------------------
         // LAT/LONG CONVERTION TO DECIMAL DEGREES
-        static Regex Parser;
+        static Regex Parser = new Regex("^(?<deg>[-+0-9]+)[^0-9]+(?<min>[0-9]+)[^0-9]+(?<sec>[0-9.,]+)[^0-9.,ENSW]+(?<pos>[ENSW]*)$");
 
         public static double ParseLatLonValue(string value)
         {
