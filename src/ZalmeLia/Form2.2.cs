@@ -93,14 +93,14 @@ namespace ZalmeLia
         private void esaCopyright_Click(object sender, EventArgs e)
         {
             //Navigate to a URL.
-            copyrightLabelControl.LinkVisited = true;
+            esaCopyright.LinkVisited = true;
             // On .NET Framework, Process.Start with a URL opens it in the default browser.
             System.Diagnostics.Process.Start("https://worldcover2021.esa.int/");
         }
         private void tracestrackCopyright_Click(object sender, EventArgs e)
         {
                  //Navigate to a URL.
-            copyrightLabelControl.LinkVisited = true;
+            tracestrackCopyright.LinkVisited = true;
             System.Diagnostics.Process.Start("https://www.tracestrack.com/");
         }
         private void selectDropsButn_Click(object sender, EventArgs e)

@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
-using ZalmeLia.Class;
-using static ZalmeLia.Form1;
 
 namespace ZalmeLia
 {

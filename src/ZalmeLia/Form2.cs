@@ -9,7 +9,9 @@ namespace ZalmeLia
     using System.Windows.Forms;
     using DevExpress.XtraEditors;
     using DevExpress.XtraMap;
+    using LogicNP.CryptoLicensing;
     using ZalmeLia.Properties;
+    using static ZalmeLia.Form1;
 
 
     /// <summary>
@@ -17,6 +19,72 @@ namespace ZalmeLia
     /// </summary>
     public partial class Form2 : XtraForm
     {
+        DataSet dsPts;
+        DataTable dt;
+        DataTable dtDrops;
+        DataRow parentRow;
+        DataRow[] childRows;
+        DataRelation relDropsPerPoint;
+        int noPoints;
+        bool fwdCorrelation;
+        List<double> normSurfModlist = new List<double>();
+        List<double> adjustedSurfModlist = new List<double>();
+        string normalisedSurfaceModulus;
+        int minimumModulus;
+        double cbrValue;
+        double[] movingAverageData;
+        int initVal;
+        double rsquared;
+        double yintercept;
+        double slope;
+        CryptoLicense lic;
+        ArrayList pt = new ArrayList();
+        int recreateTable = 0;
+        int listViewSelectedindex;
+        bool includeRemark = false;
+        bool userChoiceUKASlogo = false;
+        bool userChoiceDisplayChainage = false;
+        bool userChoiceTemperatures = false;
+        bool userRadius = false;
+        string ralvitraSerialValue;
+        string airTempRALVITRA;
+        string surfTempRALVITRA;
+        string weatherRALVITRA;
+        string pavementDescription;
+        string radius;
+
+        public Form2(DataSet dsPoints, string directory, string fileName, CryptoLicense license, string radius, string poissonsRatio,
+            string ralvitraSerial, string pavementDescription, string airTemperature, string surfaceTemperature, string weather, int gpsRecorded)
+        {
+            InitializeComponent();
+
+            dsPts = dsPoints;
+            dt = dsPts.Tables["RALVITRAPoints"];
+            dtDrops = dsPts.Tables["RALVITRADrops"];
+            lic = license;
+            this.radius = radius;
+            ralvitraSerialValue = ralvitraSerial;
+            this.pavementDescription = pavementDescription;
+            airTempRALVITRA = airTemperature;
+            surfTempRALVITRA = surfaceTemperature;
+            weatherRALVITRA = weather;
+
+            dataGridView1.DataSource = dtDrops;
+
+            // The drop numbers of the first point fill the manual drop list.
+            foreach (DataRow drop in dt.Rows[0].GetChildRows(dsPts.Relations["parent2Child"]))
+            {
+                selectDropCombobox.Properties.Items.Add(drop["Drop"]);
+            }
+
+            updateGPS(gpsRecorded);
+        }
+
+        private static bool LessThanorEqualtoZero(double value)
+        {
+            return value <= 0;
+        }
+
         /// <summary>
         /// Averages each run of frameSize positive values and skips values of zero or less, which
         /// stand for points without a modulus. A window starts at each raw index, so a skipped
