@@ -53,7 +53,7 @@ namespace ZalmeLia
             string changes = "";
             try
             {
-                reader = new XmlTextReader(Properties.Settings.Default.updateUrl);
+                reader = new XmlTextReader(Properties.Settings.Default.UpdateFeedUrl);
                 // No DTD and no resolver: the feed cannot make the reader fetch anything else.
                 reader.DtdProcessing = DtdProcessing.Prohibit;
                 reader.XmlResolver = null;
