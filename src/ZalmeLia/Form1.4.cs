@@ -6,7 +6,6 @@ using System.Diagnostics;
 using System.Globalization;
 using Newtonsoft.Json.Linq;
 
-using DevExpress.Map;
 using DevExpress.XtraMap;
 using DevExpress.XtraCharts;
 using DevExpress.XtraBars;
@@ -16,7 +15,6 @@ using DevExpress.XtraSplashScreen;
 using LogicNP.CryptoLicensing;
 using System.ComponentModel;
 using Pelrenor.PrjzLibrary;
-using DevExpress.Utils.Drawing.Helpers;
 
 namespace ZalmeLia {
   public partial class Form1 : DevExpress.XtraBars.Ribbon.RibbonForm {

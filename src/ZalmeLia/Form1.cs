@@ -20,7 +20,6 @@ using Newtonsoft.Json;
 using DevExpress.XtraSplashScreen;
 using DevExpress.XtraMap;
 using System.Text.RegularExpressions;
-using DevExpress.LookAndFeel;
 using DevExpress.Data.Filtering;
 
 namespace ZalmeLia
