@@ -175,14 +175,14 @@ namespace ZalmeLia
             this.dockPanel1.Dock = DockStyle.Left;
             this.dockPanel1.Name = "dockPanel1";
             this.dockPanel1.Text = "Test Data";
-            this.dockPanel1.Width = 330;
+            this.dockPanel1.Width = 290;
             this.xtraScrollableControl2.Controls.Add(this.tableLayoutPanel1);
             this.xtraScrollableControl2.Dock = DockStyle.Fill;
             this.xtraScrollableControl2.Name = "xtraScrollableControl2";
             this.tableLayoutPanel1.AutoSize = true;
             this.tableLayoutPanel1.ColumnCount = 2;
             this.tableLayoutPanel1.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 140F));
-            this.tableLayoutPanel1.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 160F));
+            this.tableLayoutPanel1.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 110F));
             this.tableLayoutPanel1.Controls.AddRange(new Control[] {
             this.currentDir, this.currentDirectory, this.viewRALVITRAFile, this.ralvitraFilename,
             this.labelControl1, this.pointComboBox, this.labelControl2, this.dropComboBox, this.labelControl3, this.hScrollBar1,
@@ -200,6 +200,7 @@ namespace ZalmeLia
             this.loadingLabel, this.progressBar1, this.updateFileButton});
             this.tableLayoutPanel1.Dock = DockStyle.Top;
             this.tableLayoutPanel1.Name = "tableLayoutPanel1";
+            this.currentDir.AutoSize = true;
             this.currentDir.Name = "currentDir";
             this.currentDir.Text = "Data Folder...";
             this.currentDir.Click += new System.EventHandler(this.currentDir_Click);
@@ -214,7 +215,6 @@ namespace ZalmeLia
             this.pointComboBox.Name = "pointComboBox";
             this.dropComboBox.Name = "dropComboBox";
             this.hScrollBar1.Name = "hScrollBar1";
-            this.hScrollBar1.Width = 150;
             this.hScrollBar1.ValueChanged += new System.EventHandler(this.hScrollBar1_ValueChanged);
             this.currentDrop.Name = "currentDrop";
             this.lastDrop.Name = "lastDrop";
@@ -246,7 +246,6 @@ namespace ZalmeLia
             this.loadingLabel.Name = "loadingLabel";
             this.loadingLabel.Text = "Loading...";
             this.progressBar1.Name = "progressBar1";
-            this.progressBar1.Width = 150;
             this.labelControl1.Text = "Point";
             this.labelControl2.Text = "Drop";
             this.labelControl3.Text = "Drops";
@@ -288,7 +287,7 @@ namespace ZalmeLia
             this.dockPanel2.Text = "Points and Drops";
             this.dataGridView1.Dock = DockStyle.Left;
             this.dataGridView1.Name = "dataGridView1";
-            this.dataGridView1.Width = 520;
+            this.dataGridView1.Width = 640;
             this.dataGridView1.CellMouseDown += new DataGridViewCellMouseEventHandler(this.dataGridView1_CellMouseDown);
             this.dataGridView1.KeyDown += new KeyEventHandler(this.dataGridView1_KeyDown);
             this.dataGridView2.Dock = DockStyle.Fill;
@@ -361,10 +360,10 @@ namespace ZalmeLia
             // 
             this.ClientSize = new System.Drawing.Size(1280, 860);
             this.Controls.Add(this.tableLayoutPanel2);
-            this.Controls.Add(this.dockPanel2);
             this.Controls.Add(this.dockPanel1);
             this.Controls.Add(this.dockPanel6);
             this.Controls.Add(this.dockPanel3);
+            this.Controls.Add(this.dockPanel2);
             this.Controls.Add(this.ribbonControl1);
             this.Name = "Form1";
             this.Ribbon = this.ribbonControl1;

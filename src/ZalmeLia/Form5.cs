@@ -78,7 +78,7 @@ namespace ZalmeLia
             this.tableLayoutPanel1.Dock = DockStyle.Fill;
             this.tableLayoutPanel1.Name = "tableLayoutPanel1";
             this.AcceptButton = this.okButton;
-            this.ClientSize = new System.Drawing.Size(480, 300);
+            this.ClientSize = new System.Drawing.Size(300, 250);
             this.Controls.Add(this.tableLayoutPanel1);
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.Name = "Form5";

@@ -87,6 +87,9 @@ namespace DevExpress.XtraEditors
 
     public partial class LabelControl : Label { }
 
+    // A label sizes itself to its text.
+    public partial class LabelControl { public LabelControl() { AutoSize = true; } }
+
     public partial class HyperlinkLabelControl : LinkLabel
     {
         public event HyperlinkClickEventHandler HyperlinkClick;
