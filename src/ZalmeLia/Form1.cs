@@ -20,7 +20,6 @@ using Newtonsoft.Json;
 using DevExpress.XtraSplashScreen;
 using DevExpress.XtraMap;
 using System.Text.RegularExpressions;
-using DevExpress.LookAndFeel;
 using DevExpress.Data.Filtering;
 
 namespace ZalmeLia
@@ -461,7 +460,7 @@ namespace ZalmeLia
 
         //-----------------------------------------------------------
         // LAT/LONG CONVERTION TO DECIMAL DEGREES
-        static Regex Parser;
+        static Regex Parser = new Regex("^(?<deg>[-+0-9]+)[^0-9]+(?<min>[0-9]+)[^0-9]+(?<sec>[0-9.,]+)[^0-9.,ENSW]+(?<pos>[ENSW]*)$");
 
         public static double ParseLatLonValue(string value)
         {
