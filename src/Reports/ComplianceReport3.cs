@@ -4,11 +4,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Resources;
 using System.Data;
-using DevExpress.XtraReports.Parameters;
 using DevExpress.Data;
 using DevExpress.Data.Filtering;
-using DevExpress.Data.Linq;
-using DevExpress.Data.Linq.Helpers;
 using ZalmeLia.Properties;
 using DevExpress.XtraReports.UI;
 

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.ComponentModel;
 using DevExpress.XtraReports.UI;
 using System.Data;
-using DevExpress.XtraPrinting.BarCode;
 namespace Reports {
     /// <summary>
     /// A4 report: header values sit in the top margin, and one generated table row is added per
