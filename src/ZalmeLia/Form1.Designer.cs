@@ -35,6 +35,8 @@ namespace ZalmeLia
             this.exportBarButton = new BarButtonItem();
             this.updateMapButn = new BarButtonItem();
             this.websiteButn = new BarButtonItem();
+            this.printBarButton = new BarButtonItem();
+            this.printPreviewBarButton = new BarButtonItem();
             this.ribbonPage1 = new RibbonPage();
             this.ribbonPageGroup1 = new RibbonPageGroup();
             this.toolsRibbonPageGroup = new RibbonPageGroup();
@@ -93,6 +95,7 @@ namespace ZalmeLia
             this.esaCopyright = new HyperlinkLabelControl();
             this.tracestrackCopyright = new HyperlinkLabelControl();
             this.contextMenuStrip1 = new ContextMenuStrip(this.components);
+            this.copyToolStripMenuItem = new ToolStripMenuItem();
             this.toolTipController1 = new DevExpress.Utils.ToolTipController(this.components);
             this.folderBrowserDialog1 = new FolderBrowserDialog();
             this.TmpPrntPicDoc = new System.Drawing.Printing.PrintDocument();
@@ -132,7 +135,8 @@ namespace ZalmeLia
             // 
             this.ribbonControl1.Items.AddRange(new BarItem[] {
             this.openBarButton, this.mindynLoadButn, this.dynatestExcelButton, this.dynatestRALVITRAButton, this.FWDBarButton,
-            this.viewFileButn, this.genReportBarButton, this.exportBarButton, this.updateMapButn, this.websiteButn});
+            this.viewFileButn, this.genReportBarButton, this.exportBarButton, this.updateMapButn, this.websiteButn,
+            this.printBarButton, this.printPreviewBarButton});
             this.ribbonControl1.Pages.AddRange(new RibbonPage[] { this.ribbonPage1 });
             this.ribbonPage1.Groups.AddRange(new RibbonPageGroup[] { this.ribbonPageGroup1, this.toolsRibbonPageGroup });
             this.ribbonPage1.Text = "Home";
@@ -147,8 +151,11 @@ namespace ZalmeLia
             this.toolsRibbonPageGroup.ItemLinks.Add(this.exportBarButton);
             this.toolsRibbonPageGroup.ItemLinks.Add(this.updateMapButn);
             this.toolsRibbonPageGroup.ItemLinks.Add(this.websiteButn);
+            this.toolsRibbonPageGroup.ItemLinks.Add(this.printBarButton);
+            this.toolsRibbonPageGroup.ItemLinks.Add(this.printPreviewBarButton);
             this.toolsRibbonPageGroup.Text = "Tools";
             this.openBarButton.Caption = "Open RALVITRA File";
+            this.openBarButton.ItemClick += new ItemClickEventHandler(this.openBarButton_ItemClick);
             this.mindynLoadButn.Caption = "Open dynz Project";
             this.mindynLoadButn.ItemClick += new ItemClickEventHandler(this.mindynLoadButn_ItemClick);
             this.dynatestExcelButton.Caption = "Dynatest Excel";
@@ -167,6 +174,10 @@ namespace ZalmeLia
             this.updateMapButn.ItemClick += new ItemClickEventHandler(this.updateMapButn_ItemClick);
             this.websiteButn.Caption = "Website";
             this.websiteButn.ItemClick += new ItemClickEventHandler(this.websiteButn_ItemClick);
+            this.printBarButton.Caption = "Print";
+            this.printBarButton.ItemClick += new ItemClickEventHandler(this.printtoolStripMenuItem_Click);
+            this.printPreviewBarButton.Caption = "Print Preview";
+            this.printPreviewBarButton.ItemClick += new ItemClickEventHandler(this.printPreviewToolStripMenuItem_Click);
             this.ribbonControl1.Name = "ribbonControl1";
             // 
             // dockPanel1: the file, point and drop fields
@@ -210,6 +221,7 @@ namespace ZalmeLia
             this.updateFileButton.Enabled = false;
             this.updateFileButton.Name = "updateFileButton";
             this.updateFileButton.Text = "Update";
+            this.updateFileButton.Click += new System.EventHandler(this.updateFileButton_Click);
             this.currentDirectory.Name = "currentDirectory";
             this.ralvitraFilename.Name = "ralvitraFilename";
             this.pointComboBox.Name = "pointComboBox";
@@ -350,7 +362,11 @@ namespace ZalmeLia
             // 
             // contextMenuStrip1
             // 
+            this.contextMenuStrip1.Items.Add(this.copyToolStripMenuItem);
             this.contextMenuStrip1.Name = "contextMenuStrip1";
+            this.copyToolStripMenuItem.Name = "copyToolStripMenuItem";
+            this.copyToolStripMenuItem.Text = "Copy";
+            this.copyToolStripMenuItem.Click += new System.EventHandler(this.copyToolStripMenuItem_Click);
             // 
             // TmpPrntPicDoc
             // 
@@ -381,6 +397,8 @@ namespace ZalmeLia
         private RibbonPageGroup ribbonPageGroup1;
         private RibbonPageGroup toolsRibbonPageGroup;
         private BarButtonItem openBarButton;
+        private BarButtonItem printBarButton;
+        private BarButtonItem printPreviewBarButton;
         private BarButtonItem mindynLoadButn;
         private BarButtonItem dynatestExcelButton;
         private BarButtonItem dynatestRALVITRAButton;
@@ -445,6 +463,7 @@ namespace ZalmeLia
         private HyperlinkLabelControl esaCopyright;
         private HyperlinkLabelControl tracestrackCopyright;
         private ContextMenuStrip contextMenuStrip1;
+        private ToolStripMenuItem copyToolStripMenuItem;
         private DevExpress.Utils.ToolTipController toolTipController1;
         private FolderBrowserDialog folderBrowserDialog1;
         private DevExpress.XtraSplashScreen.SplashScreenManager splashScreenManager2;
