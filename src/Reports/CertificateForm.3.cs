@@ -7,8 +7,6 @@ using System.Windows.Forms;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraExport;
-using DevExpress.XtraPdfViewer.Native;
 
 namespace Reports
 {

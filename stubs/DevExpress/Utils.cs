@@ -48,4 +48,46 @@ namespace DevExpress.Utils
         public float Y { get; set; }
         public static implicit operator System.Drawing.PointF(PointFloat p) => new System.Drawing.PointF(p.X, p.Y);
     }
+
+    public partial class ToolTipController
+    {
+        public void SetToolTip(Control control, string text) => toolTip.SetToolTip(control, text);
+        // A Windows Forms ToolTip has one title and one icon for all its controls.
+        public void SetTitle(Control control, string title) => toolTip.ToolTipTitle = title;
+        public void SetToolTipIconType(Control control, ToolTipIconType type) => toolTip.ToolTipIcon = type == ToolTipIconType.Information ? ToolTipIcon.Info : ToolTipIcon.None;
+    }
+
+    public enum ToolTipIconType { None, Information, Hand }
+
+    public enum HorzAlignment { Default, Center }
+
+    public enum FormatType { None, Numeric }
+
+    public partial class FormatInfo
+    {
+        public FormatType FormatType { get; set; }
+    }
+
+    // The look of a control: Font and ForeColor are the control's own.
+    public partial class AppearanceObject
+    {
+        readonly Control owner;
+        public AppearanceObject(Control owner) { this.owner = owner; }
+        public System.Drawing.Font Font { get => owner.Font; set => owner.Font = value; }
+        public System.Drawing.Color ForeColor { get => owner.ForeColor; set => owner.ForeColor = value; }
+        public AppearanceOptions Options { get; } = new AppearanceOptions();
+        public TextOptions TextOptions { get; } = new TextOptions();
+    }
+
+    public partial class AppearanceOptions
+    {
+        public bool UseFont { get; set; }
+        public bool UseForeColor { get; set; }
+        public bool UseTextOptions { get; set; }
+    }
+
+    public partial class TextOptions
+    {
+        public HorzAlignment HAlignment { get; set; }
+    }
 }

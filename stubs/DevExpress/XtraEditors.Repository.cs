@@ -34,4 +34,78 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemRadioGroup(RadioGroup owner) { Items = new RadioGroupItemCollection(owner); }
         public RadioGroupItemCollection Items { get; }
     }
+
+    public partial class RepositoryItem
+    {
+        DevExpress.Utils.AppearanceObject appearance;
+        protected virtual Control OwnerControl => null;
+        public DevExpress.Utils.AppearanceObject Appearance => appearance ?? (appearance = new DevExpress.Utils.AppearanceObject(OwnerControl));
+    }
+
+    public partial class RepositoryItemComboBox
+    {
+        protected override Control OwnerControl => owner;
+        public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
+        public DevExpress.Utils.FormatInfo EditFormat { get; } = new DevExpress.Utils.FormatInfo();
+    }
+
+    // Mask kinds and settings by name, kept as set.
+    public partial class MaskSettings
+    {
+        readonly System.Collections.Generic.Dictionary<string, object> values = new System.Collections.Generic.Dictionary<string, object>();
+        public void Set(string name, object value) => values[name] = value;
+    }
+
+    public partial class RepositoryItemTextEdit : RepositoryItem
+    {
+        readonly Control owner;
+        public RepositoryItemTextEdit(Control owner) { this.owner = owner; }
+        protected override Control OwnerControl => owner;
+        public MaskSettings MaskSettings { get; } = new MaskSettings();
+    }
+
+    public partial class RepositoryItemMemoEdit : RepositoryItemTextEdit
+    {
+        public RepositoryItemMemoEdit(Control owner) : base(owner) { }
+        public DevExpress.Utils.DefaultBoolean UseAdvancedMode { get; set; }
+    }
+
+    public partial class RepositoryItemButtonEdit : RepositoryItemTextEdit
+    {
+        public RepositoryItemButtonEdit(Control owner) : base(owner) { }
+        public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
+    }
+
+    public partial class RepositoryItemDateEdit : RepositoryItemButtonEdit
+    {
+        public RepositoryItemDateEdit(Control owner) : base(owner) { CalendarTimeProperties = new RepositoryItemButtonEdit(owner); }
+        public RepositoryItemButtonEdit CalendarTimeProperties { get; }
+    }
+
+    public partial class RepositoryItemCheckEdit : RepositoryItem
+    {
+        readonly CheckBox owner;
+        public RepositoryItemCheckEdit(CheckBox owner) { this.owner = owner; }
+        protected override Control OwnerControl => owner;
+        public string Caption { get => owner.Text; set => owner.Text = value; }
+    }
+
+    public partial class RepositoryItemToggleSwitch : RepositoryItemCheckEdit
+    {
+        public RepositoryItemToggleSwitch(CheckBox owner) : base(owner) { }
+        public string OnText { get; set; }
+        public string OffText { get; set; }
+    }
+
+    public partial class RepositoryItemPictureEdit : RepositoryItem
+    {
+        readonly PictureBox owner;
+        public RepositoryItemPictureEdit(PictureBox owner) { this.owner = owner; }
+        protected override Control OwnerControl => owner;
+        public CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
+        public DevExpress.Utils.DefaultBoolean ShowEditMenuItem { get; set; }
+        public bool ShowScrollBars { get; set; }
+        PictureSizeMode sizeMode;
+        public PictureSizeMode SizeMode { get => sizeMode; set { sizeMode = value; owner.SizeMode = value == PictureSizeMode.Squeeze ? PictureBoxSizeMode.Zoom : PictureBoxSizeMode.Normal; } }
+    }
 }

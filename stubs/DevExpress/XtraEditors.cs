@@ -162,4 +162,147 @@ namespace DevExpress.XtraEditors
         void ISupportInitialize.BeginInit() { }
         void ISupportInitialize.EndInit() { }
     }
+
+    public partial class XtraForm
+    {
+        FormIconOptions iconOptions;
+        public FormIconOptions IconOptions => iconOptions ?? (iconOptions = new FormIconOptions(this));
+    }
+
+    public partial class FormIconOptions
+    {
+        readonly Form owner;
+        public FormIconOptions(Form owner) { this.owner = owner; }
+        public Icon Icon { get => owner.Icon; set => owner.Icon = value; }
+    }
+
+    public partial class TextEdit
+    {
+        RepositoryItemTextEdit properties;
+        public RepositoryItemTextEdit Properties => properties ?? (properties = CreateProperties());
+        protected virtual RepositoryItemTextEdit CreateProperties() => new RepositoryItemTextEdit(this);
+        public event EventHandler EditValueChanged { add => TextChanged += value; remove => TextChanged -= value; }
+        ToolTipController toolTipController;
+        public string ToolTip { get; set; }
+        public ToolTipController ToolTipController { get => toolTipController; set => (toolTipController = value)?.SetToolTip(this, ToolTip); }
+        public ToolTipIconType ToolTipIconType { get; set; }
+        public string ToolTipTitle { get; set; }
+    }
+
+    public partial class ComboBoxEdit
+    {
+        ToolTipController toolTipController;
+        public string ToolTip { get; set; }
+        public ToolTipController ToolTipController { get => toolTipController; set => (toolTipController = value)?.SetToolTip(this, ToolTip); }
+        public ToolTipIconType ToolTipIconType { get; set; }
+        public string ToolTipTitle { get; set; }
+    }
+
+    public partial class MemoEdit
+    {
+        public new RepositoryItemMemoEdit Properties => (RepositoryItemMemoEdit)base.Properties;
+        protected override RepositoryItemTextEdit CreateProperties() => new RepositoryItemMemoEdit(this);
+    }
+
+    public partial class DateEdit : TextEdit
+    {
+        public new RepositoryItemDateEdit Properties => (RepositoryItemDateEdit)base.Properties;
+        protected override RepositoryItemTextEdit CreateProperties() => new RepositoryItemDateEdit(this);
+    }
+
+    public partial class CheckEdit
+    {
+        RepositoryItemCheckEdit properties;
+        public RepositoryItemCheckEdit Properties => properties ?? (properties = CreateProperties());
+        protected virtual RepositoryItemCheckEdit CreateProperties() => new RepositoryItemCheckEdit(this);
+        ToolTipController toolTipController;
+        public string ToolTip { get; set; }
+        public ToolTipController ToolTipController { get => toolTipController; set => (toolTipController = value)?.SetToolTip(this, ToolTip); }
+        public ToolTipIconType ToolTipIconType { get; set; }
+        public string ToolTipTitle { get; set; }
+    }
+
+    public partial class ToggleSwitch
+    {
+        public new RepositoryItemToggleSwitch Properties => (RepositoryItemToggleSwitch)base.Properties;
+        protected override RepositoryItemCheckEdit CreateProperties() => new RepositoryItemToggleSwitch(this);
+    }
+
+    public partial class PictureEdit
+    {
+        RepositoryItemPictureEdit properties;
+        public RepositoryItemPictureEdit Properties => properties ?? (properties = new RepositoryItemPictureEdit(this));
+    }
+
+    public partial class SimpleButton
+    {
+        AppearanceObject appearance;
+        public AppearanceObject Appearance => appearance ?? (appearance = new AppearanceObject(this));
+        public SimpleButtonImageOptions ImageOptions => new SimpleButtonImageOptions(this);
+        ToolTipController toolTipController;
+        public string ToolTip { get; set; }
+        public ToolTipController ToolTipController { get => toolTipController; set => (toolTipController = value)?.SetToolTip(this, ToolTip); }
+        public ToolTipIconType ToolTipIconType { get; set; }
+        public string ToolTipTitle { get; set; }
+    }
+
+    public partial class SimpleButtonImageOptions
+    {
+        readonly Button owner;
+        public SimpleButtonImageOptions(Button owner) { this.owner = owner; }
+        public Image Image { get => owner.Image; set { owner.Image = value; owner.TextImageRelation = TextImageRelation.ImageBeforeText; } }
+    }
+
+    public partial class LabelControl
+    {
+        AppearanceObject appearance;
+        public AppearanceObject Appearance => appearance ?? (appearance = new AppearanceObject(this));
+    }
+
+    public partial class GroupControl
+    {
+        AppearanceObject appearanceCaption;
+        public AppearanceObject AppearanceCaption => appearanceCaption ?? (appearanceCaption = new AppearanceObject(this));
+    }
+
+    public enum SplitFixedPanel { None, Panel1, Panel2 }
+
+    // A SplitContainer whose two panels are SplitGroupPanels filling its own.
+    public partial class SplitContainerControl : SplitContainer, ISupportInitialize
+    {
+        public SplitContainerControl() { base.Panel1.Controls.Add(Panel1); base.Panel2.Controls.Add(Panel2); }
+        public new SplitGroupPanel Panel1 { get; } = new SplitGroupPanel();
+        public new SplitGroupPanel Panel2 { get; } = new SplitGroupPanel();
+        public bool Horizontal { get => Orientation == Orientation.Vertical; set => Orientation = value ? Orientation.Vertical : Orientation.Horizontal; }
+        public new SplitFixedPanel FixedPanel { get => (SplitFixedPanel)base.FixedPanel; set => base.FixedPanel = (FixedPanel)value; }
+        public int SplitterPosition { get => SplitterDistance; set => SplitterDistance = value; }
+        public new BorderStyles BorderStyle { get; set; }
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
+    }
+
+    public partial class SplitGroupPanel : Panel, ISupportInitialize
+    {
+        public SplitGroupPanel() { Dock = DockStyle.Fill; }
+        public new BorderStyles BorderStyle { get; set; }
+        public int MinSize { get; set; }
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
+    }
+
+    public partial class CheckedListBoxControl : CheckedListBox, ISupportInitialize
+    {
+        public CheckedListBoxControl() { Items = new CheckedListBoxItemCollection(this); CheckOnClick = true; }
+        public new CheckedListBoxItemCollection Items { get; }
+        internal ObjectCollection BaseItems => base.Items;
+        AppearanceObject appearance;
+        public AppearanceObject Appearance => appearance ?? (appearance = new AppearanceObject(this));
+        ToolTipController toolTipController;
+        public string ToolTip { get; set; }
+        public ToolTipController ToolTipController { get => toolTipController; set => (toolTipController = value)?.SetToolTip(this, ToolTip); }
+        public ToolTipIconType ToolTipIconType { get; set; }
+        public string ToolTipTitle { get; set; }
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
+    }
 }
