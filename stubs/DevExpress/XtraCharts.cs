@@ -161,4 +161,92 @@ namespace DevExpress.XtraCharts
     }
 
     public delegate void HotTrackEventHandler(object sender, HotTrackEventArgs e);
+
+    public enum LegendAlignmentHorizontal { Right }
+
+    public enum LegendAlignmentVertical { Bottom }
+
+    public partial class Legend
+    {
+        public DefaultBoolean Visibility { get; set; }
+        public LegendAlignmentHorizontal AlignmentHorizontal { get; set; }
+        public LegendAlignmentVertical AlignmentVertical { get; set; }
+    }
+
+    public partial class Series
+    {
+        public int SeriesID { get; set; }
+        public DefaultBoolean LabelsVisibility { get; set; }
+        public DevExpress.Data.Filtering.CriteriaOperator FilterCriteria { get; set; }
+    }
+
+    public partial class SeriesViewBase
+    {
+        public System.Drawing.Color Color { get; set; }
+    }
+
+    public partial class LineSeriesView
+    {
+        public DefaultBoolean MarkerVisibility { get; set; }
+    }
+
+    public partial class XYDiagram
+    {
+        public XYDiagramPane DefaultPane { get; } = new XYDiagramPane();
+    }
+
+    public partial class XYDiagramPane
+    {
+        public System.Drawing.Color BackColor { get; set; }
+        public System.Drawing.Color BorderColor { get; set; }
+        public DefaultBoolean EnableAxisXScrolling { get; set; }
+        public DefaultBoolean EnableAxisXZooming { get; set; }
+        public DefaultBoolean EnableAxisYScrolling { get; set; }
+        public DefaultBoolean EnableAxisYZooming { get; set; }
+    }
+
+    public partial class AxisBase
+    {
+        public GridLines GridLines { get; } = new GridLines();
+        public string VisibleInPanesSerializable { get; set; }
+        public bool Reverse { get; set; }
+    }
+
+    public partial class AxisX
+    {
+        public ScaleGridOptions DateTimeScaleOptions { get; } = new ScaleGridOptions();
+        public ScaleGridOptions NumericScaleOptions { get; } = new ScaleGridOptions();
+    }
+
+    public partial class GridLines
+    {
+        public bool Visible { get; set; }
+        public bool MinorVisible { get; set; }
+    }
+
+    public partial class ScaleGridOptions
+    {
+        public bool AutoGrid { get; set; } = true;
+        public double GridSpacing { get; set; }
+    }
+
+    public partial class Range
+    {
+        public bool AutoSideMargins { get; set; } = true;
+        public double StartSideMargin { get; set; }
+        public double EndSideMargin { get; set; }
+        // The limits in text form; numbers are read in the invariant culture.
+        public string MinValueSerializable { get => Convert.ToString(MinValue, System.Globalization.CultureInfo.InvariantCulture); set => MinValue = FromText(value); }
+        public string MaxValueSerializable { get => Convert.ToString(MaxValue, System.Globalization.CultureInfo.InvariantCulture); set => MaxValue = FromText(value); }
+        static object FromText(string text) => double.TryParse(text, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out double d) ? d : (object)text;
+    }
+
+    public enum ChartTitleDockStyle { Bottom, Left }
+
+    public partial class ChartTitle
+    {
+        public ChartTitleDockStyle Dock { get; set; }
+        public DevExpress.Drawing.DXFont DXFont { get; set; }
+        public int TitleID { get; set; }
+    }
 }

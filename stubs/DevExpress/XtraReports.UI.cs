@@ -11,6 +11,7 @@ using DevExpress.Drawing.Printing;
 using DevExpress.Utils;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPrinting.Drawing;
+using DevExpress.XtraCharts;
 
 namespace DevExpress.XtraReports.UI
 {
@@ -111,6 +112,22 @@ namespace DevExpress.XtraReports.UI
         public void BeginInit() { }
         public void EndInit() { }
         public void AdjustSize() { }
+    }
+
+    // Keeps its series, diagram, legend and titles; draws nothing.
+    public partial class XRChart : XRControl, ISupportInitialize
+    {
+        public SeriesCollection Series { get; } = new SeriesCollection();
+        public Series[] SeriesSerializable { get => Series.ToArray(); set { Series.Clear(); Series.AddRange(value); } }
+        public Series SeriesTemplate { get; } = new Series();
+        public Diagram Diagram { get; set; }
+        public Legend Legend { get; } = new Legend();
+        public List<ChartTitle> Titles { get; } = new List<ChartTitle>();
+        public string AppearanceNameSerializable { get; set; }
+        public int PaletteBaseColorNumber { get; set; }
+        public object DataSource { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 
     public partial class XRWatermark : Watermark
