@@ -4,7 +4,6 @@
 // the content.
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
 using System.Drawing;
 using DevExpress.Drawing;
 using DevExpress.Drawing.Printing;
@@ -36,7 +35,7 @@ namespace DevExpress.XtraReports.UI
     public partial class XRControl : Component
     {
         public string Name { get; set; }
-        public virtual string Text { get; set; } = "";
+        public string Text { get; set; } = "";
         public DXFont Font { get; set; }
         public Color ForeColor { get; set; }
         public Color BackColor { get; set; }
@@ -125,7 +124,6 @@ namespace DevExpress.XtraReports.UI
         public List<ChartTitle> Titles { get; } = new List<ChartTitle>();
         public string AppearanceNameSerializable { get; set; }
         public int PaletteBaseColorNumber { get; set; }
-        public object DataSource { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -158,26 +156,18 @@ namespace DevExpress.XtraReports.UI
         public bool Landscape { get; set; }
         public string Version { get; set; }
         public string DataSourceSchema { get; set; }
-        public object DataSource { get; set; }
-        public string DataMember { get; set; }
-        private DataRow currentRow;
         public void BeginInit() { }
         public void EndInit() { }
 
-        // The detail band prints once per row of the data source, or once when there is none.
+        // No data source is bound, so the detail band prints once.
         public void CreateDocument()
         {
-            DataTable table = DataSource as DataTable
-                ?? (DataSource is DataSet ds && ds.Tables.Count > 0 ? (DataMember != null ? ds.Tables[DataMember] : ds.Tables[0]) : null);
             if (!RaiseBeforePrint()) return;
             foreach (Band band in new List<Band>(Bands))
-            {
-                if (!(band is DetailBand) || table == null) { band.Print(); continue; }
-                foreach (DataRow row in table.Rows) { currentRow = row; band.Print(); }
-                currentRow = null;
-            }
+                band.Print();
         }
 
-        public object GetCurrentColumnValue(string columnName) => currentRow?[columnName];
+        // With no bound data source there is no current row.
+        public object GetCurrentColumnValue(string columnName) => null;
     }
 }
