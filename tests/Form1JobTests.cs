@@ -1,0 +1,158 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing.Printing;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraCharts;
+using DevExpress.XtraMap;
+using LogicNP.CryptoLicensing;
+using Pelrenor.PrjzLibrary;
+using Xunit;
+using ZalmeLia;
+
+// Form1's jobs, driven through its controls behind the refused licence. The dialogs they open are
+// answered as a user would, so these share the collection that runs alone.
+[Collection("Application.Exit")]
+public class Form1JobTests
+{
+    const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+
+    // Form1 built as Program builds it, given what Form1_Load would have given it (a new, refused
+    // licence), on a UI thread whose timer answers the topmost modal dialog as a user would:
+    // file dialogs get the next of files, message boxes the reply (else OK), other dialogs their
+    // OK button, dialogs without one are closed.
+    static List<string> Run(Action<Form1> body, string reply, params string[] files)
+    {
+        var seen = new List<string>();
+        var names = new Queue<string>(files);
+        Exception error = null;
+        var ui = new Thread(() =>
+        {
+            Form1 form1 = null;
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                Form f = Application.OpenForms.Cast<Form>().LastOrDefault(o => o.Visible && o.Modal);
+                if (f == null) return;
+                var buttons = f.Controls.OfType<Button>().ToList();
+                var nameBox = f.Controls.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                if (f.GetType().Name == "MessageBoxForm")
+                {
+                    seen.Add(f.Text + ": " + f.GetType().GetField("msgbox_text", Private).GetValue(f));
+                    (buttons.FirstOrDefault(b => b.Text.Replace("&", "") == reply) ?? buttons.First()).PerformClick();
+                    return;
+                }
+                seen.Add(f.GetType().Name + " " + f.Text);
+                if (nameBox != null) nameBox.Text = names.Dequeue();
+                if (f.AcceptButton is Button ok) ok.PerformClick(); else f.Close();
+            };
+            try
+            {
+                form1 = new Form1();
+                typeof(Form1).GetField("license", Private).SetValue(form1, new CryptoLicense());
+                timer.Start();
+                body(form1);
+            }
+            catch (Exception ex) { error = ex; }
+            finally { timer.Dispose(); form1?.Dispose(); }
+        });
+        ui.SetApartmentState(ApartmentState.STA);
+        ui.Start();
+        Assert.True(ui.Join(TimeSpan.FromSeconds(60)), "the job did not end");
+        if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
+        return seen;
+    }
+
+    static T Get<T>(object o, string name) => (T)o.GetType().GetField(name, Private).GetValue(o);
+    static string Text(Form1 f, string name) => Get<Control>(f, name).Text;
+    static void Press(Form1 f, string item) => Get<BarButtonItem>(f, item).PerformClick();
+    // A click on a control of the form, which is not shown (showing it would run the licence gate).
+    static void Click(Form1 f, string name) => typeof(Control).GetMethod("OnClick", Private).Invoke(Get<Control>(f, name), new object[] { EventArgs.Empty });
+    static DataTable Table(Form1 f, string name) => Get<DataSet>(f, "dsPoints").Tables[name];
+
+    static string NewDir() => Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
+
+    class JsonText : JsonDbWriter
+    {
+        public string Json;
+        protected override void saveToStreamInternal() => jw.WriteRawValue(Json);
+    }
+
+    // A .dynz project: one PV on layer, one point per latitude (ID i+1 in hex), two drops per
+    // point, each with three samples.
+    static string Dynz(string dir, string name, string layer, params double[] latitudes)
+    {
+        string Drop(int n) => FormattableString.Invariant($"{{\"Number\":{n},\"Time pulse\":0.018,\"Fmax\":{6123 + 1000 * n},\"Umax\":{0.0002 + 0.0001 * n},\"Modulus\":{40e6 + 6e6 * n}}}");
+        var points = latitudes.Select((lat, i) => FormattableString.Invariant(
+            $"{{\"Point\":{{\"ID\":\"{i + 1:X}\",\"Number\":{i + 1},\"Comment\":\"c{i + 1}\",\"Longitude\":2.35,\"Latitude\":{lat},\"Date\":\"2024-05-06T10:30:00\"}},\"Drops\":[{Drop(1)},{Drop(2)}]}}"));
+        string json = "{\"Project\":{\"Customer\":\"C\",\"Project\":\"P\",\"Site\":\"S\",\"Date\":\"2024-05-06T00:00:00\"}," +
+            "\"ParamsBearing\":{\"CPoisson\":0.35,\"DPlate\":0.3},\"ParamsAcqu\":{\"NbSamples\":3,\"FreqAcqu\":1000},\"ParamsPoint\":{\"NbTotal\":2}," +
+            "\"PVs\":[{\"PV\":\"PV1\",\"Platform\":{\"Layer\":\"" + layer + "\"},\"Points\":[" + string.Join(",", points) + "]}]}";
+        var sets = latitudes.Select((lat, i) => new ImpactSetData
+        {
+            ID = i + 1,
+            ImpactDatas = new[] { 1.0, 2.0 }.Select(k => new ImpactData { Frequency = 1000, Load = new[] { 0, 5000 * k, 1000 }, Displacement = new[] { new[] { 0, 0.0003 * k, 0 } } }).ToArray()
+        });
+        string file = Path.Combine(dir, name);
+        new PrjzWriter { JsonDbWriter = new JsonText { Json = json }, ImpactEnumerable = sets.ToArray() }.Save(file, false);
+        return file;
+    }
+
+    // A RALVITRA .fw2 file: one point with coordinates for each count, with that many drops.
+    static string Fw2(string dir, params int[] dropsPerPoint)
+    {
+        var sb = new StringBuilder();
+        int drop = 0;
+        for (int p = 0; p < dropsPerPoint.Length; p++)
+        {
+            sb.Append($"Point\t{p + 1}\nPavement description\tAsphalt\nRemarks\tr{p + 1}\nLongitude\t2 21 {p} E\nLatitude\t48 51 0 N\n");
+            for (int d = 1; d <= dropsPerPoint[p]; d++, drop++)
+                sb.Append($"Drop\t{d}\nTemperature [C]\t12\nDate [DD/MM/YYYY]\t06/05/2024\nFWD number:\tSN7\nPulse Time\t18\n" +
+                    $"LoadCell(150)\t-\t{7 + drop}\t0\t{5 + drop}\t1\nSensor1\t{50 + drop}\t{300 + drop}\t0\t{150 + drop}\t9\n");
+        }
+        string file = Path.Combine(dir, "test.fw2");
+        File.WriteAllText(file, sb.ToString());
+        return file;
+    }
+
+    [Fact]
+    public void LoadDynzFillsGridsCombosChartsMapAndTitleAndASecondLoadReplacesTheFirst()
+    {
+        string dir = NewDir();
+        string first = Dynz(dir, "a.dynz", "Subgrade", 48.1, 48.2), second = Dynz(dir, "b.dynz", "Base", 47.5);
+        Run(f =>
+        {
+            Press(f, "mindynLoadButn");
+            Assert.Equal(new[] { 2, 4, 3 }, new[] { "RALVITRAPoints", "RALVITRADrops", "RALVITRAHistory" }.Select(t => Table(f, t).Rows.Count));
+            Assert.Equal(new object[] { 1, 2 }, Get<ComboBox>(f, "pointComboBox").Items.Cast<object>());
+            Assert.Equal(new object[] { "1", "2" }, Get<ComboBox>(f, "dropComboBox").Items.Cast<object>());
+            Assert.Equal("4", Text(f, "lastDrop"));
+            Assert.Equal(new[] { "Subgrade", "c1", "7", "150", "99", "46", "300" },
+                new[] { "pavementDescription", "remarksTxt", "primaForce", "plateRadius", "primaStress", "surfaceModulus", "primaDeflection" }.Select(n => Text(f, n)));
+            Assert.Equal("Load Drop 1", Get<ChartControl>(f, "chartControl1").Series["Force"].ValueDataMembers.Single());
+            Assert.Equal(2, Get<ChartControl>(f, "chartControl2").Series["Surface Modulus"].Points.Count);
+            Assert.Equal("Deflection Drop 1", Get<ChartControl>(f, "chartControl3").Series["Energy"].ArgumentDataMember);
+            Assert.Equal(10.0, (double)Table(f, "RALVITRAHistory").Rows[1]["Load Drop 4"]);
+            Assert.Equal(2, ((MapItemStorage)Get<VectorItemsLayer>(f, "vectorItemsLayer1").Data).Items.Count);
+            Assert.Equal(48.2, Get<MapControl>(f, "mapControlFrm1").CenterPoint.Latitude);
+            Assert.Equal("a.dynz - ZalmeLia", f.Text);
+
+            Press(f, "mindynLoadButn");
+            Assert.Equal(new[] { 1, 2, 3 }, new[] { "RALVITRAPoints", "RALVITRADrops", "RALVITRAHistory" }.Select(t => Table(f, t).Rows.Count));
+            Assert.Equal(new object[] { 1 }, Get<ComboBox>(f, "pointComboBox").Items.Cast<object>());
+            Assert.Equal("Base", Text(f, "pavementDescription"));
+            Assert.False(Table(f, "RALVITRAHistory").Columns.Contains("Load Drop 3"));
+            Assert.Equal(47.5, Get<MapControl>(f, "mapControlFrm1").CenterPoint.Latitude);
+            Assert.Equal("b.dynz - ZalmeLia", f.Text);
+        }, "OK", first, second);
+    }
+}
