@@ -25,6 +25,7 @@ using ZalmeLia;
 public class Form1JobTests
 {
     const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+    static Form lastDialog;
 
     // Form1 built as Program builds it, given what Form1_Load would have given it (a new, refused
     // licence), on a UI thread whose timer answers the topmost modal dialog as a user would:
@@ -52,6 +53,7 @@ public class Form1JobTests
                     return;
                 }
                 seen.Add(f.GetType().Name + " " + f.Text);
+                lastDialog = f;
                 if (nameBox != null) nameBox.Text = names.Dequeue();
                 if (f.AcceptButton is Button ok) ok.PerformClick(); else f.Close();
             };
@@ -154,5 +156,222 @@ public class Form1JobTests
             Assert.Equal(47.5, Get<MapControl>(f, "mapControlFrm1").CenterPoint.Latitude);
             Assert.Equal("b.dynz - ZalmeLia", f.Text);
         }, "OK", first, second);
+    }
+
+    [Fact]
+    public void OpenRalvitraFileShowsItsPointsDropsAndMap()
+    {
+        string file = Fw2(NewDir(), 2, 3);
+        Run(f =>
+        {
+            Press(f, "openBarButton");
+            Assert.Equal(new[] { 2, 5, 599 }, new[] { "RALVITRAPoints", "RALVITRADrops", "RALVITRAHistory" }.Select(t => Table(f, t).Rows.Count));
+            Assert.Equal(1, Get<int>(f, "gpsRecorded"));
+            Assert.Equal(2, ((MapItemStorage)Get<VectorItemsLayer>(f, "vectorItemsLayer1").Data).Items.Count);
+            Assert.Equal(new[] { "Asphalt", "7", "SN7", "5", "test.fw2 - ZalmeLia" },
+                new[] { "pavementDescription", "primaForce", "ralvitraSerialNoTxt", "lastDrop" }.Select(n => Text(f, n)).Concat(new[] { f.Text }));
+        }, "OK", file);
+    }
+
+    [Fact]
+    public void BrowsingFollowsTheChosenPointAndDrop()
+    {
+        string file = Fw2(NewDir(), 2, 3);
+        Run(f =>
+        {
+            Press(f, "openBarButton");
+            var scroll = Get<ScrollBar>(f, "hScrollBar1");
+            var points = Get<ComboBox>(f, "pointComboBox");
+            var drops = Get<ComboBox>(f, "dropComboBox");
+            var force = Get<ChartControl>(f, "chartControl1").Series["Force"];
+            string State() => string.Join(" ", points.SelectedIndex, drops.SelectedIndex, scroll.Value, Text(f, "currentDrop"), Text(f, "primaForce"), Text(f, "remarksTxt"),
+                force.ValueDataMembers.Single(), Get<ChartControl>(f, "chartControl2").Series["Surface Modulus"].Points.Count, Get<ChartControl>(f, "chartControl3").Series["Energy"].ArgumentDataMember);
+
+            scroll.Value = 3;
+            Assert.Equal("1 1 3 4 10 r2 Load Drop 4 3 Deflection Drop 4", State());
+            points.SelectedIndex = 0;
+            Assert.Equal("0 0 0 1 7 r1 Load Drop 1 2 Deflection Drop 1", State());
+            drops.SelectedIndex = 1;
+            Assert.Equal("0 1 1 2 8 r1 Load Drop 2 2 Deflection Drop 2", State());
+        }, "OK", file);
+    }
+
+    [Fact]
+    public void ViewFileShowsFw2TextAndOtherFilesInTheSpreadsheet()
+    {
+        string dir = NewDir();
+        string fw2 = Fw2(dir, 1), dynz = Dynz(dir, "a.dynz", "Base", 47.5);
+        string cwd = Environment.CurrentDirectory;
+        try
+        {
+            Run(f =>
+            {
+                Press(f, "openBarButton");
+                Press(f, "viewFileButn");
+                var text = Application.OpenForms.OfType<Form4>().Single();
+                Assert.Equal(File.ReadAllText(fw2), text.richEditControl1.Text);
+                Assert.False(text.dockPanel2.Visible);
+                text.Close();
+
+                Press(f, "mindynLoadButn");
+                Click(f, "viewRALVITRAFile");
+                var sheet = Application.OpenForms.OfType<Form4>().Single();
+                Assert.Equal(File.ReadAllBytes(dynz), sheet.spreadsheetControl1.DocumentData);
+                Assert.False(sheet.dockPanel1.Visible);
+                sheet.Close();
+            }, "OK", fw2, dynz);
+        }
+        finally { Environment.CurrentDirectory = cwd; }
+    }
+
+    [Fact]
+    public void ViewFileWithNothingLoadedWarns()
+    {
+        var seen = Run(f => Press(f, "viewFileButn"), "OK");
+        Assert.Equal(new[] { "Warning!!: No RALVITRA Files have been loaded" }, seen);
+    }
+
+    [Fact]
+    public void DataFolderTakesTheChosenFolder()
+    {
+        string dir = NewDir();
+        Run(f =>
+        {
+            Get<FolderBrowserDialog>(f, "folderBrowserDialog1").SelectedPath = dir;
+            Click(f, "currentDir");
+            Assert.Equal(dir, Text(f, "currentDirectory"));
+        }, "OK");
+    }
+
+    [Fact]
+    public void ExportWritesTheTimeHistoryAsCsv()
+    {
+        string dir = NewDir(), csv = Path.Combine(dir, "history.csv");
+        var seen = Run(f =>
+        {
+            Press(f, "mindynLoadButn");
+            Press(f, "exportBarButton");
+        }, "OK", Dynz(dir, "a.dynz", "Base", 47.5), csv);
+        string[] lines = File.ReadAllLines(csv);
+        Assert.Equal("Time [ms],Load Drop 1,Deflection Drop 1,Load Drop 2,Deflection Drop 2", lines[0]);
+        Assert.Equal(new[] { 4, 5 }, new[] { lines.Length, lines[2].Split(',').Length });
+        Assert.Equal(new[] { "0,0,0,0,0", "2,1,0,1,0" }, new[] { lines[1], lines[3] });
+        Assert.Equal("Exported CSV File: File: " + csv + " successfully exported", seen.Last());
+    }
+
+    [Fact]
+    public void UpdateMapPlacesThePointsAgain()
+    {
+        Run(f =>
+        {
+            Press(f, "mindynLoadButn");
+            var layer = Get<VectorItemsLayer>(f, "vectorItemsLayer1");
+            layer.Data = null;
+            Press(f, "updateMapButn");
+            var dots = ((MapItemStorage)layer.Data).Items.Cast<MapDot>();
+            Assert.Equal(new[] { 48.1, 48.2, 48.3 }, dots.Select(d => d.Location.Latitude));
+            Assert.Equal(48.2, Get<MapControl>(f, "mapControlFrm1").CenterPoint.Latitude);
+        }, "OK", Dynz(NewDir(), "a.dynz", "Base", 48.1, 48.2, 48.3));
+    }
+
+    [Fact]
+    public void UpdateRecalculatesSurfaceModulusWithTheEditedRadiusAndPoissonsRatio()
+    {
+        Run(f =>
+        {
+            Press(f, "mindynLoadButn");
+            Get<Control>(f, "plateRadius").Text = "100";
+            Get<Control>(f, "poissonsRatio").Text = "0.5";
+            Click(f, "updateFileButton");
+            // 2(1 - 0.25) 100 mm (7 kN / pi 100² mm²) / 300 microns
+            Assert.Equal("111", Text(f, "surfaceModulus"));
+            Assert.Equal(new[] { 100, 0.5 }, new[] { Get<double>(f, "radius"), Get<double>(f, "poissRatio") });
+        }, "OK", Dynz(NewDir(), "a.dynz", "Base", 48.1));
+    }
+
+    [Fact]
+    public void CopyPutsTheSelectedCellsOnTheClipboard()
+    {
+        Run(f =>
+        {
+            Press(f, "mindynLoadButn");
+            var grid = Get<DataGridView>(f, "dataGridView1");
+            _ = grid.Handle; // the grid makes its rows once it has a window, as on screen
+            grid.ClearSelection();
+            grid[2, 0].Selected = true;
+            grid[3, 0].Selected = true;
+            Get<ToolStripMenuItem>(f, "copyToolStripMenuItem").PerformClick();
+            Assert.Equal("Base\tc1", Clipboard.GetText().Trim());
+        }, "OK", Dynz(NewDir(), "a.dynz", "Base", 48.1));
+    }
+
+    // Mono has no printer here: both refuse with "No printers are installed." before any page
+    // (PrinterSettings.IsValid), so TmpPrntPicDoc_PrintPage cannot run on this machine.
+    [Fact]
+    public void PrintPreviewAndPrintReachMonosPrintingWhichHasNoPrinterHere()
+    {
+        var seen = Run(f =>
+        {
+            Press(f, "printPreviewBarButton");
+            Assert.Throws<InvalidPrinterException>(() => Press(f, "printBarButton"));
+        }, "OK");
+        Assert.Equal(new[] { "DialogForm Print", "Error: No printers are installed.", "PrintPreviewDialog " }, seen.Distinct().OrderBy(t => t));
+    }
+
+    // Form1_Shown with the feed setting pointed at a file holding version (none when null). The
+    // setting is set after Form1's constructor, which reloads the settings.
+    static Action<Form1> ShownWithFeed(string version) => f =>
+    {
+        var settings = typeof(Form1).Assembly.GetType("ZalmeLia.Properties.Settings").GetProperty("Default").GetValue(null);
+        var feedUrl = settings.GetType().GetProperty("UpdateFeedUrl");
+        string saved = (string)feedUrl.GetValue(settings), feed = Path.Combine(NewDir(), "feed.xml");
+        if (version != null)
+            File.WriteAllText(feed, "<LWDAVersion><Version>" + version + "</Version><DownloadPage>https://updates.example/get</DownloadPage><Changes>More</Changes></LWDAVersion>");
+        feedUrl.SetValue(settings, new Uri(feed).AbsoluteUri);
+        try { typeof(Form1).GetMethod("Form1_Shown", Private).Invoke(f, new object[] { f, EventArgs.Empty }); }
+        finally { feedUrl.SetValue(settings, saved); }
+    };
+
+    [Fact]
+    public void UpdateCheckOffersTheDownloadPageOfANewerVersion()
+    {
+        var seen = Run(ShownWithFeed("99.0.0.0"), "No");
+        Assert.Equal(new[] { "A new version (99.0.0.0) is available!: Newest Version: 99.0.0.0\n\nChanges: More\n\nDo you want to go to the download page?" }, seen);
+    }
+
+    [Fact]
+    public void UpdateCheckStaysSilentForTheSameVersionOrAnUnreadableFeed()
+    {
+        string current = typeof(Form1).Assembly.GetName().Version.ToString();
+        Assert.Empty(Run(ShownWithFeed(current), "OK").Concat(Run(ShownWithFeed(null), "OK")));
+    }
+
+    // Mono 6.8 (this machine) looks up xdg-open for a URL but never runs it: Process.Start(url) throws.
+    [Fact]
+    public void WebLinksAskTheSystemToOpenTheirUrls()
+    {
+        Run(f =>
+        {
+            Assert.Throws<Win32Exception>(() => Press(f, "websiteButn"));
+            Assert.IsType<Win32Exception>(Assert.Throws<TargetInvocationException>(() => Click(f, "esaCopyright")).InnerException);
+            Assert.IsType<Win32Exception>(Assert.Throws<TargetInvocationException>(() => Click(f, "tracestrackCopyright")).InnerException);
+            Assert.True(Get<LinkLabel>(f, "esaCopyright").LinkVisited);
+        }, "OK");
+    }
+
+    [Fact]
+    public void GenerateReportFlagsTheLastThreeDropsOfEachPointAndOpensForm2()
+    {
+        Run(f =>
+        {
+            Press(f, "openBarButton");
+            Get<Control>(f, "plateRadius").Text = "100";
+            Click(f, "updateFileButton");
+            Press(f, "genReportBarButton");
+            Assert.Equal(new object[] { DBNull.Value, true, true, true, true }, Table(f, "RALVITRADrops").Rows.Cast<DataRow>().Select(r => r["Plot Data"]));
+            var form2 = Assert.IsType<Form2>(lastDialog);
+            Assert.Same(Get<DataSet>(f, "dsPoints"), Get<DataSet>(form2, "dsPts"));
+            Assert.Equal("100", Get<string>(form2, "radius"));
+        }, "OK", Fw2(NewDir(), 4, 1));
     }
 }

@@ -50,6 +50,7 @@ namespace ZalmeLia {
         ralvitraFilename.Text = newFile.Name;
         loadingLabel.Visible = true;
         long LineLength = streamReader1.BaseStream.Length;
+        streamReader1.Close();
 
         progressBar1.Properties.Step = 1;
         progressBar1.Properties.PercentView = true;
