@@ -51,6 +51,7 @@ public class Form1JobTests
                     (buttons.FirstOrDefault(b => b.Text.Replace("&", "") == reply) ?? buttons.First()).PerformClick();
                     return;
                 }
+                if (f.AcceptButton == null && f != lastDialog) { lastDialog = f; return; } // looked at first, closed on the next tick
                 seen.Add(f.GetType().Name + " " + f.Text);
                 lastDialog = f;
                 if (nameBox != null) nameBox.Text = names.Dequeue();
@@ -304,17 +305,20 @@ public class Form1JobTests
         }, "OK", Dynz(NewDir(), "a.dynz", "Base", 48.1));
     }
 
-    // Mono has no printer here: both refuse with "No printers are installed." before any page
-    // (PrinterSettings.IsValid), so TmpPrntPicDoc_PrintPage cannot run on this machine.
+    // Preview and print draw the window's snapshot through TmpPrntPicDoc_PrintPage (.ci/run gives
+    // CUPS a PDF printer).
     [Fact]
-    public void PrintPreviewAndPrintReachMonosPrintingWhichHasNoPrinterHere()
+    public void PrintPreviewAndPrintDrawTheWindowSnapshot()
     {
+        int pages = 0;
         var seen = Run(f =>
         {
+            Get<PrintDocument>(f, "TmpPrntPicDoc").PrintPage += (s, e) => pages++;
             Press(f, "printPreviewBarButton");
-            Assert.Throws<InvalidPrinterException>(() => Press(f, "printBarButton"));
+            Press(f, "printBarButton");
         }, "OK");
-        Assert.Equal(new[] { "DialogForm Print", "Error: No printers are installed.", "PrintPreviewDialog " }, seen.Distinct().OrderBy(t => t));
+        Assert.Equal(new[] { "DialogForm Print", "PrintPreviewDialog " }, seen.Distinct().OrderBy(t => t));
+        Assert.True(pages >= 2, pages + " pages");
     }
 
     // Form1_Shown with the feed setting pointed at a file holding version (none when null). The
