@@ -315,19 +315,18 @@ namespace ZalmeLia
                     movingAverageData = MovingAverage(Convert.ToInt16(movingAverageCount.Text), normSurfModlist);
                 }
 
-                // Each mean is written to row i + 4, which is the fifth point of its window when
-                // nothing is skipped. When that row has no modulus, the next row gets the mean
-                // instead. The offset of 4 stays fixed whatever movingAverageCount holds.
+                // Each mean is written to the last row of its window when nothing is skipped. When
+                // that row has no modulus, the next row gets the mean instead.
                 for (int i = 0; i < movingAverageData.Length; i++)
                 {
-                    var obj = dt.Rows[i + 4]["Normalised Surface Modulus"];
+                    var obj = dt.Rows[i + rollAvgVal - 1]["Normalised Surface Modulus"];
                     if (obj == DBNull.Value)
                     {
-                        dt.Rows[i + 5]["Mean Surface Modulus"] = Math.Round(movingAverageData[i], 0);
+                        dt.Rows[i + rollAvgVal]["Mean Surface Modulus"] = Math.Round(movingAverageData[i], 0);
                     }
                     else
                     {
-                        dt.Rows[i + 4]["Mean Surface Modulus"] = Math.Round(movingAverageData[i], 0);
+                        dt.Rows[i + rollAvgVal - 1]["Mean Surface Modulus"] = Math.Round(movingAverageData[i], 0);
                     }
                 }
             }
@@ -548,7 +547,7 @@ namespace ZalmeLia
             xtraTabPage4.PageVisible = true;
             xtraTabPage5.PageVisible = true;
 
-            dataGridView2.DataSource = "";
+            dataGridView2.DataSource = new object[0];
             applyButton.Enabled = false;
             helpLabel1.Visible = true;
             panelControl1.Enabled = true;
@@ -635,7 +634,7 @@ namespace ZalmeLia
                     dataGridView2.Refresh();
 
                     fwdCorrelation = true; ;
-                    dataGridView2.DataSource = "";
+                    dataGridView2.DataSource = new object[0];
                     applyButton.Enabled = false;
                     movingAverageData = default;
                     recreateTable = 1;
@@ -647,7 +646,7 @@ namespace ZalmeLia
 
 
                     fwdCorrelation = false;
-                    dataGridView2.DataSource = "";
+                    dataGridView2.DataSource = new object[0];
                     applyButton.Enabled = false;
                     if (recreateTable != 0)
                     {
@@ -672,7 +671,7 @@ namespace ZalmeLia
             // Any click in the drop grid, such as toggling Plot Data, clears the results so they
             // are recalculated.
             dataGridView2.DataSource = null;
-            dataGridView2.DataSource = "";
+            dataGridView2.DataSource = new object[0];
         }
         #endregion
 
@@ -862,7 +861,7 @@ namespace ZalmeLia
             fwdAdjustmentFactor.Visible = true;
             
             fwdCorrelation = true;
-            dataGridView2.DataSource = "";
+            dataGridView2.DataSource = new object[0];
             applyButton.Enabled = false;
             
         }
