@@ -163,8 +163,8 @@ public class Form2JobsTests : IDisposable
         F<XtraTabControl>("xtraTabControl1").SelectedTabPage = F<XtraTabPage>("xtraTabPage4");
         Assert.True(F<CheckEdit>("addUKASCheckbox").Visible);
         Assert.Equal(1, F<RadioGroup>("criteriaRadioGroup").SelectedIndex);
-        Assert.Equal(new[] { "Ann", "BS 1377", "ASTM E2583", "Method A", "D1", "D2" },
-            new[] { "operatorCombox", "testingStandardCombo", "testMethodCombobox", "ralvitraDeviceComboBox" }
+        Assert.Equal(new[] { "1", "2", "3", "4", "Ann", "BS 1377", "ASTM E2583", "Method A", "D1", "D2" },
+            new[] { "selectDropCombobox", "operatorCombox", "testingStandardCombo", "testMethodCombobox", "ralvitraDeviceComboBox" }
                 .SelectMany(n => F<ComboBoxEdit>(n).Properties.Items.Cast<object>()).Select(i => i.ToString()));
         Assert.Equal(1, F<ComboBoxEdit>("FWDCorrelatedCombo").SelectedIndex);
     }
