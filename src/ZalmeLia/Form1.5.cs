@@ -12,16 +12,9 @@ namespace ZalmeLia
     {
         private void updateGPS(int gpsDataDetected)
         {
-            // pt is filled by the loader, one entry per point row.
+            // The same map as the Update Map button, shown only when the points carry coordinates.
             if (gpsDataDetected == 1)
-            {
-                MapItemStorage storage = new MapItemStorage();
-                MapItem[] items = GetRALVITRAPoints(Color.Yellow, Color.Black, Color.Red);
-                storage.Items.AddRange(items);
-                vectorItemsLayer1.Data = storage;
-                mapControlFrm1.ZoomLevel = 19;
-                mapControlFrm1.CenterPoint = new GeoPoint(Convert.ToDouble(dt.Rows[pt.Count / 2]["Latitude"]), Convert.ToDouble(dt.Rows[pt.Count / 2]["Longitude"]));
-            }
+                updateMapButn_ItemClick(this, null);
         }
 
         private MapItem[] GetRALVITRAPoints(Color highlightedFillColor, Color highlightedStrokeColor, Color beginningFillColor)
