@@ -14,7 +14,7 @@ public class RalvitraFileParser
     /// hemisphere letter. For example, "51 30 15.5 N" matches. At least one separator character is
     /// required between the seconds and the letter.
     /// </summary>
-    private static readonly Regex LatLonParser =
+    internal static readonly Regex LatLonParser =
         new Regex("^(?<deg>[-+0-9]+)[^0-9]+(?<min>[0-9]+)[^0-9]+(?<sec>[0-9.,]+)[^0-9.,ENSW]+(?<pos>[ENSW]*)$");
 
     public RalvitraFileParser()

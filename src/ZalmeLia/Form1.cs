@@ -460,7 +460,7 @@ namespace ZalmeLia
 
         //-----------------------------------------------------------
         // LAT/LONG CONVERTION TO DECIMAL DEGREES
-        static Regex Parser = new Regex("^(?<deg>[-+0-9]+)[^0-9]+(?<min>[0-9]+)[^0-9]+(?<sec>[0-9.,]+)[^0-9.,ENSW]+(?<pos>[ENSW]*)$");
+        static Regex Parser = RalvitraFileParser.LatLonParser;
 
         public static double ParseLatLonValue(string value)
         {
