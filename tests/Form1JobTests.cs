@@ -133,7 +133,10 @@ public class Form1JobTests
         string first = Dynz(dir, "a.dynz", "Subgrade", 48.1, 48.2), second = Dynz(dir, "b.dynz", "Base", 47.5);
         Run(f =>
         {
+            var points = Get<DataGridView>(f, "dataGridView1");
+            _ = points.Handle; // a grid with a window, as on screen, sees the rows as they are added
             Press(f, "mindynLoadButn");
+            Assert.Equal(2, points.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
             Assert.Equal(new[] { 2, 4, 3 }, new[] { "RALVITRAPoints", "RALVITRADrops", "RALVITRAHistory" }.Select(t => Table(f, t).Rows.Count));
             Assert.Equal(new object[] { 1, 2 }, Get<ComboBox>(f, "pointComboBox").Items.Cast<object>());
             Assert.Equal(new object[] { "1", "2" }, Get<ComboBox>(f, "dropComboBox").Items.Cast<object>());
@@ -164,7 +167,10 @@ public class Form1JobTests
         string file = Fw2(NewDir(), 2, 3);
         Run(f =>
         {
+            var drops = Get<DataGridView>(f, "dataGridView2");
+            _ = drops.Handle; // a grid with a window, as on screen
             Press(f, "openBarButton");
+            Assert.Equal(5, drops.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
             Assert.Equal(new[] { 2, 5, 599 }, new[] { "RALVITRAPoints", "RALVITRADrops", "RALVITRAHistory" }.Select(t => Table(f, t).Rows.Count));
             Assert.Equal(1, Get<int>(f, "gpsRecorded"));
             Assert.Equal(2, ((MapItemStorage)Get<VectorItemsLayer>(f, "vectorItemsLayer1").Data).Items.Count);

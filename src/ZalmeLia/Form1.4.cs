@@ -362,8 +362,8 @@ namespace ZalmeLia {
       if (openFileDialog1.ShowDialog() != DialogResult.OK)
         return;
       RalvitraFileData fileData = new RalvitraFileParser().Parse(openFileDialog1.FileName);
-      if (ralvitraFilename.Text.Length > 0)
-        clearData();
+      // A new dsPoints every time, so the grids bind to tables that already hold the file.
+      clearData();
       dropComboBox.Properties.Items.Clear();
       pointComboBox.Properties.Items.Clear();
       newFile = new FileInfo(openFileDialog1.FileName);

@@ -297,11 +297,13 @@ namespace ZalmeLia
             this.dockPanel2.Height = 220;
             this.dockPanel2.Name = "dockPanel2";
             this.dockPanel2.Text = "Points and Drops";
+            this.dataGridView1.AllowUserToAddRows = false;
             this.dataGridView1.Dock = DockStyle.Left;
             this.dataGridView1.Name = "dataGridView1";
             this.dataGridView1.Width = 640;
             this.dataGridView1.CellMouseDown += new DataGridViewCellMouseEventHandler(this.dataGridView1_CellMouseDown);
             this.dataGridView1.KeyDown += new KeyEventHandler(this.dataGridView1_KeyDown);
+            this.dataGridView2.AllowUserToAddRows = false;
             this.dataGridView2.Dock = DockStyle.Fill;
             this.dataGridView2.Name = "dataGridView2";
             // 
