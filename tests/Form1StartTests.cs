@@ -54,11 +54,12 @@ public class Form1StartTests
 
 public class Form1LatLonTests
 {
-    // Degrees, minutes and seconds with a hemisphere letter; S and W are negative.
+    // Degrees, minutes and seconds with an optional hemisphere letter; S and W are negative.
     [Fact]
     public void ParseLatLonValueReadsDegreesMinutesSeconds()
     {
         Assert.Equal(-51.51, Form1.ParseLatLonValue("\"51 30 36\"\" S\""), 6);
+        Assert.Equal(51.51, Form1.ParseLatLonValue("51 30 36 "), 6);
         Assert.Throws<ArgumentException>(() => Form1.ParseLatLonValue("51.51"));
     }
 }

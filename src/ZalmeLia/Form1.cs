@@ -489,7 +489,7 @@ namespace ZalmeLia
 
             // The hemisphere letter is optional. S and W negate the value, so 51.51 S becomes
             // -51.51. Without a letter, the value keeps the sign parsed from the degrees.
-            if (match.Groups["pos"].Success)
+            if (match.Groups["pos"].Value.Length > 0)
             {
                 char hemisphere = match.Groups["pos"].Value[0];
                 decimalValue = (hemisphere == 'S' || hemisphere == 'W') ? (-decimalValue) : (decimalValue);
