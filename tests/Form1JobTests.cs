@@ -216,14 +216,16 @@ public class Form1JobTests
                 Press(f, "viewFileButn");
                 var text = Application.OpenForms.OfType<Form4>().Single();
                 Assert.Equal(File.ReadAllText(fw2), text.richEditControl1.Text);
-                Assert.False(text.dockPanel2.Visible);
+                Assert.True(text.dockPanel2.Visible);
+                Assert.False(text.dockPanel1.Visible);
                 text.Close();
 
                 Press(f, "mindynLoadButn");
-                Click(f, "viewRALVITRAFile");
+                Press(f, "viewFileButn");
                 var sheet = Application.OpenForms.OfType<Form4>().Single();
                 Assert.Equal(File.ReadAllBytes(dynz), sheet.spreadsheetControl1.DocumentData);
-                Assert.False(sheet.dockPanel1.Visible);
+                Assert.True(sheet.dockPanel1.Visible);
+                Assert.False(sheet.dockPanel2.Visible);
                 sheet.Close();
             }, "OK", fw2, dynz);
         }

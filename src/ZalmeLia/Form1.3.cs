@@ -120,7 +120,7 @@ public partial class Form1 : RibbonForm {
             // This changes the working directory for the whole process, not only the viewer.
             Directory.SetCurrentDirectory(currentDirectory.Text);
             frm4.Show();
-            frm4.dockPanel2.Visibility = DockVisibility.Hidden;
+            frm4.dockPanel2.Visibility = DockVisibility.Visible;
             frm4.richEditControl1.LoadDocument(currentDirectory.Text + "\\" + ralvitraFilename.Text, DevExpress.XtraRichEdit.DocumentFormat.PlainText);
             frm4.richEditControl1.Focus();
         }
@@ -132,7 +132,7 @@ public partial class Form1 : RibbonForm {
                 frm4.spreadsheetControl1.LoadDocument(fsSource, DevExpress.Spreadsheet.DocumentFormat.OpenXml);
             }
             frm4.Show();
-            frm4.dockPanel1.Visibility = DockVisibility.Hidden;
+            frm4.dockPanel1.Visibility = DockVisibility.Visible;
         }
     }
 
