@@ -11,6 +11,7 @@ using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
+using DevExpress.XtraBars.Docking;
 using DevExpress.XtraCharts;
 using DevExpress.XtraMap;
 using LogicNP.CryptoLicensing;
@@ -203,30 +204,36 @@ public class Form1JobTests
     }
 
     [Fact]
-    public void ViewFileShowsFw2TextAndOtherFilesInTheSpreadsheet()
+    public void ViewFileShowsFw2TextAndOtherFilesInTheSpreadsheetUncovered()
     {
         string dir = NewDir();
         string fw2 = Fw2(dir, 1), dynz = Dynz(dir, "a.dynz", "Base", 47.5);
         string cwd = Environment.CurrentDirectory;
+        // Each View File control opens one viewer whose panel holding the file is visible and
+        // overlaps no other visible panel.
+        void Shown(Form1 f, Action<Form1> view, Func<Form4, DockPanel> panel, Action<Form4> content)
+        {
+            view(f);
+            var form = Application.OpenForms.OfType<Form4>().Single();
+            var shown = panel(form);
+            Assert.True(shown.Visible);
+            content(form);
+            foreach (var other in new[] { form.dockPanel1, form.dockPanel2 }.Where(p => p != shown && p.Visible))
+                Assert.False(shown.Bounds.IntersectsWith(other.Bounds));
+            form.Close();
+        }
         try
         {
             Run(f =>
             {
+                Action<Form4> text = v => Assert.Equal(File.ReadAllText(fw2), v.richEditControl1.Text);
+                Action<Form4> sheet = v => Assert.Equal(File.ReadAllBytes(dynz), v.spreadsheetControl1.DocumentData);
                 Press(f, "openBarButton");
-                Press(f, "viewFileButn");
-                var text = Application.OpenForms.OfType<Form4>().Single();
-                Assert.Equal(File.ReadAllText(fw2), text.richEditControl1.Text);
-                Assert.True(text.dockPanel2.Visible);
-                Assert.False(text.dockPanel1.Visible);
-                text.Close();
-
+                Shown(f, g => Press(g, "viewFileButn"), v => v.dockPanel1, text);
+                Shown(f, g => Click(g, "viewRALVITRAFile"), v => v.dockPanel1, text);
                 Press(f, "mindynLoadButn");
-                Press(f, "viewFileButn");
-                var sheet = Application.OpenForms.OfType<Form4>().Single();
-                Assert.Equal(File.ReadAllBytes(dynz), sheet.spreadsheetControl1.DocumentData);
-                Assert.True(sheet.dockPanel1.Visible);
-                Assert.False(sheet.dockPanel2.Visible);
-                sheet.Close();
+                Shown(f, g => Press(g, "viewFileButn"), v => v.dockPanel2, sheet);
+                Shown(f, g => Click(g, "viewRALVITRAFile"), v => v.dockPanel2, sheet);
             }, "OK", fw2, dynz);
         }
         finally { Environment.CurrentDirectory = cwd; }
