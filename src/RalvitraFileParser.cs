@@ -287,10 +287,11 @@ public class RalvitraFileParser
 
         double deg = double.Parse(match.Groups["deg"].Value, CultureInfo.InvariantCulture);
         double min = double.Parse(match.Groups["min"].Value, CultureInfo.InvariantCulture);
-        double sec = double.Parse(match.Groups["sec"].Value, CultureInfo.InvariantCulture);
+        double sec = double.Parse(match.Groups["sec"].Value.Replace(',', '.'), CultureInfo.InvariantCulture);
 
         // For example, 51, 30 and 15.5 give 51.504306.
-        double result = deg + (min / 60.0) + (sec / 3600.0);
+        double sign = match.Groups["deg"].Value.StartsWith("-") ? -1.0 : 1.0;
+        double result = deg + sign * ((min / 60.0) + (sec / 3600.0));
         // Only the first letter counts. S or W negates the whole value, and N, E or no letter
         // leaves it positive.
         if (match.Groups["pos"].Success && match.Groups["pos"].Value.Length > 0)
