@@ -210,7 +210,12 @@ namespace Reports
             {
                 return;
             }
-            correlationTable.Rows[index]["LocationMax"] = Convert.ToDouble(amountEdit.Text);
+            double amount;
+            if (!double.TryParse(amountEdit.Text, out amount))
+            {
+                return;
+            }
+            correlationTable.Rows[index]["LocationMax"] = amount;
             correlationTable.Rows[index]["LocationMin"] = descriptionEdit.Text;
             correlationTable.Rows[index]["InjectorMax"] = dateEdit.Text;
             correlationTable.Rows[index]["InjectorMin"] = pdfPathEdit.Text;
@@ -228,9 +233,9 @@ namespace Reports
             else
             {
                 DataRow row = correlationTable.Rows[index];
-                // DataRow.Delete removes a row that was added and never committed. Any other row
-                // is marked Deleted and stays in Rows until AcceptChanges.
-                row.Delete();
+                // The row is taken out of Rows at once, whether committed or not, so table rows
+                // stay in step with the combo items.
+                correlationTable.Rows.Remove(row);
                 // The item is removed through SelectedItem, so this must run before SelectedIndex
                 // is reset below.
                 correlationComboBox.Properties.Items.Remove(correlationComboBox.SelectedItem);
