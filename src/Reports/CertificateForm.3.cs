@@ -111,7 +111,10 @@ namespace Reports
         }
         private void OnPdfPathChanged(object sender, EventArgs e)
         {
-            pdfViewer.LoadDocument(pdfPathEdit.Text);
+            if (System.IO.File.Exists(pdfPathEdit.Text))
+            {
+                pdfViewer.LoadDocument(pdfPathEdit.Text);
+            }
         }
 
         private void AddItem_Click(object sender, EventArgs e)
