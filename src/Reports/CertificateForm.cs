@@ -109,6 +109,13 @@ namespace Reports {
         /// </summary>
         public CertificateForm() {
             InitializeComponent();
+            // Upgrade runs only while UpdateSettings is true. The flag is cleared and saved right
+            // away, before any setting is read or edited, so no edit is overwritten.
+            if (ZalmeLia.Properties.Settings.Default.UpdateSettings) {
+                ZalmeLia.Properties.Settings.Default.Upgrade();
+                ZalmeLia.Properties.Settings.Default.UpdateSettings = false;
+                ZalmeLia.Properties.Settings.Default.Save();
+            }
             correlationTable.Columns.Add("Row Num", typeof(int));
             correlationTable.Columns.Add("RALVITRA Operator", typeof(string));
             correlationTable.Columns.Add("Correlation", typeof(double));
@@ -186,13 +193,6 @@ namespace Reports {
             editButton.Enabled = false;
             applyButton.Enabled = false;
             doneButton.Enabled = true;
-            // Upgrade runs only while UpdateSettings is true. The flag is cleared and saved right
-            // away so later saves skip it.
-            if (ZalmeLia.Properties.Settings.Default.UpdateSettings) {
-                ZalmeLia.Properties.Settings.Default.Upgrade();
-                ZalmeLia.Properties.Settings.Default.UpdateSettings = false;
-                ZalmeLia.Properties.Settings.Default.Save();
-            }
             this.Close();
         }
         /// <summary>
@@ -237,11 +237,10 @@ namespace Reports {
             if (ZalmeLia.Properties.Settings.Default.FrontCoverInfo != "") {
                 complianceText.Text = ZalmeLia.Properties.Settings.Default.FrontCoverInfo;
             }
-            if (ZalmeLia.Properties.Settings.Default.CompanyLogo != "") {
-                // new Bitmap(path) throws if the file is missing or is not an image. It also keeps
-                // the file open while the image is in use. The UKAS logo and signature loads
-                // behave the same way.
-                companyLogoPicture.Image = new System.Drawing.Bitmap(ZalmeLia.Properties.Settings.Default.CompanyLogo);
+            if (ZalmeLia.Properties.Settings.Default.CompanyLogo != "" && System.IO.File.Exists(ZalmeLia.Properties.Settings.Default.CompanyLogo)) {
+                // A missing file is skipped. The image is copied so the file is not kept open.
+                // The UKAS logo and signature loads behave the same way.
+                companyLogoPicture.Image = LoadUnlockedBitmap(ZalmeLia.Properties.Settings.Default.CompanyLogo);
             }
             // The certificate option can be turned on only when it is already on, or when the
             // saved correlation table has at least one row. Otherwise it keeps its designer state.
@@ -256,11 +255,11 @@ namespace Reports {
                     }
                 }
             }
-            if (ZalmeLia.Properties.Settings.Default.UKASlogo != "") {
-                ukasLogoPicture.Image = new System.Drawing.Bitmap(ZalmeLia.Properties.Settings.Default.UKASlogo);
+            if (ZalmeLia.Properties.Settings.Default.UKASlogo != "" && System.IO.File.Exists(ZalmeLia.Properties.Settings.Default.UKASlogo)) {
+                ukasLogoPicture.Image = LoadUnlockedBitmap(ZalmeLia.Properties.Settings.Default.UKASlogo);
             }
-            if (ZalmeLia.Properties.Settings.Default.staffSignature != "") {
-                staffSignaturePicture.Image = new System.Drawing.Bitmap(ZalmeLia.Properties.Settings.Default.staffSignature);
+            if (ZalmeLia.Properties.Settings.Default.staffSignature != "" && System.IO.File.Exists(ZalmeLia.Properties.Settings.Default.staffSignature)) {
+                staffSignaturePicture.Image = LoadUnlockedBitmap(ZalmeLia.Properties.Settings.Default.staffSignature);
             }
             if (ZalmeLia.Properties.Settings.Default.staffName != "") {
                 staffNameEdit.Text = ZalmeLia.Properties.Settings.Default.staffName;
@@ -343,6 +342,11 @@ namespace Reports {
             appendNoteCheck.Checked = ZalmeLia.Properties.Settings.Default.ukastextChkbox;
             removeComplianceCheck.Checked = ZalmeLia.Properties.Settings.Default.removeComplianceChkbox;
             defaultPath = "Match";
+        }
+        private static System.Drawing.Bitmap LoadUnlockedBitmap(string path) {
+            using (System.Drawing.Bitmap source = new System.Drawing.Bitmap(path)) {
+                return new System.Drawing.Bitmap(source);
+            }
         }
         /// <summary>
         /// Settings are loaded on Load rather than in the constructor, after the designer has built
