@@ -23,8 +23,9 @@ namespace Reports
                 // This is the same table that the code below reads again by name through
                 // ActiveDataSet.Tables.
                 detailTable = ActiveDataSet.Tables[Strings.Get(539)];
+                bool showGrid = this.showGrid && sourceData != null;
                 // The photo page is built only when showGrid is set and sourceData is non-null.
-                // The merge step further down checks showGrid alone before appending
+                // The merge step further down checks this combined showGrid before appending
                 // configuration.Pages.
                 if (showGrid)
                 {
@@ -869,9 +870,13 @@ namespace Reports
                 else
                 {
                     // This branch is reached only when showGrid and allowEdit are both false. It
-                    // appends just the chart report, leaves page numbering at its default, and
-                    // does not append the map chart page even when showToolbar built it.
+                    // appends the chart report and, when showToolbar built it, the map chart page,
+                    // and leaves page numbering at its default.
                     summaryReport.Pages.AddRange(chartReport.Pages);
+                    if (showToolbar)
+                    {
+                        summaryReport.Pages.AddRange(layoutOptions.Pages);
+                    }
                     DevExpress.XtraReports.UI.ReportPrintTool printTool
                         = new DevExpress.XtraReports.UI.ReportPrintTool(
                               summaryReport,
@@ -882,15 +887,15 @@ namespace Reports
                     printTool.ShowRibbonPreview();
                 }
                 // The PDF pages are appended after the preview has been opened. The gate here is
-                // the correlation setting, not the two path checks that decided whether each PDF
-                // page was rebuilt.
+                // the correlation setting together with the two path checks that decided whether
+                // each PDF page was rebuilt.
                 if (isOffline)
                 {
-                    if (ZalmeLia.Properties.Settings.Default.ralvitraCorrelationInfo != null)
+                    if (ZalmeLia.Properties.Settings.Default.ralvitraCorrelationInfo != null && headerText != "")
                     {
                         summaryReport.Pages.AddRange(displayOptions.Pages);
                     }
-                    if (ZalmeLia.Properties.Settings.Default.ralvitraCorrelationInfo != null)
+                    if (ZalmeLia.Properties.Settings.Default.ralvitraCorrelationInfo != null && subtitleText != "")
                     {
                         summaryReport.Pages.AddRange(chartOptions.Pages);
                     }
@@ -901,6 +906,10 @@ namespace Reports
             }
             catch (System.Exception ex)
             {
+                if (splashScreenManager.IsSplashFormVisible)
+                {
+                    splashScreenManager.CloseWaitForm();
+                }
                 // Only the exception message is shown. The exception is not rethrown.
                 System.Windows.Forms.MessageBox.Show(
                     ex.Message
