@@ -124,8 +124,9 @@ namespace Reports {
         [System.Diagnostics.DebuggerNonUserCode()]
         [System.Diagnostics.DebuggerStepThrough()]
         private void ComplianceReport3_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e) {
-            // Builds the results table and adds it to the detail band each time this event fires,
-            // so the table reflects the dataSet and threshold given to the constructor.
+            // Builds the results table and puts it in the detail band each time this event fires,
+            // replacing any earlier one, so the table reflects the dataSet and threshold given to the constructor.
+            Detail.Controls.Clear();
             int controlIndex = Detail.Controls.Add(this.BuildResultsTable());
         }
         
