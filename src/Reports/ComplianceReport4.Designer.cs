@@ -70,6 +70,7 @@ namespace Reports
         [System.Diagnostics.DebuggerNonUserCode()]
         private void OnDetailBeforePrint(object sender, System.ComponentModel.CancelEventArgs e)
         {
+            this.Detail.Controls.Clear();
             int index = ((DevExpress.XtraReports.UI.XRControl)this.Detail).Controls.Add(
                         ((DevExpress.XtraReports.UI.XRControl)(this.BuildComplianceTable())));
         }
