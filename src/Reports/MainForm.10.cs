@@ -18,6 +18,15 @@ namespace Reports
         [DebuggerStepThrough]
         private void OnOpenFileClicked(object sender, ItemClickEventArgs e)
         {
+            OpenFileDialog openFileDialog = new OpenFileDialog();
+            openFileDialog.Filter = "JSON시험포맷(*.json)|*.json|모든파일 (*.*)|*.*";
+            openFileDialog.FilterIndex = 1;
+            openFileDialog.RestoreDirectory = true;
+            DialogResult dialogResult = openFileDialog.ShowDialog();
+            if (dialogResult != DialogResult.OK)
+            {
+                return;
+            }
             // A non-empty file name means a file was loaded before, so the data set, tables and
             // IMPACTS relation are rebuilt from a fresh ReportDataSet.
             if (this.fileNameEdit.Text.Length > 0)
@@ -44,13 +53,9 @@ namespace Reports
                 this.PageSectionRelation = new DataRelation("IMPACTS", this.PageKeyColumn, this.SectionKeyColumn);
                 this.dataSet.Tables["BIMPACTS"].ParentRelations.Add(this.PageSectionRelation);
             }
-            OpenFileDialog openFileDialog = new OpenFileDialog();
-            openFileDialog.Filter = "JSON시험포맷(*.json)|*.json|모든파일 (*.*)|*.*";
-            openFileDialog.FilterIndex = 1;
-            openFileDialog.RestoreDirectory = true;
             this.ColumnComboBox.Properties.Items.Clear();
             this.RowComboBox.Properties.Items.Clear();
-            if (openFileDialog.ShowDialog() == DialogResult.OK)
+            if (dialogResult == DialogResult.OK)
             {
                 this.SplashManager.ShowWaitForm();
                 this.HorizontalScrollBar.Enabled = true;
