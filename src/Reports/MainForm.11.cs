@@ -181,7 +181,7 @@ namespace Reports
 										dataRow[Strings.Get(617)] = sampleId.ToString();
 										this.Locations.Rows.Add(dataRow);
 										this.RowComboBox.Properties.Items.Add(sampleId.ToString());
-										this.LocationList.Add(sampleId);
+										currentRow = this.Locations.Rows.Count;
 									}
 								}
 							}
