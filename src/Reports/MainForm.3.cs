@@ -150,7 +150,7 @@ namespace Reports
                     int G = this.RowComboBox.SelectedIndex;
                     // Moving to the next table raises SelectedIndexChanged again, so this handler
                     // runs once more for that table.
-                    this.RowComboBox.SelectedIndex = G + 1;
+                    if (G + 1 < Locations.Rows.Count) { this.RowComboBox.SelectedIndex = G + 1; }
                 }
                 else { this.ColumnComboBox.SelectedIndex = 0; }
                 BindTwoSeriesAndLockDiagram(this.HorizontalScrollBar.Value, dataSet);
