@@ -25,6 +25,8 @@ if ( fileNameEdit . Text . Length > 0 )
                     {
 dataSet . Clear ( ) ;
 LocationList . Clear ( ) ;
+RowComboBox . Properties . Items . Clear ( ) ;
+ColumnComboBox . Properties . Items . Clear ( ) ;
 CompletedItems . Clear ( ) ;
 RecentFiles . Clear ( ) ;
 PublicChart . DataSource = null ;
@@ -62,7 +64,7 @@ DateTextBox . Text = ConfigFile . DirectoryName ;
 StatusLabel . Visible = true ;
 DataGrid . DataSource = Locations ;
 SectionGrid . DataSource = childTable ;
-using ( FileStream stream = new FileStream ( ConfigFile . FullName , FileMode . Open ) )
+using ( FileStream stream = new FileStream ( ConfigFile . FullName , FileMode . Open , FileAccess . Read , FileShare . ReadWrite ) )
                             {
 bool result = Spreadsheet . LoadDocument ( stream , DocumentFormat . OpenXml ) ;
 Workbook = Spreadsheet . Document ;
