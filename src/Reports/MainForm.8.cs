@@ -55,6 +55,7 @@ namespace Reports
             int selectedIndex = RowComboBox.SelectedIndex;
             int selectedIndex2 = ColumnComboBox.SelectedIndex;
             int count = dataSet.Tables["DataTable"].Rows.Count;
+            bool radiusChanged = LowerBound != Convert.ToDouble(dataSet.Tables["DataTable"].Rows[num]["Radius"]);
             // This is an exact comparison, and Offset is stored rounded to two places. An entry
             // such as 0.333 never equals the stored 0.33, so this loop reruns on every click.
             if (Fraction != Convert.ToDouble(dataSet.Tables["DataTable"].Rows[num]["Offset"]))
@@ -74,10 +75,9 @@ namespace Reports
                     dataSet.Tables["DataTable"].Rows[i]["Radius"] = LowerBound;
                 }
             }
-            // The first loop already writes the new radius into every row. After it runs this
-            // check is false, so this block runs only when the offset is unchanged and the radius
-            // differs.
-            if (LowerBound != Convert.ToDouble(dataSet.Tables["DataTable"].Rows[num]["Radius"]))
+            // The first loop already writes the new radius into every row, so the radius change
+            // is taken before it runs. This block runs whenever the radius differs.
+            if (radiusChanged)
             {
                 for (int j = 0; j < count; j++)
                 {
@@ -205,6 +205,10 @@ namespace Reports
             Dictionary<int, Dictionary<int, string>> dictionary = new Dictionary<int, Dictionary<int, string>>();
             // Lines split on LF with any trailing CR trimmed, so both CRLF and LF text parse.
             // Cells split on tabs, the format the grid copies.
+            if (text.EndsWith("\n"))
+            {
+                text = text.Substring(0, text.Length - 1);
+            }
             string[] array = text.Split('\n');
             for (int i = 0; i <= array.Length - 1; i++)
             {
