@@ -233,10 +233,10 @@ namespace Reports
 									peakRow["LowerDepth"] = Math.Round(Convert.ToDouble(Reader["LowerDepth"]), 8);
 									peakRow["UpperDepth"] = Math.Round(Convert.ToDouble(Reader["UpperDepth"]), 8);
 									peakRow["MD"] = Math.Round(Convert.ToDouble(Reader["MDTotal"]), 8);
-									peakRow["StartTime"] = Reader["FriendlyName"].ToString();
+									peakRow["StartTime"] = Reader["StartTime"].ToString();
 									peakRow["EndTime"] = Reader["EndTime"].ToString();
 									int enumIndex = Convert.ToInt16(Reader["EnumIndex"]);
-									DataRow[] matches = SummaryTable.Select("EnumIndex = " + enumIndex.ToString());
+									DataRow[] matches = SummaryTable.Select("PulseListID = " + enumIndex.ToString());
 									// The first column of the matched summary row is its ID, which
 									// is also its row index in SummaryTable.
 									int summaryIndex = Convert.ToInt16(matches[0].ItemArray[0]);
