@@ -36,7 +36,7 @@ namespace Reports
                     Series lineSeries = new Series(seriesName,
                     DevExpress.XtraCharts.ViewType.Line);
                     ((DevExpress.XtraCharts.LineSeriesView)lineSeries.View).MarkerVisibility = DevExpress.Utils.DefaultBoolean.False;
-                    ((DevExpress.XtraCharts.LineSeriesView)lineSeries.View).Color = colors[colorIndex];
+                    ((DevExpress.XtraCharts.LineSeriesView)lineSeries.View).Color = colors[colorIndex % colors.Length];
                     lineChart .Series .Add(lineSeries);
                     lineSeries.DataSource = dataSet .Tables [B.Get(556)];
                     // tạo value Scale type tương ứng
