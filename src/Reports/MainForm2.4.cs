@@ -193,7 +193,10 @@ namespace Reports
                 if (this.fileList.Items[i].Selected)
                 {
                     this.fileList.Items[i].Remove();
-                    this.previewPicture.Image.Dispose();
+                    this.ImageTable.Rows.RemoveAt(i);
+                    this.orderCombo.Properties.Items.RemoveAt(this.orderCombo.Properties.Items.Count - 1);
+                    if (this.previewPicture.Image != null)
+                        this.previewPicture.Image.Dispose();
                     this.previewPicture.Image = null;
                     // Steps back so the item that shifted into slot i is checked too.
                     i = i - 1;
@@ -217,6 +220,7 @@ namespace Reports
             {
                 this.fileList.Items.RemoveAt(itemIndex);
                 this.fileList.Items.Insert(itemIndex - 1, item);
+                this.SwapImageDetails(itemIndex, itemIndex - 1);
             }
             int oldlength = this.fileList.Items.Count;
             int newlength = oldlength - 1;
@@ -239,6 +243,7 @@ namespace Reports
             {
                 this.fileList.Items.RemoveAt(itemIndex);
                 System.Windows.Forms.ListViewItem list = this.fileList.Items.Insert(itemIndex + 1, item);
+                this.SwapImageDetails(itemIndex, itemIndex + 1);
             }
             int newlength = oldlength - 1;
             int j = 1;
@@ -247,6 +252,17 @@ namespace Reports
                 listviewitem.SubItems[0].Text = j.ToString();
                 this.ImageTable.Rows[j - 1][Strings.Get(31895)] = listviewitem.SubItems[2].Text + Strings.Get(2051) + listviewitem.SubItems[1].Text;
                 j += 1;
+            }
+        }
+        private void SwapImageDetails(int first, int second)
+        {
+            System.Data.DataRow a = this.ImageTable.Rows[first];
+            System.Data.DataRow b = this.ImageTable.Rows[second];
+            foreach (var column in new[] { Strings.Get(31922), Strings.Get(31947) })
+            {
+                object value = a[column];
+                a[column] = b[column];
+                b[column] = value;
             }
         }
         private void ToggleOverlayOption(object sender, EventArgs e)
@@ -272,7 +288,7 @@ namespace Reports
                 return false;
         }
         /// <summary>
-        /// Averages only positive readings. Each window starts at raw index rollingwindow and walks
+        /// Averages only positive readings. Each window starts at the rollingwindow-th positive reading and walks
         /// forward, skipping non-positive values until windowSize positive ones are summed. For
         /// example, window 2 and values {1, 0, 3, 5} give length 4-1-2+1 = 2 and the result
         /// {(1+3)/2, (3+5)/2} = {2, 4}.
@@ -283,6 +299,7 @@ namespace Reports
             List<double> zeros = values.FindAll(IsNonPositive);
             int zcount = zeros.Count;
             int zeroLength = 0;
+            int start = 0;
             // Number of windows is the positive-reading count minus the window plus one. When
             // there are fewer positive readings than the window size, the else branch returns a
             // single zero.
@@ -293,7 +310,9 @@ namespace Reports
                 for (int rollingwindow = 0; rollingwindow <= values.Count - zcount - windowSize; rollingwindow++)
                 {
                     int i = 0;
-                    int j = rollingwindow;
+                    while (values[start] <= 0)
+                        start++;
+                    int j = start;
                     while (i < windowSize)
                     {
                         if (values[j] <= 0)
@@ -317,6 +336,7 @@ namespace Reports
                     // the inner loop completes. The sum is then reset for the next window.
                     result[rollingwindow] = sign / windowSize;
                     sign = 0;
+                    start++;
                     if (j > values.Count)
                     {
                         break;
