@@ -289,7 +289,7 @@ namespace Reports
                 List<double> L_val = new List<double>();
                 for (int i = 0; i < extra_thicknesses.Count; i++)
                 {
-                    v_val.Add(Convert.ToDouble(childRows[Convert.ToInt16(extra_thicknesses[i])]["thickness"]));
+                    v_val.Add(Convert.ToDouble(childRows[Convert.ToInt16(extra_thicknesses[i])]["shearvelocity"]));
                     L_val.Add(Convert.ToDouble(childRows[Convert.ToInt16(extra_thicknesses[i])]["thickness"]));
                 }
 
@@ -350,7 +350,7 @@ namespace Reports
             exportTab.PageVisible = true;
             importTab.PageVisible = true;
             aboutTab.PageVisible = true;
-            DetailGrid.DataSource = "";
+            DetailGrid.DataSource = null;
             importButton.Enabled = false;
             summaryLabel.Visible = true;
             toolbarPanel.Enabled = true;
@@ -404,7 +404,6 @@ namespace Reports
                     DetailGrid.DataSource = null;
                     DetailGrid.Refresh();
                     UseFullPages = true;
-                    DetailGrid.DataSource = "";
                     importButton.Enabled = false;
                     coordinates = null;
                     zoomLevel = 1;
@@ -414,7 +413,6 @@ namespace Reports
                     DetailGrid.DataSource = null;
                     DetailGrid.Refresh();
                     UseFullPages = false;
-                    DetailGrid.DataSource = "";
                     importButton.Enabled = false;
                     // After a full-pages run zoomLevel is 1, so switching back discards the old
                     // averages. With zoomLevel 0 they are kept.
@@ -439,7 +437,6 @@ namespace Reports
         private void OnCellClick(object sender, DataGridViewCellEventArgs e)
         {
             DetailGrid.DataSource = null;
-            DetailGrid.DataSource = "";
         }
 
     }
