@@ -16,8 +16,8 @@ namespace Reports {
             this.SiteEdit.Text = projectAuthor;
             this.ContractEdit.Text = connectionString;
             this.JobEdit.Text = exportPath;
-            this.StandardNameCombo.SelectedItem = 0;
-            this.MethodCombo.SelectedItem = 0;
+            this.StandardNameCombo.SelectedIndex = 0;
+            this.MethodCombo.SelectedIndex = 0;
             this.NotesMemo.Text = ZalmeLia.Properties.Settings.Default.CompanyAddress;
             // A blank setting leaves the designer text in place. The same holds for each check on
             // "" below.
