@@ -109,9 +109,11 @@ namespace Reports {
                     // groups are marked in full above, whatever the list holds.
                     foreach (System.Windows.Forms.ListViewItem item in this.itemList.Items) {
                         // Item names are one-based positions parsed as Int16, so name "3" marks
-                        // index 2; each name must be a number from 1 to the group's child count.
+                        // index 2; a name beyond the group's child count is skipped for that group.
                         int childIndex = (System.Convert.ToInt16(item.Name) - 1);
-                        this.childRows[childIndex][Strings.Get(1699)] = true;
+                        if ((childIndex <= lastIndex)) {
+                            this.childRows[childIndex][Strings.Get(1699)] = true;
+                        }
                     }
                 }
             }
