@@ -648,6 +648,7 @@ namespace Reports {
         #region DevExpress Article code snippets
 
         private void Detail_BeforePrint(object sender, System.ComponentModel.CancelEventArgs args) {
+            ((DevExpress.XtraReports.UI.XRControl)(this.Detail)).Controls.Clear();
             int e = ((DevExpress.XtraReports.UI.XRControl)(this.Detail)).Controls.Add(BuildResultsTable());
         }
 
