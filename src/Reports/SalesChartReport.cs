@@ -19,9 +19,9 @@ namespace Reports {
         int rowCount = 0;
 
         /// <summary>
-        /// Holds seven colours and is indexed by seriesIndex, so at most seven flagged child rows
-        /// per record can be coloured. The value arrays in TrendChart_BeforePrint have room for
-        /// eight.
+        /// Holds seven colours and is indexed by seriesIndex modulo its length, so colours repeat
+        /// after seven flagged child rows per record. The value arrays in TrendChart_BeforePrint
+        /// have room for eight.
         /// </summary>
         System.Drawing.Color[] seriesColors = new System.Drawing.Color[7];
 
@@ -182,7 +182,7 @@ namespace Reports {
                                 (Strings.ce6bddeed36a1676d9d4178fb478cb35d(56006) + (Convert.ToInt16(childRow[Strings.ce6bddeed36a1676d9d4178fb478cb35d(1090)]) + 1).ToString())});
                     lineSeries.LabelsVisibility = DevExpress.Utils.DefaultBoolean.False;
                     ((DevExpress.XtraCharts.LineSeriesView)(lineSeries.View)).MarkerVisibility = DevExpress.Utils.DefaultBoolean.False;
-                    ((DevExpress.XtraCharts.SeriesViewBase)((DevExpress.XtraCharts.LineSeriesView)(lineSeries.View))).Color = seriesColors[seriesIndex];
+                    ((DevExpress.XtraCharts.SeriesViewBase)((DevExpress.XtraCharts.LineSeriesView)(lineSeries.View))).Color = seriesColors[seriesIndex % seriesColors.Length];
                     // Slots line up with the series just added, because seriesIndex advances only
                     // for flagged rows.
                     times[seriesIndex] = Convert.ToDouble(childRow[Strings.ce6bddeed36a1676d9d4178fb478cb35d(1499)]);
