@@ -40,6 +40,7 @@ namespace ZalmeLia
             if (databaseJsonFile == null)
             {
                 lastErrorCode = DynzLoadError.ERR_NOJSONFILE;
+                archive.Dispose();
                 return false;
             }
 
@@ -52,6 +53,7 @@ namespace ZalmeLia
             catch (Exception)
             {
                 lastErrorCode = DynzLoadError.ERR_JSONFILEERROR;
+                archive.Dispose();
                 return false;
             }
 
@@ -79,6 +81,7 @@ namespace ZalmeLia
                 catch (Exception)
                 {
                     lastErrorCode = DynzLoadError.ERR_INVALIDRAWDATAFORMAT;
+                    archive.Dispose();
                     // One bad recording fails the whole load. PointsHistory keeps the recordings
                     // added before it.
                     return false;
