@@ -24,21 +24,22 @@ namespace ZalmeLia {
     /// when a file name is already shown, so the first load builds on the dataset as it stands.
     /// </summary>
     private void mindynLoadButn_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
-      if (ralvitraFilename.Text.Length > 0) {
-
-        clearData();
-      }
-
       OpenFileDialog openFileDialog1 = new OpenFileDialog();
 
       openFileDialog1.Filter = "Project dynz files (*.dynz)|*.dynz|All files (*.*)|*.*";
       openFileDialog1.FilterIndex = 1;
       openFileDialog1.RestoreDirectory = true;
-      // The selectors are emptied even when the dialog is cancelled.
-      dropComboBox.Properties.Items.Clear();
-      pointComboBox.Properties.Items.Clear();
+      DialogResult dialogResult = openFileDialog1.ShowDialog();
 
-      if (openFileDialog1.ShowDialog() == DialogResult.OK) {
+      if (dialogResult == DialogResult.OK && ralvitraFilename.Text.Length > 0) {
+
+        clearData();
+      }
+
+      if (dialogResult == DialogResult.OK) {
+        // The selectors are emptied once a file is chosen.
+        dropComboBox.Properties.Items.Clear();
+        pointComboBox.Properties.Items.Clear();
         splashScreenManager2.ShowWaitForm();
         hScrollBar1.Enabled = true;
 
@@ -197,8 +198,7 @@ namespace ZalmeLia {
         }
 
         // The second pass must number drops in the same order as the first, so their columns line
-        // up. It writes NbPts drops for each point, and that total must not pass Ndrops, or the
-        // column name is not found.
+        // up. It writes as many drops for each point as the first pass read for that point.
         IDrop = 0;
 
         // Let's copy the times history
@@ -211,7 +211,7 @@ namespace ZalmeLia {
             ImpactSetData impactSetData = dynzFactory.PointsHistory[longKey];
 
             // Normally all the points are taken and without failed drops
-            for (int iPoint = 0; iPoint < NbPts; iPoint++) {
+            for (int iPoint = 0; iPoint < (jptPV_PF_PV["Drops"] as JArray).Count; iPoint++) {
               IDrop++;
               for (int index = 0; index < NbSamples; index++) {
                 DataRow dataRow = dtHistory.Rows[index];
