@@ -478,14 +478,16 @@ namespace ZalmeLia
                     "Lat/long value of '{0}' is not recognised", value));
             }
 
-            // Double.Parse follows the current culture, so the decimal separator depends on the
-            // machine's regional settings.
+            // Seconds take a dot or a comma as the decimal mark, whatever the machine's regional
+            // settings.
             double degrees = Double.Parse(match.Groups["deg"].Value);
             double minutes = Double.Parse(match.Groups["min"].Value);
-            double seconds = Double.Parse(match.Groups["sec"].Value);
+            double seconds = Double.Parse(match.Groups["sec"].Value.Replace(',', '.'), System.Globalization.CultureInfo.InvariantCulture);
 
-            // Example: 51 degrees, 30 minutes and 36 seconds give 51 + 0.5 + 0.01 = 51.51.
-            double decimalValue = degrees + (minutes / 60.0) + (seconds / 3600);
+            // Example: 51 degrees, 30 minutes and 36 seconds give 51 + 0.5 + 0.01 = 51.51. Minutes
+            // and seconds take the sign of the degrees, so -51 30 36 gives -51.51.
+            double sign = match.Groups["deg"].Value.StartsWith("-") ? -1.0 : 1.0;
+            double decimalValue = degrees + sign * ((minutes / 60.0) + (seconds / 3600));
 
             // The hemisphere letter is optional. S and W negate the value, so 51.51 S becomes
             // -51.51. Without a letter, the value keeps the sign parsed from the degrees.
