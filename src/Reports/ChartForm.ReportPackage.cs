@@ -364,9 +364,9 @@ namespace Reports
                 {
                     summaryReport.StampPicture.Image = logoPicture.Image;
                 }
-                // A non-empty setting is treated as an image file path. A missing or unreadable
-                // file throws, and the whole package is abandoned through the catch below.
-                if (ZalmeLia.Properties.Settings.Default.staffSignature != "")
+                // A non-empty setting is treated as an image file path. A missing file is skipped;
+                // an unreadable one throws, and the whole package is abandoned through the catch below.
+                if (ZalmeLia.Properties.Settings.Default.staffSignature != "" && System.IO.File.Exists(ZalmeLia.Properties.Settings.Default.staffSignature))
                 {
                     summaryReport.SignaturePicture.Image = (System.Drawing.Image)new System.Drawing.Bitmap(ZalmeLia.Properties.Settings.Default.staffSignature);
                 }

@@ -27,12 +27,12 @@ namespace Reports {
             if (ZalmeLia.Properties.Settings.Default.FrontCoverInfo != "") {
                 this.NotesBox.Text = ZalmeLia.Properties.Settings.Default.FrontCoverInfo;
             }
-            // The stored path must name a readable image file. A Bitmap built from a path keeps
-            // that file open while the image lives.
-            if (ZalmeLia.Properties.Settings.Default.CompanyLogo != "") {
+            // A stored path whose file was moved or deleted is skipped. A Bitmap built from a path
+            // keeps that file open while the image lives.
+            if (ZalmeLia.Properties.Settings.Default.CompanyLogo != "" && System.IO.File.Exists(ZalmeLia.Properties.Settings.Default.CompanyLogo)) {
                 this.FrontImageEdit.Image = new System.Drawing.Bitmap(ZalmeLia.Properties.Settings.Default.CompanyLogo);
             }
-            if (ZalmeLia.Properties.Settings.Default.UKASlogo != "") {
+            if (ZalmeLia.Properties.Settings.Default.UKASlogo != "" && System.IO.File.Exists(ZalmeLia.Properties.Settings.Default.UKASlogo)) {
                 this.BackImageEdit.Image = new System.Drawing.Bitmap(ZalmeLia.Properties.Settings.Default.UKASlogo);
                 // The checkbox is shown only once an accreditation logo is present, both here and
                 // in LoadLogoImage.

@@ -703,13 +703,13 @@ namespace ZalmeLia
             {
                 frontCoverText.Text = (string)Settings.Default.FrontCoverInfo;
             }
-            if (Settings.Default.CompanyLogo != "")
+            if (Settings.Default.CompanyLogo != "" && File.Exists(Settings.Default.CompanyLogo))
             {
-                // Constructing a Bitmap from a path throws if the file is missing. The file also
-                // stays locked while the image is in use.
+                // A moved or deleted logo file is skipped. The file stays locked while the image
+                // is in use.
                 pictureBox1.Image = new Bitmap(Settings.Default.CompanyLogo);
             }
-            if (Settings.Default.UKASlogo != "")
+            if (Settings.Default.UKASlogo != "" && File.Exists(Settings.Default.UKASlogo))
             {
                 ukasPictureBox.Image = new Bitmap(Settings.Default.UKASlogo);
                 addUKASCheckbox.Visible = true;
