@@ -87,9 +87,9 @@ namespace ZalmeLia
 
         /// <summary>
         /// Averages each run of frameSize positive values and skips values of zero or less, which
-        /// stand for points without a modulus. A window starts at each raw index, so a skipped
-        /// value makes that window reach further along the list. If there are not enough positive
-        /// values for one window, a single 0 is returned.
+        /// stand for points without a modulus. Each window starts at the next positive value, so a
+        /// skipped value makes that window reach further along the list. If there are not enough
+        /// positive values for one window, a single 0 is returned.
         /// </summary>
         private static double[] MovingAverage(int frameSize, List<double> data)
         {
@@ -97,6 +97,7 @@ namespace ZalmeLia
             List<double> zeroResults = data.FindAll(LessThanorEqualtoZero);
             int zeroCount = zeroResults.Count;
             int zeroValues = 0;
+            int start = 0;
 
             // The number of windows is based on the positive values only. For example, data {50,
             // 60, 0, 70, 80} with frameSize 3 has one zero, so 5 - 1 - 3 + 1 = 2 windows:
@@ -108,12 +109,14 @@ namespace ZalmeLia
             {
                 results = new double[data.Count - zeroCount - frameSize + 1];
 
-                // The loop runs once per window, but listindex is also the raw start position. A
-                // start that lands on a zero is skipped forward by the inner loop.
+                // The loop runs once per window; start is the raw position of that window's first
+                // positive value.
                 for (var listindex = 0; listindex <= data.Count - zeroCount - frameSize; listindex++)
                 {
                     int indexes = 0;
-                    int totalIndex = listindex;
+                    while (data[start] <= 0)
+                        start++;
+                    int totalIndex = start;
 
                     while (indexes < frameSize)
                     {
@@ -136,6 +139,7 @@ namespace ZalmeLia
 
                     results[listindex] = currentSum / frameSize;
                     currentSum = 0;
+                    start++;
 
                     if (totalIndex > data.Count)
                     {
