@@ -74,7 +74,8 @@ namespace Reports
 
         private void Detail_BeforePrint(object sender, CancelEventArgs e)
         {
-            // Each run of this handler adds another freshly built table to the band.
+            // Each run of this handler replaces the band's table with a freshly built one.
+            Detail.Controls.Clear();
             Detail.Controls.Add(CreateResultsTable());
         }
 

@@ -77,9 +77,10 @@ namespace Reports {
 
 		/// <summary>
 		/// Builds the results table when the detail band prints, from the data set given to the
-		/// constructor, and adds it to the band.
+		/// constructor, and puts it in the band in place of any earlier one.
 		/// </summary>
 		private void Detail_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e) {
+			this.Detail.Controls.Clear();
 			this.Detail.Controls.Add(this.BuildResultsTable());
 		}
 

@@ -70,6 +70,7 @@ namespace Reports {
         /// only when printing starts.
         /// </summary>
         private void ComplianceReport_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e) {
+            this.Detail.Controls.Clear();
             this.Detail.Controls.Add(this.BuildDetailTable());
         }
         public DevExpress.XtraReports.UI.XRTable BuildDetailTable() {

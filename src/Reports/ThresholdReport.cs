@@ -84,6 +84,7 @@ namespace Reports {
         /// given to the constructor.
         /// </summary>
         private void OnBeforePrint(object sender, System.ComponentModel.CancelEventArgs e) {
+            ((DevExpress.XtraReports.UI.XRControl)(this.detailBand)).Controls.Clear();
             int controlIndex = ((DevExpress.XtraReports.UI.XRControl)(this.detailBand)).Controls.Add(this.BuildDataTable());
         }
         

@@ -73,6 +73,7 @@ namespace Reports {
         /// by then.
         /// </summary>
         private void GDDDetailReport_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e) {
+            this.detailBand1.Controls.Clear();
             this.detailBand1.Controls.Add(CreateReportTable());
 
         }
