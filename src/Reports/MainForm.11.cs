@@ -50,6 +50,15 @@ namespace Reports
 		//Load File
 		private void OnOpenFileClick(object sender, ItemClickEventArgs e)
 		{
+			OpenFileDialog openFileDialog = new OpenFileDialog();
+			openFileDialog.Filter = Strings.Get(10991);
+			openFileDialog.FilterIndex = 1;
+			openFileDialog.RestoreDirectory = true;
+			DialogResult dialogResult = openFileDialog.ShowDialog();
+			if (dialogResult != DialogResult.OK)
+			{
+				return;
+			}
 			// The reset runs only once a file name has been shown. It replaces the data set, so
 			// rows and relations from the previous load do not carry over.
 			if (this.fileNameEdit.Text.Length > 0)
@@ -93,13 +102,9 @@ namespace Reports
 				this.PageSectionRelation = new DataRelation(Strings.Get(2206), this.PageKeyColumn, this.SectionKeyColumn);
 				this.dataSet.Tables[Strings.Get(539)].ParentRelations.Add(this.PageSectionRelation);
 			}
-			OpenFileDialog openFileDialog = new OpenFileDialog();
-			openFileDialog.Filter = Strings.Get(10991);
-			openFileDialog.FilterIndex = 1;
-			openFileDialog.RestoreDirectory = true;
 			this.ColumnComboBox.Properties.Items.Clear();
 			this.RowComboBox.Properties.Items.Clear();
-			if (openFileDialog.ShowDialog() == DialogResult.OK)
+			if (dialogResult == DialogResult.OK)
 			{
 				// Any failure while reading closes the wait form and hides the status label before
 				// the message is shown.

@@ -16,8 +16,16 @@ namespace Reports
 		[DebuggerNonUserCode]
 		private void OpenFileItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
-			// Reset runs only when a file was loaded before. Cancelling the dialog afterwards
-			// leaves the grids empty, because clearing happens before the dialog is shown.
+			OpenFileDialog openFileDialog = new OpenFileDialog();
+			openFileDialog.Filter = Strings.Get(5105);
+			openFileDialog.FilterIndex = 1;
+			openFileDialog.RestoreDirectory = true;
+			DialogResult dialogResult = openFileDialog.ShowDialog();
+			if (dialogResult != DialogResult.OK)
+			{
+				return;
+			}
+			// Reset runs only when a file was loaded before, once a file has been chosen.
 			if (fileNameEdit.Text.Length > 0)
 			{
 				SearchButton.Enabled = true;
@@ -45,13 +53,9 @@ namespace Reports
 				PageSectionRelation = new DataRelation(Strings.Get(2206), PageKeyColumn, SectionKeyColumn);
 				dataSet.Tables[Strings.Get(539)].ParentRelations.Add(PageSectionRelation);
 			}
-			OpenFileDialog openFileDialog = new OpenFileDialog();
-			openFileDialog.Filter = Strings.Get(5105);
-			openFileDialog.FilterIndex = 1;
-			openFileDialog.RestoreDirectory = true;
 			((CollectionBase)ColumnComboBox.Properties.Items).Clear();
 			((CollectionBase)RowComboBox.Properties.Items).Clear();
-			if (openFileDialog.ShowDialog() == DialogResult.OK)
+			if (dialogResult == DialogResult.OK)
 			{
 				try
 				{

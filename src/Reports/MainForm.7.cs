@@ -18,9 +18,18 @@ namespace Reports
 [DebuggerNonUserCode]
 private void ImportWorkbook ( object sender , DevExpress . XtraBars . ItemClickEventArgs e )
                 {
+OpenFileDialog fileDialog = new OpenFileDialog ( ) ;
+fileDialog . Filter =
+                "EXCEL Files (*.xlsx)|*.xlsx" ;
+fileDialog . FilterIndex = 1 ;
+fileDialog . RestoreDirectory = true ;
+DialogResult fileDialogResult = fileDialog . ShowDialog ( ) ;
+                    if ( fileDialogResult != DialogResult . OK )
+                    {
+return ;
+                    }
 // A non-empty file name means an earlier import filled the tables, so everything is rebuilt on a
-// fresh ReportDataSet. The reset happens before the file dialog opens, so cancelling the dialog
-// still leaves the tables empty.
+// fresh ReportDataSet once a file has been chosen.
 if ( fileNameEdit . Text . Length > 0 )
                     {
 dataSet . Clear ( ) ;
@@ -48,12 +57,7 @@ SectionKeyColumn = dataSet . Tables [ "Detail" ] . Columns [ "Id" ] ;
 PageSectionRelation = new DataRelation ( "myDataRelation" , PageKeyColumn , SectionKeyColumn ) ;
 dataSet . Tables [ "Detail" ] . ParentRelations . Add ( PageSectionRelation ) ;
                     }
-OpenFileDialog fileDialog = new OpenFileDialog ( ) ;
-fileDialog . Filter =
-                "EXCEL Files (*.xlsx)|*.xlsx" ;
-fileDialog . FilterIndex = 1 ;
-fileDialog . RestoreDirectory = true ;
-                    if ( fileDialog . ShowDialog ( ) == DialogResult . OK )
+                    if ( fileDialogResult == DialogResult . OK )
                     {
                         try
                         {

@@ -19,8 +19,17 @@ namespace Reports
 		[DebuggerStepThrough]
 		private void OpenDatabaseFile(object sender, ItemClickEventArgs args)
 		{
+			OpenFileDialog openDialog = new OpenFileDialog();
+			openDialog.Filter = "Analyser files(*.hpd files)|*.hpd|All files (*.*)|*.*";
+			openDialog.FilterIndex = 1;
+			openDialog.RestoreDirectory = true;
+			DialogResult fileDialogResult = openDialog.ShowDialog();
+			if (fileDialogResult != DialogResult.OK)
+			{
+				return;
+			}
 			// A non-empty file name means a log was loaded before, so all tables, lists, combo
-			// boxes and bindings from it are reset before the next file is picked.
+			// boxes and bindings from it are reset once the next file is picked.
 			if (fileNameEdit.Text.Length > 0)
 			{
 				SearchButton.Enabled = false;
@@ -67,12 +76,8 @@ namespace Reports
 				PageSectionRelation = new DataRelation("c6", PageKeyColumn, SectionKeyColumn);
 				dataSet.Tables["Events"].ParentRelations.Add(PageSectionRelation);
 			}
-			OpenFileDialog openDialog = new OpenFileDialog();
-			openDialog.Filter = "Analyser files(*.hpd files)|*.hpd|All files (*.*)|*.*";
-			openDialog.FilterIndex = 1;
-			openDialog.RestoreDirectory = true;
 			string filePath = "";
-			if (openDialog.ShowDialog() == DialogResult.OK)
+			if (fileDialogResult == DialogResult.OK)
 			{
 				FileInfo fileInfo = new FileInfo(openDialog.FileName);
 				filePath = fileInfo.FullName;
