@@ -164,15 +164,16 @@ namespace ZalmeLia
                     dropComboBox.SelectedIndex = 0;
                 }
                 int dropCount = this.dropComboBox.Properties.Items.Count;
-                // A point with no drops moves the selection to the next point. Setting
-                // SelectedIndex raises SelectedIndexChanged, so this handler runs again for that
-                // point.
+                // A point with no drops moves the selection to the next point, if there is one.
+                // Setting SelectedIndex raises SelectedIndexChanged, so this handler runs again
+                // for that point.
                 if (dropCount == 0)
                 {
                     MessageBox.Show("There is no Drop information at point 1 - The software automatically displays the next drop information", "Warning", MessageBoxButtons.OK,
                     MessageBoxIcon.Information);
                     int selectPtIndex = pointComboBox.SelectedIndex;
-                    pointComboBox.SelectedIndex = selectPtIndex + 1;
+                    if (selectPtIndex + 1 < dt.Rows.Count)
+                        pointComboBox.SelectedIndex = selectPtIndex + 1;
                 }
                 else
                 { this.dropComboBox.SelectedIndex = 0; }
