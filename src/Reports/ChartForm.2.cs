@@ -95,7 +95,7 @@ namespace Reports
 
         /// <summary>
         /// Each row whose flag column holds "True" gets a line series and a point. Colours come
-        /// from a six-entry array, so more than six flagged rows throw IndexOutOfRangeException.
+        /// from a six-entry array and repeat after six flagged rows.
         /// </summary>
         private void BindChartSeries(System.Data.DataRow[] eventRows, System.Data.DataTable detailTable, System.Data.DataSet dataSet, DevExpress.XtraCharts.ChartControl seriesChart, DevExpress.XtraCharts.ChartControl salesChart)
         {
@@ -127,7 +127,7 @@ namespace Reports
                     Series series = new DevExpress.XtraCharts.Series(seriesName, DevExpress.XtraCharts.ViewType.Line);
                     series.LabelsVisibility = DevExpress.Utils.DefaultBoolean.False;
                     ((LineSeriesView)series.View).MarkerVisibility = DevExpress.Utils.DefaultBoolean.False;
-                    ((LineSeriesView)series.View).Color = pixelColors[colourCounter];
+                    ((LineSeriesView)series.View).Color = pixelColors[colourCounter % pixelColors.Length];
                     seriesChart.Series.Add(series);
                     series.DataSource = dataSet.Tables[StringLookup.Get(556)];
                     series.ArgumentScaleType = DevExpress.XtraCharts.ScaleType.Numerical;
@@ -180,7 +180,7 @@ namespace Reports
                 {
                     pointSeries.ValueScaleType = DevExpress.XtraCharts.ScaleType.Numerical;
                     int pointIndex = pointSeries.Points.Add(new SeriesPoint(row[StringLookup.Get(1499)], new object[] { row[StringLookup.Get(1591)] }));
-                    ((PointSeriesView)pointSeries.View).Color = pixelColors[indicatorCounter];
+                    ((PointSeriesView)pointSeries.View).Color = pixelColors[indicatorCounter % pixelColors.Length];
                     ++indicatorCounter;
                 }
             }
