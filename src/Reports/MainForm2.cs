@@ -134,7 +134,7 @@ namespace Reports
             MainGrid.Columns["sequential_cell"].Visible = false;
             MainGrid.Columns["area_id"].Visible = false;
 
-            if (layerCombo.Properties.Items.Count > 0) { layerCombo.SelectedItem = 0; }
+            if (layerCombo.Properties.Items.Count > 0) { layerCombo.SelectedIndex = 0; }
             languageCombo.SelectedIndex = 0;
             this.mapControl = mapControl2;
             mapZoom = zoom;
