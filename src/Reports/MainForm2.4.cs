@@ -51,9 +51,8 @@ namespace Reports
                 this.ReportFooter,
                 this.IncludeMapCheck.Checked);
             PaletheologyMapper.infoBox.Tag = Convert.ToDouble(this.ResultCombo.SelectedItem);
-            // Clearing to null first drops the existing binding before the new source is set.
+            // Clearing to null drops the existing binding.
             this.DetailGrid.DataSource = null;
-            this.DetailGrid.DataSource = "";
         }
         private void ClearEnableCheck(object sender, EventArgs e)
         {

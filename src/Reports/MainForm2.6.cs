@@ -155,7 +155,6 @@ namespace Reports {
             this.DetailGrid.DataSource = null;
             this.SignatureEdit.Visible = true;
             this.UseFullPages = true;
-            this.DetailGrid.DataSource = "";
             this.importButton.Enabled = false;
         }
         
