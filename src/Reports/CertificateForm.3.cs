@@ -143,7 +143,7 @@ namespace Reports
                 // This relies on combo item i matching table row i; AddItem appends to both in the
                 // same order, so the selected index picks the matching row.
                 DataRow dr = itemsTable.Rows[removeIndex];
-                dr.Delete();
+                itemsTable.Rows.Remove(dr);
                 itemComboBox.Properties.Items.Remove(itemComboBox.SelectedItem);
                 // Clearing the selection raises SelectedIndexChanged. Convert.ToString on a null
                 // item gives an empty string, so the edit box is emptied as well.
@@ -195,7 +195,7 @@ namespace Reports
             {
                 int removeIndex = groupComboBox.SelectedIndex;
                 DataRow dr = groupsTable.Rows[removeIndex];
-                dr.Delete();
+                groupsTable.Rows.Remove(dr);
                 groupComboBox.Properties.Items.Remove(groupComboBox.SelectedItem);
                 groupComboBox.SelectedIndex = -1;
                 groupNameEdit.Text = "";
@@ -241,7 +241,7 @@ namespace Reports
             {
                 int removeIndex = subgroupComboBox.SelectedIndex;
                 DataRow dr = subgroupsTable.Rows[removeIndex];
-                dr.Delete();
+                subgroupsTable.Rows.Remove(dr);
                 subgroupComboBox.Properties.Items.Remove(subgroupComboBox.SelectedItem);
                 subgroupComboBox.SelectedIndex = -1;
                 subgroupNameEdit.Text = "";
