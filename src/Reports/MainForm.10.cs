@@ -196,10 +196,9 @@ namespace Reports
                                 // ImpactSets.
                                 long key = long.Parse(point["CASEID"]["Tag"].Value<string>(), NumberStyles.HexNumber);
                                 ImpactSetData impactSet = loader.ImpactSets[key];
-                                // Each point adds echoCount column pairs here. The LWSparams count
-                                // from the first pass must cover that total, or the column lookup
-                                // throws.
-                                for (int k = 0; k < echoCount; k++)
+                                // Each point adds as many column pairs here as the first pass read
+                                // LWSparams entries for it.
+                                for (int k = 0; k < (point["LWSparams"] as JArray).Count; k++)
                                 {
                                     impactIndex += 1;
                                     for (int l = 0; l < preTrigger; l++)
