@@ -55,7 +55,7 @@ public class Form1JobTests
                 if (f.AcceptButton == null && f != lastDialog) { lastDialog = f; return; } // looked at first, closed on the next tick
                 seen.Add(f.GetType().Name + " " + f.Text);
                 lastDialog = f;
-                if (nameBox != null) nameBox.Text = names.Dequeue();
+                if (nameBox != null && (nameBox.Text = names.Dequeue()) == null) { f.Close(); return; } // null cancels
                 if (f.AcceptButton is Button ok) ok.PerformClick(); else f.Close();
             };
             try
@@ -91,14 +91,14 @@ public class Form1JobTests
     }
 
     // A .dynz project: one PV on layer, one point per latitude (ID i+1 in hex), two drops per
-    // point, each with three samples.
+    // point, each with three samples. The configured total is three, as when a failed drop was removed.
     static string Dynz(string dir, string name, string layer, params double[] latitudes)
     {
         string Drop(int n) => FormattableString.Invariant($"{{\"Number\":{n},\"Time pulse\":0.018,\"Fmax\":{6123 + 1000 * n},\"Umax\":{0.0002 + 0.0001 * n},\"Modulus\":{40e6 + 6e6 * n}}}");
         var points = latitudes.Select((lat, i) => FormattableString.Invariant(
             $"{{\"Point\":{{\"ID\":\"{i + 1:X}\",\"Number\":{i + 1},\"Comment\":\"c{i + 1}\",\"Longitude\":2.35,\"Latitude\":{lat},\"Date\":\"2024-05-06T10:30:00\"}},\"Drops\":[{Drop(1)},{Drop(2)}]}}"));
         string json = "{\"Project\":{\"Customer\":\"C\",\"Project\":\"P\",\"Site\":\"S\",\"Date\":\"2024-05-06T00:00:00\"}," +
-            "\"ParamsBearing\":{\"CPoisson\":0.35,\"DPlate\":0.3},\"ParamsAcqu\":{\"NbSamples\":3,\"FreqAcqu\":1000},\"ParamsPoint\":{\"NbTotal\":2}," +
+            "\"ParamsBearing\":{\"CPoisson\":0.35,\"DPlate\":0.3},\"ParamsAcqu\":{\"NbSamples\":3,\"FreqAcqu\":1000},\"ParamsPoint\":{\"NbTotal\":3}," +
             "\"PVs\":[{\"PV\":\"PV1\",\"Platform\":{\"Layer\":\"" + layer + "\"},\"Points\":[" + string.Join(",", points) + "]}]}";
         var sets = latitudes.Select((lat, i) => new ImpactSetData
         {
@@ -159,7 +159,11 @@ public class Form1JobTests
             Assert.False(Table(f, "RALVITRAHistory").Columns.Contains("Load Drop 3"));
             Assert.Equal(47.5, Get<MapControl>(f, "mapControlFrm1").CenterPoint.Latitude);
             Assert.Equal("b.dynz - ZalmeLia", f.Text);
-        }, "OK", first, second);
+
+            Press(f, "mindynLoadButn"); // cancelled: the shown project stays
+            Assert.Equal(new[] { 1, 2, 3 }, new[] { "RALVITRAPoints", "RALVITRADrops", "RALVITRAHistory" }.Select(t => Table(f, t).Rows.Count));
+            Assert.Equal(new object[] { 1 }, Get<ComboBox>(f, "pointComboBox").Items.Cast<object>());
+        }, "OK", first, second, null);
     }
 
     [Fact]
@@ -183,7 +187,7 @@ public class Form1JobTests
     [Fact]
     public void BrowsingFollowsTheChosenPointAndDrop()
     {
-        string file = Fw2(NewDir(), 2, 3);
+        string file = Fw2(NewDir(), 2, 3, 0);
         Run(f =>
         {
             Press(f, "openBarButton");
@@ -200,6 +204,8 @@ public class Form1JobTests
             Assert.Equal("0 0 0 1 7 r1 Load Drop 1 2 Deflection Drop 1", State());
             drops.SelectedIndex = 1;
             Assert.Equal("0 1 1 2 8 r1 Load Drop 2 2 Deflection Drop 2", State());
+            points.SelectedIndex = 2; // the last point has no drops: a warning, and it stays chosen
+            Assert.Equal(2, points.SelectedIndex);
         }, "OK", file);
     }
 

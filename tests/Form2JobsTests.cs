@@ -167,6 +167,12 @@ public class Form2JobsTests : IDisposable
             new[] { "selectDropCombobox", "operatorCombox", "testingStandardCombo", "testMethodCombobox", "ralvitraDeviceComboBox" }
                 .SelectMany(n => F<ComboBoxEdit>(n).Properties.Items.Cast<object>()).Select(i => i.ToString()));
         Assert.Equal(1, F<ComboBoxEdit>("FWDCorrelatedCombo").SelectedIndex);
+
+        s.CompanyLogo = Path.Combine(dir, "moved.png"); // a logo file moved away is skipped
+        form.Dispose();
+        Open(Data(50));
+        Assert.Null(F<PictureBox>("pictureBox1").Image);
+        Assert.Equal("40", F<TextEdit>("minModulus").Text); // and the settings after it still load
     }
 
     [Fact]
@@ -186,6 +192,11 @@ public class Form2JobsTests : IDisposable
         Assert.Same(points, results.DataSource);
         Assert.False(results.Columns["Corrected Surface Modulus"].Visible);
         Assert.True(F<SimpleButton>("applyButton").Enabled);
+
+        // A first point without a modulus: each window still starts at the next modulus.
+        foreach (DataRow drop in points.DataSet.Tables["RALVITRADrops"].Select("PointID = 0")) drop["Plot Data"] = false;
+        Click("xtraTabPage2", "calculateModulus");
+        Assert.Equal(new object[] { DBNull.Value, DBNull.Value, 70.0, 80.0, 190.0, DBNull.Value }, Column(points, "Mean Surface Modulus"));
     }
 
     // Regression reads the fitted line at the target stress; a point with no drop flagged has no

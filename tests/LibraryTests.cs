@@ -165,7 +165,8 @@ public class LibraryTests
             "Sample Freq\t2000", "Pulse Time\t18",
             "LoadCell(150)\t0\t7\t1\t2\t3",
             "Sensor1\t400\t500\t10\t20\t30",
-            "Point\t2", "Drop\t1", "LoadCell(150)\t0\t7.4\t4", "Sensor1\t0\t0\t5",
+            "Point\t2", "Longitude\t-0°10'30\"", "Latitude\t51 30 15,5 N",
+            "Drop\t1", "LoadCell(150)\t0\t7.4\t4", "Sensor1\t0\t0\t5",
         });
 
         var data = new RalvitraFileParser().Parse(file);
@@ -174,6 +175,7 @@ public class LibraryTests
         Assert.Equal(2, data.Points.Rows.Count);
         var p = data.Points.Rows[0];
         Assert.Equal(new object[] { 1, 1, "Gravel", "Dry", "-0.175", "51.504306", "12", "100" }, p.ItemArray);
+        Assert.Equal(new object[] { "-0.175", "51.504306" }, new[] { "Longitude", "Latitude" }.Select(c => data.Points.Rows[1][c]));
 
         Assert.Equal(2, data.Drops.Rows.Count);
         var d = data.Drops.Rows[0];

@@ -71,6 +71,7 @@ public class ReportsTests
         table.Rows.Add("3", "10:10", "22", "47", "a", "b", "c", DBNull.Value, "OK", "1011");
         ResultsReport report = new ResultsReport(table.DataSet, "2");
 
+        PrintedRows(report); // a second document, as after a preview, still holds one table
         XRTableRow[] rows = PrintedRows(report);
 
         Assert.Equal(3, rows.Length);
@@ -91,6 +92,7 @@ public class ReportsTests
         SetRemoveCompliance(true);
         try
         {
+            PrintedRows(report);
             XRTableRow row = PrintedRows(report).Single();
             Assert.Equal(Color.GreenYellow, row.Cells[6].BackColor);
             Assert.Equal(Color.White, row.Cells[7].ForeColor);
