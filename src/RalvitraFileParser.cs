@@ -47,7 +47,7 @@ public class RalvitraFileParser
             // carries over to later drops until another Sample Freq line replaces it.
             double samplingFrequency = 4000.0;
             double plateRadius = 0.0;
-            double areaMm2 = 0.0;
+            double areaM2 = 0.0;
             double appliedStress = 0.0;
             double disp1 = 0.0;
             double disp2 = 0.0;
@@ -158,11 +158,11 @@ public class RalvitraFileParser
                     // The kN and kPa columns imply a radius in millimetres and an area in square
                     // metres. For example, radius 150 gives 0.0707, and 10 kN over that area gives
                     // about 141 kPa.
-                    areaMm2 = Math.PI * (plateRadius * plateRadius) / 1e6;
+                    areaM2 = Math.PI * (plateRadius * plateRadius) / 1e6;
 
                     fileData.Drops.Rows[dropIndex]["Plate Radius"] = plateRadius;
                     fileData.Drops.Rows[dropIndex]["Load [kN]"] = Math.Round(double.Parse(parts[2]));
-                    appliedStress = double.Parse(parts[2]) / areaMm2;
+                    appliedStress = double.Parse(parts[2]) / areaM2;
                     fileData.Drops.Rows[dropIndex]["Applied Stress [kPa]"] = Math.Round(appliedStress);
 
                     // The column number is one-based, while DropID is zero-based.

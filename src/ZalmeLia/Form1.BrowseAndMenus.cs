@@ -70,15 +70,15 @@ namespace ZalmeLia
             }
             else
             {
-                Form4 CSV = new Form4(currentDirectory.Text, ralvitraFilename.Text);
+                Form4 frm = new Form4(currentDirectory.Text, ralvitraFilename.Text);
                 // This branch reads from newFile, not from ralvitraFilename. The stream closes when the
                 // using block ends, so loading has to finish inside it.
                 using (FileStream fStream = new FileStream(newFile.FullName, FileMode.Open))
                 {
-                    CSV.spreadsheetControl1.LoadDocument(fStream, DevExpress.Spreadsheet.DocumentFormat.OpenXml);
+                    frm.spreadsheetControl1.LoadDocument(fStream, DevExpress.Spreadsheet.DocumentFormat.OpenXml);
                 }
-                CSV.Show();
-                CSV.dockPanel1.Visibility = DevExpress.XtraBars.Docking.DockVisibility.Hidden;
+                frm.Show();
+                frm.dockPanel1.Visibility = DevExpress.XtraBars.Docking.DockVisibility.Hidden;
             }
         }
 
@@ -195,7 +195,7 @@ namespace ZalmeLia
                 childRows = parentRow.GetChildRows(relDropsPerPoint);
                 // Combo items were added in childRows order, so the combo index is also an index
                 // into childRows.
-                hScrollBar1.Value = (Int32)Convert.ToInt16(childRows[selectDrop]["DropID"]);
+                hScrollBar1.Value = Convert.ToInt16(childRows[selectDrop]["DropID"]);
                 currentDrop.Text = (Convert.ToInt16(childRows[selectDrop]["DropID"]) + 1).ToString();
                 updateControls(pointIndex, Convert.ToInt16(childRows[selectDrop]["DropID"]), dt, dtDrops);
                 createChart(this.hScrollBar1.Value, dsPoints);

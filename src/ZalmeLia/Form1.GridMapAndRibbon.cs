@@ -111,11 +111,11 @@ public partial class Form1 : RibbonForm {
     private void viewFileButn_ItemClick(object sender, ItemClickEventArgs e) {
         // Lower-cased so the extension test ignores case; the match has no dot, so any name ending
         // in "fw2" counts.
-        var fileExt = ralvitraFilename.Text.ToLower();
+        var filename = ralvitraFilename.Text.ToLower();
 
         if (currentDirectory.Text.Length == 0)
             MessageBox.Show("No RALVITRA Files have been loaded", "Warning!!", MessageBoxButtons.OK, MessageBoxIcon.Error);
-        else if (fileExt.EndsWith("fw2")) {
+        else if (filename.EndsWith("fw2")) {
             var frm4 = new Form4(currentDirectory.Text, ralvitraFilename.Text);
             // This changes the working directory for the whole process, not only the viewer.
             Directory.SetCurrentDirectory(currentDirectory.Text);

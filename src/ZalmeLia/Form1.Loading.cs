@@ -50,13 +50,13 @@ namespace ZalmeLia {
         currentDirectory.Text = newFile.DirectoryName;
         ralvitraFilename.Text = newFile.Name;
         loadingLabel.Visible = true;
-        long LineLength = streamReader1.BaseStream.Length;
+        long fileLength = streamReader1.BaseStream.Length;
         streamReader1.Close();
 
         progressBar1.Properties.Step = 1;
         progressBar1.Properties.PercentView = true;
         // The bar counts bytes of the file, cast to int.
-        progressBar1.Properties.Maximum = (int)LineLength;
+        progressBar1.Properties.Maximum = (int)fileLength;
         progressBar1.Properties.Minimum = 0;
 
         char[] delimiters = new[] {
@@ -211,14 +211,14 @@ namespace ZalmeLia {
             ImpactSetData impactSetData = dynzFactory.PointsHistory[longKey];
 
             // Normally all the points are taken and without failed drops
-            for (int iPoint = 0; iPoint < (jptPV_PF_PV["Drops"] as JArray).Count; iPoint++) {
+            for (int dropIndex = 0; dropIndex < (jptPV_PF_PV["Drops"] as JArray).Count; dropIndex++) {
               IDrop++;
               for (int index = 0; index < NbSamples; index++) {
                 DataRow dataRow = dtHistory.Rows[index];
                 // Same scaling as the drop table: load to kN, first displacement channel to
                 // microns.
-                dataRow["Load Drop " + IDrop] = impactSetData.ImpactDatas[iPoint].Load[index] * 0.001;
-                dataRow["Deflection Drop " + IDrop] = impactSetData.ImpactDatas[iPoint].Displacement[0][index] * 1000000;
+                dataRow["Load Drop " + IDrop] = impactSetData.ImpactDatas[dropIndex].Load[index] * 0.001;
+                dataRow["Deflection Drop " + IDrop] = impactSetData.ImpactDatas[dropIndex].Displacement[0][index] * 1000000;
               }
             }
           }

@@ -369,7 +369,7 @@ namespace ZalmeLia
                 double axisMin = (double)axis.WholeRange.MinValue;
                 double axisMax = (double)axis.WholeRange.MaxValue;
                 double range = Math.Abs(axisMin) + Math.Abs(axisMax);
-                double relZero = Math.Abs((double)(axisMax / range));
+                double relZero = Math.Abs(axisMax / range);
                 double absDiff1 = Math.Abs(0.5 - relZero);
                 double absDiff2 = Math.Abs(0.5 - min);
                 // This picks the axis whose zero lies closest to the middle of its range; on a tie

@@ -156,24 +156,24 @@ namespace ZalmeLia
                         //Store the result of the query
                         childRows = parentRow.GetChildRows(relDropsPerPoint);
                         //Get the number of drops to determine limits
-                        int currentDropCount = childRows.Length - 1;
+                        int lastDropIndex = childRows.Length - 1;
                         //Current point does not contain drops
-                        if(currentDropCount < 0)
+                        if(lastDropIndex < 0)
                         {
                             continue;
                         }
                         //Current point has 1 drop
-                        else if(currentDropCount == 0)
+                        else if(lastDropIndex == 0)
                         {
                             childRows[0]["Plot Data"] = true;
                         }
                         //Current point has two drops
                         //Display both drops
-                        else if(currentDropCount == 1)
+                        else if(lastDropIndex == 1)
                         {
-                            // With two drops currentDropCount is 1, so j runs from 0 to 1 and both
+                            // With two drops lastDropIndex is 1, so j runs from 0 to 1 and both
                             // drops are plotted.
-                            for(int j = currentDropCount - 1; j <= currentDropCount; j++)
+                            for(int j = lastDropIndex - 1; j <= lastDropIndex; j++)
                             {
                                 childRows[j]["Plot Data"] = true;
                             }
@@ -182,7 +182,7 @@ namespace ZalmeLia
                         else
                         {
                             //Only show the last three drops
-                            for (int k = currentDropCount - 2; k <= currentDropCount; k++)
+                            for (int k = lastDropIndex - 2; k <= lastDropIndex; k++)
                             {
                                 childRows[k]["Plot Data"] = true;
                             }
@@ -259,23 +259,23 @@ namespace ZalmeLia
                         childRows = parentRow.GetChildRows(relDropsPerPoint);
 
                         //Get the number of drops to determine limits
-                        int currentDropCount = childRows.Length - 1;
+                        int lastDropIndex = childRows.Length - 1;
 
                         //Current point does not contain drops
-                        if (currentDropCount < 0)
+                        if (lastDropIndex < 0)
                         {
                             continue;
                         }
                         //Current point has 1 drop
-                        else if (currentDropCount == 0)
+                        else if (lastDropIndex == 0)
                         {
                             childRows[0]["Plot Data"] = true;
                         }
                         //Current point has two drops
                         //Display both drops
-                        else if (currentDropCount == 1)
+                        else if (lastDropIndex == 1)
                         {
-                            for (int j = currentDropCount - 1; j <= currentDropCount; j++)
+                            for (int j = lastDropIndex - 1; j <= lastDropIndex; j++)
                             {
                                 childRows[j]["Plot Data"] = true;
                             }

@@ -248,7 +248,7 @@ namespace ZalmeLia
                         // With correlation on, this value also replaces the Equivalent CBR and
                         // decides compliance.
                         var adjustedValue = Convert.ToDouble(normalisedSurfaceModulus) * (Convert.ToDouble(fwdAdjustmentFactor.Text));
-                        cbrValue = Math.Pow((Convert.ToDouble(adjustedValue) / 17.6), (1 / 0.64));
+                        cbrValue = Math.Pow((adjustedValue / 17.6), (1 / 0.64));
 
                         if (cbrValue >= 100)
                         {
@@ -354,11 +354,11 @@ namespace ZalmeLia
             applyUserHeading.Enabled = false;
 
             // Update the progressBar1
-            var maximumRowIndex = dtDrops.Rows.Count;
+            var dropRowCount = dtDrops.Rows.Count;
             progressBar1.Properties.Minimum = 0;
-            progressBar1.Properties.Maximum = maximumRowIndex - 1;
+            progressBar1.Properties.Maximum = dropRowCount - 1;
 
-            for (var i = 0; i < maximumRowIndex; i++)
+            for (var i = 0; i < dropRowCount; i++)
             {
 
                 progressBar1.Increment(i);
@@ -401,14 +401,14 @@ namespace ZalmeLia
             double normalisedSurfaceModulus;
 
             string surfaceResult = "";
-            int dataRow = 0;
+            int rowIndex = 0;
 
             double plateRadius = 0;
             double poissons = 0;
-            double transformedStress = 0;
-            double Deflection = 0;
-            double deflectionCalc = 0;
-            double delStress = 0;
+            double targetDeflection = 0;
+            double appliedStress = 0;
+            double peakDeflection = 0;
+            double targetStress = 0;
             double NormalisedElasticModulusSum = 0;
             plateRadius = 0; poissons = 0;
 
@@ -418,12 +418,12 @@ namespace ZalmeLia
                 // true.ToString() gives.
                 if (r["Plot Data"].ToString() == true.ToString())
                 {
-                    arrayList.Add(dataRow);
-                    dataRow++;
+                    arrayList.Add(rowIndex);
+                    rowIndex++;
                 }
                 else
                 {
-                    dataRow++;
+                    rowIndex++;
                 }
             }
 
@@ -437,20 +437,19 @@ namespace ZalmeLia
                 if (arrayList.Count == 1) // only one drop selected
                 {
                     initVal = Convert.ToInt16(arrayList[0]);
-                    // Deflection holds the applied stress and deflectionCalc holds the peak
-                    // deflection. The deflection is scaled linearly to the target stress, and the
-                    // modulus is then taken at that stress.
-                    Deflection = Convert.ToDouble(childRows[initVal]["Applied Stress [kPa]"]);
-                    deflectionCalc = Convert.ToDouble(childRows[initVal]["Peak Deflection [microns]"]);
+                    // The deflection is scaled linearly to the target stress, and the modulus is
+                    // then taken at that stress.
+                    appliedStress = Convert.ToDouble(childRows[initVal]["Applied Stress [kPa]"]);
+                    peakDeflection = Convert.ToDouble(childRows[initVal]["Peak Deflection [microns]"]);
                     plateRadius = Convert.ToDouble(childRows[initVal]["Plate Radius"]);
                     poissons = Convert.ToDouble(childRows[initVal]["Poissons Ratio"]);
-                    delStress = Convert.ToDouble(targetStressCombo.SelectedItem);
+                    targetStress = Convert.ToDouble(targetStressCombo.SelectedItem);
                     // Example: 500 microns at 100 kPa with a 100 kPa target gives 500. Then 2 × (1
                     // − 0.35²) × 150 × 100 / 500 ≈ 52.65, which rounds to 53.
-                    transformedStress = (deflectionCalc / Deflection) * delStress;
+                    targetDeflection = (peakDeflection / appliedStress) * targetStress;
 
                     //normalised
-                    normalisedSurfaceModulus = 2 * (1 - Math.Pow(poissons, 2)) * plateRadius * delStress / transformedStress;
+                    normalisedSurfaceModulus = 2 * (1 - Math.Pow(poissons, 2)) * plateRadius * targetStress / targetDeflection;
                     return surfaceResult = (Math.Round(normalisedSurfaceModulus)).ToString();
                 }
                 if (arrayList.Count >= 2) // multiple drops selected
@@ -458,15 +457,15 @@ namespace ZalmeLia
                     for (int i = 0; i < arrayList.Count; i++)
                     {
                         initVal = Convert.ToInt16(arrayList[i]);
-                        Deflection = Convert.ToDouble(childRows[initVal]["Applied Stress [kPa]"]);
-                        deflectionCalc = Convert.ToDouble(childRows[initVal]["Peak Deflection [microns]"]);
+                        appliedStress = Convert.ToDouble(childRows[initVal]["Applied Stress [kPa]"]);
+                        peakDeflection = Convert.ToDouble(childRows[initVal]["Peak Deflection [microns]"]);
                         plateRadius = Convert.ToDouble(childRows[initVal]["Plate Radius"]);
                         poissons = Convert.ToDouble(childRows[initVal]["Poissons Ratio"]);
-                        delStress = Convert.ToDouble(targetStressCombo.SelectedItem);
-                       transformedStress = (deflectionCalc / Deflection) * delStress; 
+                        targetStress = Convert.ToDouble(targetStressCombo.SelectedItem);
+                       targetDeflection = (peakDeflection / appliedStress) * targetStress; 
 
                         //normalised
-                        normalisedSurfaceModulus = 2 * (1 - Math.Pow(poissons, 2)) * plateRadius * delStress / transformedStress;
+                        normalisedSurfaceModulus = 2 * (1 - Math.Pow(poissons, 2)) * plateRadius * targetStress / targetDeflection;
 
                         NormalisedElasticModulusSum = NormalisedElasticModulusSum + normalisedSurfaceModulus;
                     }
@@ -705,7 +704,7 @@ namespace ZalmeLia
             }
             if (Settings.Default.FrontCoverInfo != "")
             {
-                frontCoverText.Text = (string)Settings.Default.FrontCoverInfo;
+                frontCoverText.Text = Settings.Default.FrontCoverInfo;
             }
             if (Settings.Default.CompanyLogo != "" && File.Exists(Settings.Default.CompanyLogo))
             {
@@ -879,8 +878,7 @@ namespace ZalmeLia
                 includeRemark = true;
                 for (int i = 0; i < dsPts.Tables["RALVITRAPoints"].Rows.Count; i++)
                 {
-                    string remakrs = dt.Rows[i]["Remarks"].ToString();
-                    dt.Rows[i]["USER Comments"] = remakrs;
+                    dt.Rows[i]["USER Comments"] = dt.Rows[i]["Remarks"].ToString();
                 }
 
 
@@ -890,8 +888,7 @@ namespace ZalmeLia
                 includeRemark = false;
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
-                    object remakrs = "";
-                    dt.Rows[i]["USER Comments"] = remakrs;
+                    dt.Rows[i]["USER Comments"] = "";
                 }
             }
         }
