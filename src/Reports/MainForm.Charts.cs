@@ -74,7 +74,7 @@ namespace Reports
                 }
             }
 
-            using (MainForm2 preview = new MainForm2(dataSet, DateTextBox.Text, fileNameEdit.Text, License, LowerBound.ToString(), Fraction.ToString(), DescriptionTextBox.Text, FilterTextBox.Text, HeightTextBox.Text, KeywordTextBox.Text, SearchTextBox.Text, SortOrder))
+            using (MainForm2 preview = new MainForm2(dataSet, DateTextBox.Text, fileNameEdit.Text, License, Radius.ToString(), Fraction.ToString(), DescriptionTextBox.Text, FilterTextBox.Text, HeightTextBox.Text, KeywordTextBox.Text, SearchTextBox.Text, MapDataFlag))
             {
                 preview.ShowDialog();
             }

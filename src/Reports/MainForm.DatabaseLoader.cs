@@ -34,7 +34,7 @@ namespace Reports
 			{
 				SearchButton.Enabled = false;
 				dataSet.Clear();
-				CompletedItems.Clear();
+				SectionNames.Clear();
 				LocationList.Clear();
 				ActiveItems.Clear();
 				// Charts and the map layer are detached before the old data set is replaced, so
@@ -61,12 +61,12 @@ namespace Reports
 				ColumnComboBox.Properties.Items.Clear();
 				RowComboBox.Properties.Items.Clear();
 				SortComboBox.Properties.Items.Clear();
-				FavoriteItems.Clear();
-				SearchResults.Clear();
+				LogNames.Clear();
+				LogEnumIndexes.Clear();
 				HistoryItems?.Clear();
-				ColumnWidths = new int[60];
+				SelectedPulseListIds = new int[60];
 				Connection?.Close();
-				SortOrder = 0;
+				MapDataFlag = 0;
 				PageKeyColumn = dataSet.Tables["Peaks"].Columns["PeakID"];
 				SectionKeyColumn = dataSet.Tables["Events"].Columns["PeakID"];
 				// Adding relation "c6" also adds ADO.NET's default constraints. PeakID must be
@@ -111,8 +111,8 @@ namespace Reports
 				int index = 0;
 				while (Reader.Read())
 				{
-					FavoriteItems.Add(Reader["FriendlyName"].ToString());
-					SearchResults.Add(Reader["EnumIndex"].ToString());
+					LogNames.Add(Reader["FriendlyName"].ToString());
+					LogEnumIndexes.Add(Reader["EnumIndex"].ToString());
 					DataRow summaryRow = SummaryTable.NewRow();
 					summaryRow["ID"] = index;
 					summaryRow["PulseListID"] = Reader["EnumIndex"];
@@ -132,7 +132,7 @@ namespace Reports
 				errorView.contentMemo.Text = ex.ToString();
 				XtraDialog.Show(errorView, "Error Occured", MessageBoxButtons.OKCancel);
 			}
-			CheckListView checkList = new CheckListView(CommentTextBox.Text, FavoriteItems, SearchResults);
+			CheckListView checkList = new CheckListView(CommentTextBox.Text, LogNames, LogEnumIndexes);
 			DialogResult dialogResult = XtraDialog.Show(checkList, "Select Logs", MessageBoxButtons.OKCancel);
 			// With no sensor checked, the dialog's items and both name lists are emptied and
 			// nothing is loaded.
@@ -147,8 +147,8 @@ namespace Reports
 						checkList.itemsList.Items.RemoveAt(i - 1);
 					}
 				}
-				FavoriteItems.Clear();
-				SearchResults.Clear();
+				LogNames.Clear();
+				LogEnumIndexes.Clear();
 			}
 			else
 			{
@@ -167,7 +167,7 @@ namespace Reports
 					{
 						// Each checked slot holds the item's Tag. PulseList rows are kept below
 						// only when their PulseListID appears in this array.
-						ColumnWidths[i] = Convert.ToInt16(((ListBoxItem)checkList.itemsList.Items[i]).Tag);
+						SelectedPulseListIds[i] = Convert.ToInt16(((ListBoxItem)checkList.itemsList.Items[i]).Tag);
 					}
 				}
 				if (dialogResult == DialogResult.OK)
@@ -213,7 +213,7 @@ namespace Reports
 						{
 							int mode = Convert.ToInt32(Reader["Mode"]);
 							int pulseListId = Convert.ToInt32(Reader["PulseListID"]);
-							if (ColumnWidths.Contains(pulseListId))
+							if (SelectedPulseListIds.Contains(pulseListId))
 							{
 								// A Peaks row is created once per Mode. It is skipped when Mode
 								// repeats the previous row or was already added. This keeps PeakID
@@ -247,7 +247,7 @@ namespace Reports
 									int summaryIndex = Convert.ToInt16(matches[0].ItemArray[0]);
 									peakRow["FriendlyName"] = SummaryTable.Rows[summaryIndex]["FriendlyName"];
 									peakRow["ModelFileName"] = FilterTextBox.Text;
-									SortOrder = 1;
+									MapDataFlag = 1;
 									Locations.Rows.Add(peakRow);
 									RowComboBox.Properties.Items.Add(Convert.ToInt32(mode));
 									ActiveItems.Add(Convert.ToInt32(Reader["Mode"]));
@@ -416,7 +416,7 @@ namespace Reports
 								// Built as software version, then "." and then the MWD id. For
 								// example, "5.2" and "17" give "5.2.17". It is written to
 								// ModelFileName when peaks are renumbered.
-								ConnectionString = StatusTextBox.Text + "." + ValueTextBox.Text;
+								ModelFileName = StatusTextBox.Text + "." + ValueTextBox.Text;
 							}
 						}
 						Command = Connection.CreateCommand();
@@ -464,10 +464,10 @@ namespace Reports
 									ItemTable.Columns.Add("Pump Pressure " + seriesIndex.ToString(), Type.GetType("System.Double"));
 									ItemTable.Columns.Add("Torque " + seriesIndex.ToString(), Type.GetType("System.Double"));
 									previousRange = timeRange;
-									LowerBound = Convert.ToDouble(childTable.Rows[seriesIndex - 1]["ID"]);
+									Radius = Convert.ToDouble(childTable.Rows[seriesIndex - 1]["ID"]);
 									// Area is π·r²/1,000,000. For example, ID 100 gives
 									// π·10000/1e6 ≈ 0.0314.
-									Area = (3.141592653589793 * (LowerBound * LowerBound)) / 1000000.0;
+									Area = (Math.PI * (Radius * Radius)) / 1000000.0;
 									prfRowIndex = 0;
 								}
 								// Pump pressure is stored with its sign flipped.
@@ -486,10 +486,10 @@ namespace Reports
 							{
 								row["PeakNo"] = peakNumber;
 								row["PeakID"] = peakNumber;
-								row["ModelFileName"] = ConnectionString;
+								row["ModelFileName"] = ModelFileName;
 								peakNumber++;
 							}
-							FilterTextBox.Text = ConnectionString;
+							FilterTextBox.Text = ModelFileName;
 						}
 						itemNumber = 1;
 						RowComboBox.Properties.Items.Clear();
@@ -525,7 +525,7 @@ namespace Reports
 						RowComboBox.SelectedIndexChanged -= OnSelectionChanged;
 						ColumnComboBox.SelectedIndexChanged -= OnSelectionChanged;
 						RowComboBox.SelectedIndex = 0;
-						sensorCount = ((IList)ColumnComboBox.Properties.Items).Count;
+						sensorCount = ColumnComboBox.Properties.Items.Count;
 						if (sensorCount == 0)
 						{
 							MessageBox.Show("There are no tool sensors in the drilling parameter file which can be used to calculate the logs." + "\r\n" + "Consequently the Viewer will not work for this depth section", "Message", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -561,9 +561,9 @@ namespace Reports
 						{
 							ExportTextButton.Enabled = true;
 						}
-						PageCount = 0;
+						LastTableNumber = 0;
 						PopulateFieldsFromRows(0, 0, Locations, childTable);
-						LoadMap(SortOrder);
+						LoadMap(MapDataFlag);
 						BindTwoSeriesAndLockDiagram(0, dataSet);
 						RowComboBox.SelectedIndexChanged += OnSelectionChanged;
 						ColumnComboBox.SelectedIndexChanged += OnSelectionChanged;

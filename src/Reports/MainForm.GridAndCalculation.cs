@@ -38,7 +38,7 @@ namespace Reports
         {
             // Modal, so the main form waits until the dialog closes.
             CertificateForm certificateForm = new CertificateForm();
-            DialogResult dialogResult = certificateForm.ShowDialog();
+            certificateForm.ShowDialog();
         }
 
         [System.Diagnostics.DebuggerStepThrough]
@@ -47,32 +47,32 @@ namespace Reports
         {
             // Parsed with the current culture, so the decimal separator follows Windows settings.
             // Non-numeric text throws before any row changes.
-            LowerBound = Convert.ToDouble(((Control)RadiusEdit).Text);
-            Fraction = Convert.ToDouble(((Control)FractionEdit).Text);
+            Radius = Convert.ToDouble(RadiusEdit.Text);
+            Fraction = Convert.ToDouble(FractionEdit.Text);
             // Selects the reference row whose stored Offset and Radius decide which recalculation
             // runs. It must be a valid row index, and values above 32767 overflow Int16.
-            int num = Convert.ToInt16(((Control)FormatTextBox).Text);
-            int selectedIndex = RowComboBox.SelectedIndex;
-            int selectedIndex2 = ColumnComboBox.SelectedIndex;
+            int referenceRow = Convert.ToInt16(FormatTextBox.Text);
+            int rowIndex = RowComboBox.SelectedIndex;
+            int columnIndex = ColumnComboBox.SelectedIndex;
             int count = dataSet.Tables["DataTable"].Rows.Count;
-            bool radiusChanged = LowerBound != Convert.ToDouble(dataSet.Tables["DataTable"].Rows[num]["Radius"]);
+            bool radiusChanged = Radius != Convert.ToDouble(dataSet.Tables["DataTable"].Rows[referenceRow]["Radius"]);
             // This is an exact comparison, and Offset is stored rounded to two places. An entry
             // such as 0.333 never equals the stored 0.33, so this loop reruns on every click.
-            if (Fraction != Convert.ToDouble(dataSet.Tables["DataTable"].Rows[num]["Offset"]))
+            if (Fraction != Convert.ToDouble(dataSet.Tables["DataTable"].Rows[referenceRow]["Offset"]))
             {
                 for (int i = 0; i < count; i++)
                 {
-                    Area = Math.PI * (LowerBound * LowerBound);
-                    MinValue = Math.Round(Convert.ToDouble(dataSet.Tables["DataTable"].Rows[i]["Line_Length"]), 0);
+                    Area = Math.PI * (Radius * Radius);
+                    LineLength = Math.Round(Convert.ToDouble(dataSet.Tables["DataTable"].Rows[i]["Line_Length"]), 0);
                     Divisor = Convert.ToDouble(dataSet.Tables["DataTable"].Rows[i]["Line_Spacing"]);
-                    Fraction = Convert.ToDouble(((Control)FractionEdit).Text);
+                    Fraction = Convert.ToDouble(FractionEdit.Text);
                     dataSet.Tables["DataTable"].Rows[i]["Offset"] = Math.Round(Fraction, 2);
                     // Example: radius 10, offset 0.5, Line_Length 100 and spacing 5 give 2 × 0.75
                     // × 10 × 100 / 5 = 300. Math.Round rounds halves to even, so 2.5 becomes 2.
-                    Result = Math.Round(2.0 * (1.0 - Fraction * Fraction) * LowerBound * MinValue / Divisor, 0);
-                    ((Control)MedianTextBox).Text = Result.ToString();
+                    Result = Math.Round(2.0 * (1.0 - Fraction * Fraction) * Radius * LineLength / Divisor, 0);
+                    MedianTextBox.Text = Result.ToString();
                     dataSet.Tables["DataTable"].Rows[i]["Line_Length (m)"] = Math.Round(Result, 0);
-                    dataSet.Tables["DataTable"].Rows[i]["Radius"] = LowerBound;
+                    dataSet.Tables["DataTable"].Rows[i]["Radius"] = Radius;
                 }
             }
             // The first loop already writes the new radius into every row, so the radius change
@@ -81,22 +81,22 @@ namespace Reports
             {
                 for (int j = 0; j < count; j++)
                 {
-                    Area = Math.PI * (LowerBound * LowerBound);
-                    MaxValue = Convert.ToDouble(dataSet.Tables["DataTable"].Rows[j]["Loop_Length"]);
+                    Area = Math.PI * (Radius * Radius);
+                    LoopLength = Convert.ToDouble(dataSet.Tables["DataTable"].Rows[j]["Loop_Length"]);
                     // Line_Length is Loop_Length per unit area, scaled by 1,000,000. With radius
                     // 10 the area is about 314.16, so Loop_Length 0.0314159 gives 100.
-                    MinValue = Math.Round(MaxValue / Area * 1000000.0);
-                    dataSet.Tables["DataTable"].Rows[j]["Line_Length"] = Convert.ToString(MinValue);
+                    LineLength = Math.Round(LoopLength / Area * 1000000.0);
+                    dataSet.Tables["DataTable"].Rows[j]["Line_Length"] = Convert.ToString(LineLength);
                     Divisor = Convert.ToDouble(dataSet.Tables["DataTable"].Rows[j]["Line_Spacing"]);
                     Fraction = Convert.ToDouble(dataSet.Tables["DataTable"].Rows[j]["Offset"]);
-                    Result = Math.Round(2.0 * (1.0 - Fraction * Fraction) * LowerBound * MinValue / Divisor, 0);
-                    ((Control)MedianTextBox).Text = Result.ToString();
+                    Result = Math.Round(2.0 * (1.0 - Fraction * Fraction) * Radius * LineLength / Divisor, 0);
+                    MedianTextBox.Text = Result.ToString();
                     dataSet.Tables["DataTable"].Rows[j]["Line_Length (m)"] = Math.Round(Result, 0);
-                    dataSet.Tables["DataTable"].Rows[j]["Radius"] = LowerBound;
+                    dataSet.Tables["DataTable"].Rows[j]["Radius"] = Radius;
                 }
             }
             // Runs on every click, even when neither loop ran.
-            PopulateFieldsFromRows(selectedIndex, selectedIndex2, Locations, childTable);
+            PopulateFieldsFromRows(rowIndex, columnIndex, Locations, childTable);
         }
 
         [System.Diagnostics.DebuggerStepThrough]
@@ -141,21 +141,21 @@ namespace Reports
             // An empty clipboard gives one row holding one empty string, so the paste blanks the
             // anchor cell.
             Dictionary<int, Dictionary<int, string>> dictionary = ParseClipboardText(Clipboard.GetText());
-            int num = dataGridViewCell.RowIndex;
-            foreach (int key in dictionary.Keys)
+            int rowIndex = dataGridViewCell.RowIndex;
+            foreach (int rowKey in dictionary.Keys)
             {
-                int num2 = dataGridViewCell.ColumnIndex;
-                foreach (int key2 in dictionary[key].Keys)
+                int columnIndex = dataGridViewCell.ColumnIndex;
+                foreach (int columnKey in dictionary[rowKey].Keys)
                 {
                     // Cells falling past the last row or column are dropped rather than added.
-                    if (num2 <= DataGrid.Columns.Count - 1 && num <= DataGrid.Rows.Count - 1)
+                    if (columnIndex <= DataGrid.Columns.Count - 1 && rowIndex <= DataGrid.Rows.Count - 1)
                     {
-                        DataGridViewCell dataGridViewCell2 = DataGrid[num2, num];
-                        dataGridViewCell2.Value = dictionary[key][key2];
+                        DataGridViewCell targetCell = DataGrid[columnIndex, rowIndex];
+                        targetCell.Value = dictionary[rowKey][columnKey];
                     }
-                    num2++;
+                    columnIndex++;
                 }
-                num++;
+                rowIndex++;
             }
         }
 
@@ -180,22 +180,22 @@ namespace Reports
             }
             // Starts from the bottom-right corner and shrinks toward the smallest row and column
             // seen.
-            int num = dataGridView.Rows.Count - 1;
-            int num2 = dataGridView.Columns.Count - 1;
+            int minRow = dataGridView.Rows.Count - 1;
+            int minColumn = dataGridView.Columns.Count - 1;
             foreach (DataGridViewCell selectedCell in dataGridView.SelectedCells)
             {
-                if (selectedCell.RowIndex < num)
+                if (selectedCell.RowIndex < minRow)
                 {
-                    num = selectedCell.RowIndex;
+                    minRow = selectedCell.RowIndex;
                 }
-                if (selectedCell.ColumnIndex < num2)
+                if (selectedCell.ColumnIndex < minColumn)
                 {
-                    num2 = selectedCell.ColumnIndex;
+                    minColumn = selectedCell.ColumnIndex;
                 }
             }
             // Row and column minima are taken independently. With a non-rectangular selection the
             // returned cell may itself be unselected.
-            return dataGridView[num2, num];
+            return dataGridView[minColumn, minRow];
         }
 
         [System.Diagnostics.DebuggerStepThrough]
@@ -209,19 +209,19 @@ namespace Reports
             {
                 text = text.Substring(0, text.Length - 1);
             }
-            string[] array = text.Split('\n');
-            for (int i = 0; i <= array.Length - 1; i++)
+            string[] lines = text.Split('\n');
+            for (int i = 0; i <= lines.Length - 1; i++)
             {
                 dictionary[i] = new Dictionary<int, string>();
-                string[] array2 = array[i].TrimEnd('\r').Split('\t');
-                if (array2.Length == 0)
+                string[] cells = lines[i].TrimEnd('\r').Split('\t');
+                if (cells.Length == 0)
                 {
                     dictionary[i][0] = string.Empty;
                     continue;
                 }
-                for (int j = 0; j <= array2.Length - 1; j++)
+                for (int j = 0; j <= cells.Length - 1; j++)
                 {
-                    dictionary[i][j] = array2[j];
+                    dictionary[i][j] = cells[j];
                 }
             }
             return dictionary;
@@ -297,8 +297,8 @@ namespace Reports
         private void LoadMapItems(object sender, ItemClickEventArgs e)
         {
             MapItemStorage mapItemStorage = new MapItemStorage();
-            MapItem[] array = CreateMapDots(Color.Yellow, Color.Black, Color.Red);
-            ((DXCollectionBase<MapItem>)mapItemStorage.Items).AddRange((ICollection)array);
+            MapItem[] mapDots = CreateMapDots(Color.Yellow, Color.Black, Color.Red);
+            ((DXCollectionBase<MapItem>)mapItemStorage.Items).AddRange((ICollection)mapDots);
             VectorLayer.Data = mapItemStorage;
             Map.ZoomLevel = 19.0;
             // Centres the map on the middle entry; with 7 locations this uses row 3. Locations
@@ -320,29 +320,29 @@ namespace Reports
         {
             // Lower-cased only for the extension test, so .TXT also opens as text. The typed name
             // is used unchanged for the path.
-            string text = ((Control)fileNameEdit).Text.ToLower();
+            string lowerFileName = fileNameEdit.Text.ToLower();
             // DateTextBox holds the folder, and nothing opens without it.
-            if (((Control)DateTextBox).Text.Length == 0)
+            if (DateTextBox.Text.Length == 0)
             {
                 MessageBox.Show("Please select a folder", "Highway", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
-            else if (text.EndsWith(".txt"))
+            else if (lowerFileName.EndsWith(".txt"))
             {
-                WorkspaceForm workspaceForm = new WorkspaceForm(((Control)DateTextBox).Text, ((Control)fileNameEdit).Text);
+                WorkspaceForm workspaceForm = new WorkspaceForm(DateTextBox.Text, fileNameEdit.Text);
                 // Changes the working directory for the whole process, which affects every later
                 // relative path.
-                Directory.SetCurrentDirectory(((Control)DateTextBox).Text);
+                Directory.SetCurrentDirectory(DateTextBox.Text);
                 workspaceForm.Show();
                 workspaceForm.spreadsheetPanel.Visibility = DockVisibility.Hidden;
-                workspaceForm.richEditControl.LoadDocument(((Control)DateTextBox).Text + "\\" + ((Control)fileNameEdit).Text, DevExpress.XtraRichEdit.DocumentFormat.PlainText);
+                workspaceForm.richEditControl.LoadDocument(DateTextBox.Text + "\\" + fileNameEdit.Text, DevExpress.XtraRichEdit.DocumentFormat.PlainText);
                 workspaceForm.richEditControl.Focus();
             }
             else
             {
-                WorkspaceForm workspaceForm = new WorkspaceForm(((Control)DateTextBox).Text, ((Control)fileNameEdit).Text);
+                WorkspaceForm workspaceForm = new WorkspaceForm(DateTextBox.Text, fileNameEdit.Text);
                 // The stream closes once loading returns. FileMode.Open throws if the file does
                 // not exist.
-                using (FileStream inputStream = new FileStream(ConfigFile.FullName, FileMode.Open))
+                using (FileStream inputStream = new FileStream(DataFile.FullName, FileMode.Open))
                 {
                     // Any name not ending in .txt is read as an OpenXml workbook.
                     workspaceForm.spreadsheetControl.LoadDocument(inputStream, DevExpress.Spreadsheet.DocumentFormat.OpenXml);

@@ -33,12 +33,12 @@ namespace Reports
 
 		private ArrayList LocationList;
 
-		private int Depth;
+		private int ManualUpdateCheck;
 
-		private void LoadMap(int waypoints)
+		private void LoadMap(int mapDataFlag)
 		{
 			// Only a value of exactly 1 draws the map; any other value leaves the layer unchanged.
-			if (waypoints != 1)
+			if (mapDataFlag != 1)
 			{
 				return;
 			}
@@ -91,7 +91,7 @@ namespace Reports
 			printDocument.DefaultPageSettings.Landscape = true;
 			PrintPreviewDialog printPreviewDialog = new PrintPreviewDialog();
 			printPreviewDialog.Document = printDocument;
-			DialogResult dialogResult = printPreviewDialog.ShowDialog();
+			printPreviewDialog.ShowDialog();
 		}
 
 		private void PrintWithDialog(object sender, ItemClickEventArgs e)
@@ -136,15 +136,15 @@ namespace Reports
 			// cursor is reset.
 			Cursor.Current = Cursors.WaitCursor;
 			HelpForm helpForm = new HelpForm();
-			DialogResult dialogResult = helpForm.ShowDialog();
+			helpForm.ShowDialog();
 			Cursor.Current = Cursors.Default;
 		}
 
 		private void CheckForUpdates()
 		{
-			Version version = null;
-			string text = "";
-			string a = "";
+			Version latestVersion = null;
+			string downloadPage = "";
+			string changes = "";
 			try
 			{
 				string url = "https://updates.example/LWDAVersion.xml";
@@ -154,16 +154,16 @@ namespace Reports
 				XmlReader.DtdProcessing = DtdProcessing.Prohibit;
 				XmlReader.XmlResolver = null;
 				XmlReader.MoveToContent();
-				string a2 = "";
+				string elementName = "";
 				if (XmlReader.NodeType == XmlNodeType.Element && XmlReader.Name == "LWDAVersion")
 				{
 					while (XmlReader.Read())
 					{
 						// Each text node is filed under the most recent element name, so
-						// <Version>1.2.3</Version> sets version to 1.2.3.
+						// <Version>1.2.3</Version> sets latestVersion to 1.2.3.
 						if (XmlReader.NodeType == XmlNodeType.Element)
 						{
-							a2 = XmlReader.Name;
+							elementName = XmlReader.Name;
 						}
 						else
 						{
@@ -171,18 +171,18 @@ namespace Reports
 							{
 								continue;
 							}
-							switch (a2)
+							switch (elementName)
 							{
 							case "Version":
 								// A malformed version string throws here and lands in the empty
 								// catch, which ends the whole check.
-								version = new Version(XmlReader.Value);
+								latestVersion = new Version(XmlReader.Value);
 								break;
 							case "DownloadPage":
-								text = XmlReader.Value;
+								downloadPage = XmlReader.Value;
 								break;
 							case "Changes":
-								a = XmlReader.Value;
+								changes = XmlReader.Value;
 								break;
 							}
 						}
@@ -196,24 +196,24 @@ namespace Reports
 			{
 				XmlReader?.Close();
 			}
-			Version version2 = Assembly.GetExecutingAssembly().GetName().Version;
-			// If the feed could not be read, version stays null and Version.CompareTo(null)
+			Version installedVersion = Assembly.GetExecutingAssembly().GetName().Version;
+			// If the feed could not be read, latestVersion stays null and Version.CompareTo(null)
 			// returns a positive value, so a failed check never prompts.
-			if (version2.CompareTo(version) < 0)
+			if (installedVersion.CompareTo(latestVersion) < 0)
 			{
-				string title = "A new version (" + version.ToString() + ") is available!\nDo you want to go to the download page?";
-				string message = "Newest Version: " + version?.ToString() + "\n\nChanges: " + a;
+				string title = "A new version (" + latestVersion.ToString() + ") is available!\nDo you want to go to the download page?";
+				string message = "Newest Version: " + latestVersion?.ToString() + "\n\nChanges: " + changes;
 				if (DialogResult.Yes == MessageBox.Show(this, message, title, MessageBoxButtons.YesNo, MessageBoxIcon.Question))
 				{
 					// Only absolute http or https links from the feed are opened; any other value
 					// is ignored after the user says yes.
-					if (Uri.TryCreate(text, UriKind.Absolute, out Uri downloadUri) && (downloadUri.Scheme == Uri.UriSchemeHttp || downloadUri.Scheme == Uri.UriSchemeHttps))
+					if (Uri.TryCreate(downloadPage, UriKind.Absolute, out Uri downloadUri) && (downloadUri.Scheme == Uri.UriSchemeHttp || downloadUri.Scheme == Uri.UriSchemeHttps))
 					{
 						Process.Start(downloadUri.AbsoluteUri);
 					}
 				}
 			}
-			else if (Depth == 1)
+			else if (ManualUpdateCheck == 1)
 			{
 				_ = MessageBox.Show("This is the newest version of LWDA\nDo not worry! We will notify you when there's a new version.", "Confirmation", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 			}
@@ -222,14 +222,14 @@ namespace Reports
 		private void CheckForUpdatesManually(object sender, ItemClickEventArgs e)
 		{
 			// Makes CheckForUpdates also confirm when the installed version is current.
-			Depth = 1;
+			ManualUpdateCheck = 1;
 			CheckForUpdates();
 		}
 
 		private void ShowAbout(object sender, ItemClickEventArgs e)
 		{
 			AboutForm aboutForm = new AboutForm();
-			DialogResult dialogResult = aboutForm.ShowDialog();
+			aboutForm.ShowDialog();
 		}
 
 		private void ShowLicenseInfo(object sender, ItemClickEventArgs e)

@@ -60,9 +60,9 @@ namespace Reports
                 this.SplashManager.ShowWaitForm();
                 this.HorizontalScrollBar.Enabled = true;
                 StreamReader streamReader = new StreamReader(openFileDialog.FileName);
-                this.ConfigFile = new FileInfo(openFileDialog.FileName);
-                this.DateTextBox.Text = this.ConfigFile.DirectoryName;
-                this.fileNameEdit.Text = this.ConfigFile.Name;
+                this.DataFile = new FileInfo(openFileDialog.FileName);
+                this.DateTextBox.Text = this.DataFile.DirectoryName;
+                this.fileNameEdit.Text = this.DataFile.Name;
                 this.StatusLabel.Visible = true;
                 // The stream is opened only to read the file size, which becomes the progress bar
                 // maximum in bytes.
@@ -75,9 +75,9 @@ namespace Reports
                 CultureInfo cultureInfo = new CultureInfo("ko-KR");
                 this.DataGrid.DataSource = this.Locations;
                 this.SectionGrid.DataSource = this.childTable;
-                this.PageIndex = 0;
+                this.LinesRead = 0;
                 ImpactPackageLoader loader = new ImpactPackageLoader();
-                bool isZip = loader.LoadArchive(this.ConfigFile.FullName);
+                bool isZip = loader.LoadArchive(this.DataFile.FullName);
                 string model = loader.GetMetadataValue<string>("MyData", "Model");
                 string zone = loader.GetMetadataValue<string>("Store echo", "ADSampleRate");
                 string myData = loader.GetMetadataValue<string>("MyData", "MyData");
@@ -115,7 +115,7 @@ namespace Reports
                                 location["FAILXPOS"] = "NA";
                                 location["FAILYPOS"] = "NA";
                                 this.Locations.Rows.Add(location);
-                                this.SortOrder = 1;
+                                this.MapDataFlag = 1;
                                 this.RowComboBox.Properties.Items.Add(location["CASEID"]);
                                 this.LocationList.Add(location["CASEID"]);
                                 JArray parameters = point["LWSparams"] as JArray;
@@ -146,7 +146,7 @@ namespace Reports
                                         // FIXEDDIST squared, times 1e6. For example, ElecUnit 0.3
                                         // gives FIXEDDIST 150, and amplitude 25 gives 25 / 150 /
                                         // 150 / pi * 1e6 ≈ 353.7, stored as 354.
-                                        impact["LWINDEX"] = Math.Round((double)impact["AMPLITUDE"] / (double)impact["FIXEDDIST"] / (double)impact["FIXEDDIST"] / 3.141592653589793 * 1000000.0, 0);
+                                        impact["LWINDEX"] = Math.Round((double)impact["AMPLITUDE"] / (double)impact["FIXEDDIST"] / (double)impact["FIXEDDIST"] / Math.PI * 1000000.0, 0);
                                         impact["TUBELOSS"] = Math.Round(parameter["Loss"].Value<double>() * 1000000.0, 0);
                                         impact["STRETCH"] = Math.Round(parameter["Strch"].Value<double>() / 1000000.0, 0);
                                         // Replaces the empty value set a few lines up with the
@@ -165,7 +165,7 @@ namespace Reports
                 int echoCount = loader.GetMetadataValue<int>("MeasuredData", "SelectedEchoIndex");
                 // impactIndex now holds the total number of impact rows, so this makes one LOAD
                 // and one DISP column per impact, numbered from 1.
-                for (int i = 1; i <= (int)impactIndex; i++)
+                for (int i = 1; i <= impactIndex; i++)
                 {
                     this.ItemTable.Columns.Add("LOAD" + i.ToString(), Type.GetType("System.Double"));
                     this.ItemTable.Columns.Add("DISP" + i.ToString(), Type.GetType("System.Double"));
@@ -175,7 +175,7 @@ namespace Reports
                 for (int j = 0; j < preTrigger; j++)
                 {
                     DataRow timeRow = this.ItemTable.NewRow();
-                    timeRow["TIME"] = (double)j / sampleRate * 1000.0;
+                    timeRow["TIME"] = j / sampleRate * 1000.0;
                     this.ItemTable.Rows.Add(timeRow);
                 }
                 // The second pass must walk components and points in the same order as the first,
@@ -276,9 +276,9 @@ namespace Reports
                 {
                     this.ExportTextButton.Enabled = true;
                 }
-                this.PageCount = 0;
+                this.LastTableNumber = 0;
                 this.PopulateFieldsFromRows(0, 0, this.Locations, this.childTable);
-                this.LoadMap(this.SortOrder);
+                this.LoadMap(this.MapDataFlag);
                 this.BindTwoSeriesAndLockDiagram(0, this.dataSet);
                 this.RowComboBox.SelectedIndexChanged += this.OnSelectionChanged;
                 this.ColumnComboBox.SelectedIndexChanged += this.OnSelectionChanged;

@@ -36,34 +36,34 @@ namespace Reports
         void OpenSelectedFile(object sender, EventArgs e)
         {
             // The name is lowercased so the extension check ignores case.
-            string UnidadeFederacao = this.fileNameEdit.Text.ToLower();
+            string lowerFileName = this.fileNameEdit.Text.ToLower();
             // Both branches build paths from this box, so it must be filled before any file is
             // opened.
             if (DateTextBox.Text.Length == 0)
             {
-                var msg = MessageBox.Show("Informe o PCLE.", "Informação", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("Informe o PCLE.", "Informação", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            if (UnidadeFederacao.EndsWith(".ralvitra"))
+            if (lowerFileName.EndsWith(".ralvitra"))
             {
-                WorkspaceForm o = new WorkspaceForm(DateTextBox.Text, fileNameEdit.Text);
+                WorkspaceForm workspaceForm = new WorkspaceForm(DateTextBox.Text, fileNameEdit.Text);
                 // This changes the process-wide working directory, which affects every relative
                 // path used afterwards.
                 Directory.SetCurrentDirectory(DateTextBox.Text);
-                o.Show();
-                o.spreadsheetPanel.Visibility = DockVisibility.Hidden;
+                workspaceForm.Show();
+                workspaceForm.spreadsheetPanel.Visibility = DockVisibility.Hidden;
                 // The .ralvitra file is loaded as plain text from the "db" subfolder of the folder in
                 // the box.
-                var l = o.richEditControl.LoadDocument(DateTextBox.Text + "\\db\\" + fileNameEdit.Text, DevExpress.XtraRichEdit.DocumentFormat.PlainText);
-                var g = o.richEditControl.Focus();
+                workspaceForm.richEditControl.LoadDocument(DateTextBox.Text + "\\db\\" + fileNameEdit.Text, DevExpress.XtraRichEdit.DocumentFormat.PlainText);
+                workspaceForm.richEditControl.Focus();
             }
             else
             {
                 WorkspaceForm ExcelSpreadsheet = new WorkspaceForm(DateTextBox.Text, fileNameEdit.Text);
-                // The spreadsheet is read from ConfigFile as OpenXml. The stream is closed as soon
+                // The spreadsheet is read from DataFile as OpenXml. The stream is closed as soon
                 // as loading finishes.
-                using (FileStream stream = new FileStream(ConfigFile.FullName, FileMode.Open))
-                { var l = ExcelSpreadsheet.spreadsheetControl.LoadDocument(stream, DevExpress.Spreadsheet.DocumentFormat.OpenXml); }
+                using (FileStream stream = new FileStream(DataFile.FullName, FileMode.Open))
+                { ExcelSpreadsheet.spreadsheetControl.LoadDocument(stream, DevExpress.Spreadsheet.DocumentFormat.OpenXml); }
                 
                 ExcelSpreadsheet.Show();
 
@@ -74,7 +74,7 @@ namespace Reports
         {
             // Both combo handlers are detached while the scroll bar drives the combos, so setting
             // their SelectedIndex below does not re-enter this method. They are re-attached before
-            // PageCount is updated.
+            // LastTableNumber is updated.
             if (sender == HorizontalScrollBar)
             {
                 RowComboBox.SelectedIndexChanged -= new EventHandler(OnSelectionChanged);
@@ -85,36 +85,36 @@ namespace Reports
                 tables = dataSet.Tables;
                 childTable = tables["banco"];
                 Locations = tables["tabela"];
-                String K = childTable.Rows[i]["banco"].ToString();
-                String V = childTable.Rows[i]["nome"].ToString();
-                String W = childTable.Rows[i]["linha"].ToString();
-                // PageCount holds the table number from the previous scroll. The column list and
+                String tableNumber = childTable.Rows[i]["banco"].ToString();
+                String name = childTable.Rows[i]["nome"].ToString();
+                String line = childTable.Rows[i]["linha"].ToString();
+                // LastTableNumber holds the table number from the previous scroll. The column list and
                 // chart series are rebuilt only when the scrolled row belongs to a different
                 // table.
-                if (Convert.ToInt16(K) != PageCount)
+                if (Convert.ToInt16(tableNumber) != LastTableNumber)
                 {
                     // The "banco" value is a 1-based table number. For example, banco 3 selects
                     // Locations.Rows[2].
-                    CurrentRow = Locations.Rows[Convert.ToInt16(K) - 1];
+                    CurrentRow = Locations.Rows[Convert.ToInt16(tableNumber) - 1];
 
                     SectionItemRelation = dataSet.Relations["relationship2"];
                     SelectedRows = CurrentRow.GetChildRows(SectionItemRelation);
                     this.ColumnComboBox.Properties.Items.Clear();
                     foreach (DataRow row in SelectedRows)
-                    { var k2 = this.ColumnComboBox.Properties.Items.Add(row["nome"]); }
+                    { this.ColumnComboBox.Properties.Items.Add(row["nome"]); }
                     FillSeriesFromRows(SelectedRows, dataSet);
                 }
-                this.RowComboBox.SelectedIndex = Convert.ToInt16(K) - 1;
+                this.RowComboBox.SelectedIndex = Convert.ToInt16(tableNumber) - 1;
                 // The last item whose text equals the row's name wins. If nothing matches, index 0
                 // is selected.
-                int ID = 0; for (int n = 0; n < this.ColumnComboBox.Properties.Items.Count; n++) { if (this.ColumnComboBox.Properties.Items[n].ToString() == V) { ID = n; } }
-                this.ColumnComboBox.SelectedIndex = ((int)Convert.ToInt16(ID)); ;
-                PopulateFieldsFromRows(Convert.ToInt16(K) - 1, i, Locations, childTable);
-                BindTwoSeriesAndLockDiagram(Convert.ToInt16(W), dataSet);
-                ConfigureSeries(Convert.ToInt16(W), dataSet);
+                int matchIndex = 0; for (int n = 0; n < this.ColumnComboBox.Properties.Items.Count; n++) { if (this.ColumnComboBox.Properties.Items[n].ToString() == name) { matchIndex = n; } }
+                this.ColumnComboBox.SelectedIndex = Convert.ToInt16(matchIndex); ;
+                PopulateFieldsFromRows(Convert.ToInt16(tableNumber) - 1, i, Locations, childTable);
+                BindTwoSeriesAndLockDiagram(Convert.ToInt16(line), dataSet);
+                ConfigureSeries(Convert.ToInt16(line), dataSet);
                 this.RowComboBox.SelectedIndexChanged += new EventHandler(OnSelectionChanged);
                 ColumnComboBox.SelectedIndexChanged += new EventHandler(OnSelectionChanged);
-                PageCount = Convert.ToInt16(K);
+                LastTableNumber = Convert.ToInt16(tableNumber);
             }
             else if (sender == RowComboBox)
             {
@@ -129,28 +129,28 @@ namespace Reports
                 this.ColumnComboBox.Properties.Items.Clear();
                 foreach (DataRow row in SelectedRows)
                 {
-                    int K = this.ColumnComboBox.Properties.Items.Count;
-                    if (K == 0)
+                    int countBefore = this.ColumnComboBox.Properties.Items.Count;
+                    if (countBefore == 0)
                     {
-                        int V1 = Convert.ToInt16(row["linha"]);
+                        int line = Convert.ToInt16(row["linha"]);
                         // Only the first child row positions the scroll bar, and its handler is
                         // detached first so that this assignment does not run the scroll branch.
                         HorizontalScrollBar.ValueChanged -= new EventHandler(OnSelectionChanged);
                         this.HorizontalScrollBar.Value = Convert.ToInt16(row["linha"]);
                         FormatTextBox.Text = (Convert.ToInt16(row["linha"]) + 1).ToString();
-                        PopulateFieldsFromRows(Selecionado, V1, Locations, childTable);
+                        PopulateFieldsFromRows(Selecionado, line, Locations, childTable);
                     }
-                    var k2 = this.ColumnComboBox.Properties.Items.Add(row["nome"]);
+                    this.ColumnComboBox.Properties.Items.Add(row["nome"]);
                     this.ColumnComboBox.SelectedIndex = 0;
                 }
-                int V2 = this.ColumnComboBox.Properties.Items.Count;
-                if (V2 == 0)
+                int itemCount = this.ColumnComboBox.Properties.Items.Count;
+                if (itemCount == 0)
                 {
-                    var msg = MessageBox.Show("Está tabela está vazia.", "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                    int G = this.RowComboBox.SelectedIndex;
+                    MessageBox.Show("Está tabela está vazia.", "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    int selectedIndex = this.RowComboBox.SelectedIndex;
                     // Moving to the next table raises SelectedIndexChanged again, so this handler
                     // runs once more for that table.
-                    if (G + 1 < Locations.Rows.Count) { this.RowComboBox.SelectedIndex = G + 1; }
+                    if (selectedIndex + 1 < Locations.Rows.Count) { this.RowComboBox.SelectedIndex = selectedIndex + 1; }
                 }
                 else { this.ColumnComboBox.SelectedIndex = 0; }
                 BindTwoSeriesAndLockDiagram(this.HorizontalScrollBar.Value, dataSet);
@@ -164,19 +164,19 @@ namespace Reports
             }
             else
             {
-                int S1 = this.ColumnComboBox.SelectedIndex;
-                int S2 = this.RowComboBox.SelectedIndex;
+                int columnIndex = this.ColumnComboBox.SelectedIndex;
+                int rowIndex = this.RowComboBox.SelectedIndex;
                 tables = dataSet.Tables;
                 Locations = tables["tabela"];
                 childTable = tables["banco"];
-                CurrentRow = Locations.Rows[S2];
+                CurrentRow = Locations.Rows[rowIndex];
                 SectionItemRelation = dataSet.Relations["relationship2"];
                 SelectedRows = CurrentRow.GetChildRows(SectionItemRelation);
                 // The selected column's "linha" value is the row position shared by the scroll
                 // bar, the fields and the charts.
-                this.HorizontalScrollBar.Value = ((int)Convert.ToInt16(SelectedRows[S1]["linha"]));
-                FormatTextBox.Text = (Convert.ToInt16(SelectedRows[S1]["linha"]) + 1).ToString();
-                PopulateFieldsFromRows(S2, Convert.ToInt16(SelectedRows[S1]["linha"]), Locations, childTable);
+                this.HorizontalScrollBar.Value = Convert.ToInt16(SelectedRows[columnIndex]["linha"]);
+                FormatTextBox.Text = (Convert.ToInt16(SelectedRows[columnIndex]["linha"]) + 1).ToString();
+                PopulateFieldsFromRows(rowIndex, Convert.ToInt16(SelectedRows[columnIndex]["linha"]), Locations, childTable);
                 BindTwoSeriesAndLockDiagram(this.HorizontalScrollBar.Value, dataSet);
                 ConfigureSeries(this.HorizontalScrollBar.Value, dataSet);
             }
@@ -258,17 +258,17 @@ namespace Reports
         {
             // AdditionalObject is a SeriesPoint only while a point is hovered. Anything else hides
             // the hint.
-            SeriesPoint h = e.AdditionalObject as SeriesPoint;
-            if (h != null)
+            SeriesPoint point = e.AdditionalObject as SeriesPoint;
+            if (point != null)
             {
-                string q = h.Argument;
+                string argument = point.Argument;
                 // Math.Round rounds halves to even by default, so 12.5 shows as "12" and 13.5 as
                 // "14".
-                string q2 = Math.Round(h.Values[0]).ToString();
-                string ToolTip = "Volume de Venda " + q + " " + q2 + "";
+                string roundedValue = Math.Round(point.Values[0]).ToString();
+                string ToolTip = "Volume de Venda " + argument + " " + roundedValue + "";
                 this.ToolTips.ShowHint(ToolTip);
-                this.MinTextBox.Text = q;
-                this.MaxTextBox.Text = q2;
+                this.MinTextBox.Text = argument;
+                this.MaxTextBox.Text = roundedValue;
             }
             else { ToolTips.HideHint(); }
         }

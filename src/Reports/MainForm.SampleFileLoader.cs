@@ -94,7 +94,7 @@ namespace Reports
 				{
 					this.HistoryItems.Clear();
 				}
-				this.SortOrder = 0;
+				this.MapDataFlag = 0;
 				this.PageKeyColumn = this.dataSet.Tables[Strings.Get(520)].Columns[Strings.Get(577)];
 				this.SectionKeyColumn = this.dataSet.Tables[Strings.Get(539)].Columns[Strings.Get(577)];
 				// Links each Locations row to the child rows that share the same key column value.
@@ -113,9 +113,9 @@ namespace Reports
 					this.SplashManager.ShowWaitForm();
 					this.HorizontalScrollBar.Enabled = true;
 					StreamReader streamReader = new StreamReader(openFileDialog.FileName);
-					this.ConfigFile = new FileInfo(openFileDialog.FileName);
-					this.DateTextBox.Text = this.ConfigFile.DirectoryName;
-					this.fileNameEdit.Text = this.ConfigFile.Name;
+					this.DataFile = new FileInfo(openFileDialog.FileName);
+					this.DateTextBox.Text = this.DataFile.DirectoryName;
+					this.fileNameEdit.Text = this.DataFile.Name;
 					this.StatusLabel.Visible = true;
 					long length = streamReader.BaseStream.Length;
 					this.ProgressBar.Properties.Step = 1;
@@ -127,7 +127,7 @@ namespace Reports
 					this.DataGrid.DataSource = this.Locations;
 					this.SectionGrid.DataSource = this.childTable;
 					int currentRow = 0;
-					this.PageIndex = 0;
+					this.LinesRead = 0;
 					string note = "";
 					int sampleId = 0;
 					List<int> samplesWithData = new List<int>();

@@ -33,7 +33,7 @@ namespace Reports
 				LocationList.Clear();
 				NotesTextBox.Clear();
 				NotesTextBox.Text = Strings.Get(5050);
-				RecentFiles.Clear();
+				RecordWarnings.Clear();
 				PublicChart.DataSource = null;
 				Chart.DataSource = null;
 				VectorLayer.Data = null;
@@ -53,8 +53,8 @@ namespace Reports
 				PageSectionRelation = new DataRelation(Strings.Get(2206), PageKeyColumn, SectionKeyColumn);
 				dataSet.Tables[Strings.Get(539)].ParentRelations.Add(PageSectionRelation);
 			}
-			((CollectionBase)ColumnComboBox.Properties.Items).Clear();
-			((CollectionBase)RowComboBox.Properties.Items).Clear();
+			ColumnComboBox.Properties.Items.Clear();
+			RowComboBox.Properties.Items.Clear();
 			if (dialogResult == DialogResult.OK)
 			{
 				try
@@ -62,9 +62,9 @@ namespace Reports
 					SplashManager.ShowWaitForm();
 					HorizontalScrollBar.Enabled = true;
 					StreamReader streamReader = new StreamReader(openFileDialog.FileName);
-					ConfigFile = new FileInfo(openFileDialog.FileName);
-					DateTextBox.Text = ConfigFile.DirectoryName;
-					fileNameEdit.Text = ConfigFile.Name;
+					DataFile = new FileInfo(openFileDialog.FileName);
+					DateTextBox.Text = DataFile.DirectoryName;
+					fileNameEdit.Text = DataFile.Name;
 					StatusLabel.Visible = true;
 					long length = streamReader.BaseStream.Length;
 					ProgressBar.Properties.Step = 1;
@@ -77,11 +77,11 @@ namespace Reports
 					SectionGrid.DataSource = childTable;
 					int pageNumber = 0;
 					int sectionCount = 0;
-					PageIndex = 0;
+					LinesRead = 0;
 					while ((line = streamReader.ReadLine()) != null)
 					{
-						// PageIndex counts every line read, not pages.
-						PageIndex++;
+						// LinesRead counts every line read, not pages.
+						LinesRead++;
 						if (line.StartsWith(Strings.Get(5211)))
 						{
 							// Every record keeps only the text after the first separator. A
@@ -139,7 +139,7 @@ namespace Reports
 							string[] parts = line.Split(separators);
 							if (parts[0] != "")
 							{
-								SortOrder = 1;
+								MapDataFlag = 1;
 							}
 							// Stored as text rounded to six decimals.
 							dataSet.Tables[Strings.Get(520)].Rows[pageNumber - 1][Strings.Get(745)] = Math.Round(Convert.ToDouble(ParseCoordinate(parts[1])), 6).ToString();
@@ -171,7 +171,7 @@ namespace Reports
 							sectionRow[Strings.Get(577)] = pageNumber;
 							childTable.Rows.Add(sectionRow);
 							sectionCount++;
-							CompletedItems.Add(parts[1]);
+							SectionNames.Add(parts[1]);
 						}
 						if (line.StartsWith(Strings.Get(5411)))
 						{
@@ -220,10 +220,10 @@ namespace Reports
 						if (line.StartsWith(Strings.Get(5538)))
 						{
 							string[] parts = line.Split(separators);
-							// Holds a label, two leading fields and then DefaultHeight samples.
-							// For example, DefaultHeight 100 gives 103 entries, with samples at
+							// Holds a label, two leading fields and then SamplesPerRecord samples.
+							// For example, SamplesPerRecord 100 gives 103 entries, with samples at
 							// indices 3 to 102.
-							string[] values = new string[DefaultHeight + 3];
+							string[] values = new string[SamplesPerRecord + 3];
 							if (parts.Length <= values.Length)
 							{
 								Array.Copy(parts, values, parts.Length);
@@ -239,9 +239,9 @@ namespace Reports
 							{
 								// Assumes a page and a section were read first. Otherwise index -1
 								// throws.
-								object lastSection = CompletedItems[CompletedItems.Count - 1];
+								object lastSection = SectionNames[SectionNames.Count - 1];
 								object lastPage = LocationList[LocationList.Count - 1];
-								RecentFiles.Add(Strings.Get(5555) + lastPage?.ToString() + Strings.Get(5604) + lastSection?.ToString());
+								RecordWarnings.Add(Strings.Get(5555) + lastPage?.ToString() + Strings.Get(5604) + lastSection?.ToString());
 								NotesTextBox.AppendText(Environment.NewLine);
 								NotesTextBox.AppendText(Strings.Get(5619) + lastPage?.ToString() + Strings.Get(5680) + lastSection?.ToString());
 								NotesTextBox.ScrollToCaret();
@@ -255,12 +255,12 @@ namespace Reports
 							});
 							dataSet.Tables[Strings.Get(539)].Rows[sectionCount - 1][Strings.Get(1426)] = Convert.ToDouble(labelParts[1]);
 							dataSet.Tables[Strings.Get(539)].Rows[sectionCount - 1][Strings.Get(1480)] = Math.Round(Convert.ToDouble(parts[2]));
-							LowerBound = Convert.ToDouble(labelParts[1]);
+							Radius = Convert.ToDouble(labelParts[1]);
 							// π·r²/10⁶. For example, r = 200 gives 0.1257, and a value of 50 gives
-							// MinValue ≈ 397.9. An r of 0 makes Area 0 and MinValue infinite.
-							Area = 3.141592653589793 * (LowerBound * LowerBound) / 1000000.0;
-							MinValue = Convert.ToDouble(Convert.ToDouble(parts[2])) / Area;
-							dataSet.Tables[Strings.Get(539)].Rows[sectionCount - 1][Strings.Get(1499)] = Math.Round(MinValue);
+							// LineLength ≈ 397.9. An r of 0 makes Area 0 and LineLength infinite.
+							Area = Math.PI * (Radius * Radius) / 1000000.0;
+							LineLength = Convert.ToDouble(Convert.ToDouble(parts[2])) / Area;
+							dataSet.Tables[Strings.Get(539)].Rows[sectionCount - 1][Strings.Get(1499)] = Math.Round(LineLength);
 							int sectionNumber = sectionCount;
 							// sectionNumber is 1-based here because sectionCount was already
 							// incremented.
@@ -306,7 +306,7 @@ namespace Reports
 						if (line.StartsWith(Strings.Get(5710)))
 						{
 							string[] parts = line.Split(separators);
-							string[] values = new string[DefaultHeight + 3];
+							string[] values = new string[SamplesPerRecord + 3];
 							if (parts.Length <= values.Length)
 							{
 								Array.Copy(parts, values, parts.Length);
@@ -324,21 +324,21 @@ namespace Reports
 							ItemTable.Columns.Add(Strings.Get(2297) + sectionNumber.ToString(), Type.GetType(Strings.Get(884)));
 							// The first such record fixes the reference sample count. Every later
 							// record is compared with it and noted when it differs.
-							if (Level == 0)
+							if (ReferenceCountSet == 0)
 							{
-								Counter = parts.GetUpperBound(0) - 3;
-								Version = parts.GetUpperBound(0) - 3;
-								Level = 1;
+								ReferenceSampleCount = parts.GetUpperBound(0) - 3;
+								RecordSampleCount = parts.GetUpperBound(0) - 3;
+								ReferenceCountSet = 1;
 							}
 							else
 							{
-								Version = parts.GetUpperBound(0) - 3;
+								RecordSampleCount = parts.GetUpperBound(0) - 3;
 							}
-							if (Counter != Version)
+							if (ReferenceSampleCount != RecordSampleCount)
 							{
-								object lastSection = CompletedItems[CompletedItems.Count - 1];
+								object lastSection = SectionNames[SectionNames.Count - 1];
 								object lastPage = LocationList[LocationList.Count - 1];
-								RecentFiles.Add(Strings.Get(5725) + lastPage?.ToString() + Strings.Get(5786) + lastSection?.ToString());
+								RecordWarnings.Add(Strings.Get(5725) + lastPage?.ToString() + Strings.Get(5786) + lastSection?.ToString());
 								NotesTextBox.AppendText(Environment.NewLine);
 								NotesTextBox.AppendText(Strings.Get(5725) + lastPage?.ToString() + Strings.Get(5680) + lastSection?.ToString());
 								NotesTextBox.ScrollToCaret();
@@ -359,10 +359,10 @@ namespace Reports
 									Ratio = Convert.ToDouble(values[index]);
 								}
 							}
-							// Needs LowerBound and MinValue from this section's earlier record.
+							// Needs Radius and LineLength from this section's earlier record.
 							// For example, 10·20/(2·200·400) = 0.00125 gives √0.99875 ≈ 1.00. A
 							// quotient above 1 gives NaN.
-							Fraction = Math.Sqrt(1.0 - Result * Divisor / (2.0 * LowerBound * MinValue));
+							Fraction = Math.Sqrt(1.0 - Result * Divisor / (2.0 * Radius * LineLength));
 							dataSet.Tables[Strings.Get(539)].Rows[sectionCount - 1][Strings.Get(1451)] = Math.Round(Fraction, 2);
 							dataSet.Tables[Strings.Get(539)].Rows[sectionCount - 1][Strings.Get(1699)] = false;
 							dataSet.Tables[Strings.Get(539)].Rows[sectionCount - 1][Strings.Get(1634)] = Ratio;
@@ -394,7 +394,7 @@ namespace Reports
 					RowComboBox.SelectedIndexChanged -= new EventHandler(OnSelectionChanged);
 					ColumnComboBox.SelectedIndexChanged -= new EventHandler(OnSelectionChanged);
 					RowComboBox.SelectedIndex = 0;
-					int columnCount = ((CollectionBase)ColumnComboBox.Properties.Items).Count;
+					int columnCount = ColumnComboBox.Properties.Items.Count;
 					if (columnCount == 0)
 					{
 						MessageBox.Show(Strings.Get(5856), Strings.Get(2804), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -452,9 +452,9 @@ namespace Reports
 			{
 				return;
 			}
-			PageCount = 0;
+			LastTableNumber = 0;
 			PopulateFieldsFromRows(0, 0, dataSet.Tables[Strings.Get(520)], dataSet.Tables[Strings.Get(539)]);
-			LoadMap(SortOrder);
+			LoadMap(MapDataFlag);
 			BindTwoSeriesAndLockDiagram(0, dataSet);
 			RowComboBox.SelectedIndexChanged += new EventHandler(OnSelectionChanged);
 			ColumnComboBox.SelectedIndexChanged += new EventHandler(OnSelectionChanged);

@@ -36,8 +36,8 @@ dataSet . Clear ( ) ;
 LocationList . Clear ( ) ;
 RowComboBox . Properties . Items . Clear ( ) ;
 ColumnComboBox . Properties . Items . Clear ( ) ;
-CompletedItems . Clear ( ) ;
-RecentFiles . Clear ( ) ;
+SectionNames . Clear ( ) ;
+RecordWarnings . Clear ( ) ;
 PublicChart . DataSource = null ;
 Chart . DataSource = null ;
 VectorLayer . Data = null ;
@@ -62,13 +62,13 @@ dataSet . Tables [ "Detail" ] . ParentRelations . Add ( PageSectionRelation ) ;
                         try
                         {
 SplashManager . ShowWaitForm ( ) ;
-ConfigFile = new FileInfo ( fileDialog . FileName ) ;
-DirectoryInfo dir = ConfigFile . Directory ;
-DateTextBox . Text = ConfigFile . DirectoryName ;
+DataFile = new FileInfo ( fileDialog . FileName ) ;
+DirectoryInfo dir = DataFile . Directory ;
+DateTextBox . Text = DataFile . DirectoryName ;
 StatusLabel . Visible = true ;
 DataGrid . DataSource = Locations ;
 SectionGrid . DataSource = childTable ;
-using ( FileStream stream = new FileStream ( ConfigFile . FullName , FileMode . Open , FileAccess . Read , FileShare . ReadWrite ) )
+using ( FileStream stream = new FileStream ( DataFile . FullName , FileMode . Open , FileAccess . Read , FileShare . ReadWrite ) )
                             {
 bool result = Spreadsheet . LoadDocument ( stream , DocumentFormat . OpenXml ) ;
 Workbook = Spreadsheet . Document ;
@@ -221,7 +221,7 @@ childTable . Rows [ iNUM - 1 ] [ "Date" ] = issue_time . ToString ( "dd/MM/yyyy"
                                             if ( ( ( worksheet1 . Rows [ i ] [ j ] ) . Value ) . IsNumeric )
                                             {
 childTable . Rows [ iNUM - 1 ] [ "Description" ] = ( ( worksheet1 . Rows [ i ] [ j ] ) . Value ) . NumericValue ;
-LowerBound = ( ( worksheet1 . Rows [ i ] [ j ] ) . Value ) . NumericValue ;
+Radius = ( ( worksheet1 . Rows [ i ] [ j ] ) . Value ) . NumericValue ;
                                             }
                                         }
                                         if ( j == 5 )
@@ -236,7 +236,7 @@ childTable . Rows [ iNUM - 1 ] [ "Duration" ] = ( ( worksheet1 . Rows [ i ] [ j 
                                             if ( ( ( worksheet1 . Rows [ i ] [ j ] ) . Value ) . IsNumeric )
                                             {
 childTable . Rows [ iNUM - 1 ] [ "ProcessGasA" ] = ( ( worksheet1 . Rows [ i ] [ j ] ) . Value ) . NumericValue ;
-MinValue = ( ( worksheet1 . Rows [ i ] [ j ] ) . Value ) . NumericValue ;
+LineLength = ( ( worksheet1 . Rows [ i ] [ j ] ) . Value ) . NumericValue ;
                                             }
                                         }
                                         if ( j == 7 )
@@ -265,7 +265,7 @@ Result = ( ( worksheet1 . Rows [ i ] [ j ] ) . Value ) . NumericValue ;
 // already read. If one of them is not numeric, the value kept from an earlier row is used instead.
 // Example: c10 = 2, c9 = 100, c4 = 500, c6 = 1 gives 0.2 / 1.0, then sqrt(0.8) = 0.894, stored as
 // 0.89. A zero denominator or a bracket below zero gives NaN.
-Fraction = Math . Sqrt ( 1 - ( Result * Divisor / 1000 / ( 2 * ( LowerBound / 1000 ) * MinValue ) ) ) ;
+Fraction = Math . Sqrt ( 1 - ( Result * Divisor / 1000 / ( 2 * ( Radius / 1000 ) * LineLength ) ) ) ;
 dataSet . Tables [ "Detail" ] . Rows [ iNUM - 1 ] [ "Objective" ] = Math . Round ( Fraction , 2 ) ;
                                             }
                                         }
@@ -335,7 +335,7 @@ dataFirstColString = 1 ;
                                                 if ( ( ( worksheet1 . Rows [ i ] [ j ] ) . Value ) . IsNumeric )
                                                 {
 Locations . Rows [ depcntNUM - 1 ] [ "Chamber" ] = ( ( worksheet1 . Rows [ i ] [ j ] ) . Value ) . NumericValue ;
-SortOrder = 1 ;
+MapDataFlag = 1 ;
                                                 }
                                             }
                                             else
@@ -343,7 +343,7 @@ SortOrder = 1 ;
                                                 if ( ( ( worksheet1 . Rows [ i ] [ j ] ) . Value ) . IsNumeric )
                                                 {
 Locations . Rows [ depcntNUM - 1 ] [ "Run" ] = ( ( worksheet1 . Rows [ i ] [ j ] ) . Value ) . NumericValue ;
-SortOrder = 1 ;
+MapDataFlag = 1 ;
                                                 }
                                             }
                                         }
@@ -354,7 +354,7 @@ SortOrder = 1 ;
                                                 if ( ( ( worksheet1 . Rows [ i ] [ j ] ) . Value ) . IsNumeric )
                                                 {
 Locations . Rows [ depcntNUM - 1 ] [ "Run" ] = ( ( worksheet1 . Rows [ i ] [ j ] ) . Value ) . NumericValue ;
-SortOrder = 1 ;
+MapDataFlag = 1 ;
                                                 }
                                             }
                                             else
@@ -362,7 +362,7 @@ SortOrder = 1 ;
                                                 if ( ( ( worksheet1 . Rows [ i ] [ j ] ) . Value ) . IsNumeric )
                                                 {
 Locations . Rows [ depcntNUM - 1 ] [ "Wafer" ] = ( ( worksheet1 . Rows [ i ] [ j ] ) . Value ) . NumericValue ;
-SortOrder = 1 ;
+MapDataFlag = 1 ;
                                                 }
                                             }
                                         }
@@ -516,7 +516,7 @@ SearchButton . Enabled = true ;
 ApplyButton . Enabled = true ;
 LeftScrollPanel . Enabled = true ;
 HorizontalScrollBar . Enabled = true ;
-LoadMap ( SortOrder ) ;
+LoadMap ( MapDataFlag ) ;
 // Text export is enabled only for a non-evaluation licence. Printing is enabled for both.
 if ( License . IsEvaluationLicense ( ) )
                             {
@@ -548,9 +548,9 @@ DialogResult dialogResult = XtraDialog . Show ( box , "RALVITRA Data Form" , Mes
                     }
 // These steps run only after a successful load. They show the first header and its first step,
 // then attach the selection handlers that were detached during the import.
-PageCount = 0 ;
+LastTableNumber = 0 ;
 PopulateFieldsFromRows ( 0 , 0 , dataSet . Tables [ "Header" ] , dataSet . Tables [ "Detail" ] ) ;
-LoadMap ( SortOrder ) ;
+LoadMap ( MapDataFlag ) ;
 BindTwoSeriesAndLockDiagram ( 0 , dataSet ) ;
 RowComboBox . SelectedIndexChanged += new System.EventHandler ( OnSelectionChanged ) ;
 ColumnComboBox . SelectedIndexChanged += new System.EventHandler ( OnSelectionChanged ) ;

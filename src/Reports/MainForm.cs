@@ -178,15 +178,15 @@ namespace Reports
         private System.Windows.Forms.RichTextBox NotesTextBox;
         private DevExpress.XtraEditors.TextEdit ImportPathTextBox;
         private DevExpress.XtraEditors.LabelControl ImportPathLabel;
-        private double LowerBound;
+        private double Radius;
         private double Area;
-        private double MinValue;
-        private double MaxValue;
+        private double LineLength;
+        private double LoopLength;
         private double Result;
         private double Divisor;
         private double Fraction;
-        private int PageIndex;
-        private int PageCount;
+        private int LinesRead;
+        private int LastTableNumber;
         public DateTime StartDate;
         public int RemainingDays;
         /// <summary>
@@ -199,8 +199,8 @@ namespace Reports
         /// </summary>
         private System.Collections.ArrayList LocationList = new System.Collections.ArrayList();
         private System.Collections.ArrayList ActiveItems = new System.Collections.ArrayList();
-        private System.Collections.ArrayList CompletedItems = new System.Collections.ArrayList();
-        private int SortOrder = 0;
+        private System.Collections.ArrayList SectionNames = new System.Collections.ArrayList();
+        private int MapDataFlag = 0;
         private int SelectedIndex = 0;
         /// <summary>
         /// This field is built before the constructor body runs. The table name comes from
@@ -208,21 +208,21 @@ namespace Reports
         /// </summary>
         private System.Data.DataTable SummaryTable = new System.Data.DataTable((Strings.Get(28536)));
         private System.Collections.ArrayList HistoryItems = new System.Collections.ArrayList();
-        private System.Collections.ArrayList FavoriteItems = new System.Collections.ArrayList();
-        private System.Collections.ArrayList SearchResults = new System.Collections.ArrayList();
+        private System.Collections.ArrayList LogNames = new System.Collections.ArrayList();
+        private System.Collections.ArrayList LogEnumIndexes = new System.Collections.ArrayList();
         private System.Collections.ArrayList ExcludedItems = new System.Collections.ArrayList();
         /// <summary>
         /// This array holds a fixed 60 entries, so indexes 0 to 59 are valid and 60 or more throws
         /// IndexOutOfRangeException.
         /// </summary>
-        private int[] ColumnWidths = new int[60];
-        private int Depth = 0;
-        private int Level = 0;
-        private int Counter = 0;
-        private int Version = 0;
-        private System.Collections.ArrayList RecentFiles = new System.Collections.ArrayList();
+        private int[] SelectedPulseListIds = new int[60];
+        private int ManualUpdateCheck = 0;
+        private int ReferenceCountSet = 0;
+        private int ReferenceSampleCount = 0;
+        private int RecordSampleCount = 0;
+        private System.Collections.ArrayList RecordWarnings = new System.Collections.ArrayList();
         private double DefaultDistance = 4000d;
-        private int DefaultHeight = 599;
+        private int SamplesPerRecord = 599;
         /// <summary>
         /// The pattern is compiled once, when the class is first used. An invalid pattern makes
         /// every use of MainForm fail with a TypeInitializationException.
@@ -254,13 +254,13 @@ namespace Reports
         private DataRelation SectionItemRelation;
         
         private double Ratio;
-        private System.IO.FileInfo ConfigFile;
+        private System.IO.FileInfo DataFile;
         private System.Windows.Forms.LinkLabel StatusLink;
         private System.Data.SQLite.SQLiteConnection Connection;
         private System.Data.SQLite.SQLiteCommand Command;
         private System.Data.SQLite.SQLiteDataReader Reader;
         private System.Data.SQLite.SQLiteDataReader SecondaryReader;
-        private string ConnectionString;
+        private string ModelFileName;
         private object ExtraData;
         private System.Windows.Forms.OpenFileDialog OpenDialog;
         private System.Windows.Forms.FolderBrowserDialog FolderDialog;
