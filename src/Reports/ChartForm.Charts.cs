@@ -136,7 +136,7 @@ namespace Reports
                     // The value column is a prefix plus the row's index plus one, so index 0 binds
                     // the column ending in "1".
                     series.ValueDataMembers.AddRange(new string[] { StringLookup.Get(2297) + (System.Convert.ToInt16(row[StringLookup.Get(1090)]) + 1).ToString() });
-                    System.Int32 addedIndex = eventIndexes.Add(eventCounter);
+                    eventIndexes.Add(eventCounter);
                     ++seriesCounter;
                     ++colourCounter;
                 }
@@ -179,7 +179,7 @@ namespace Reports
                 if (row[StringLookup.Get(1699)].ToString() == bool.TrueString)
                 {
                     pointSeries.ValueScaleType = DevExpress.XtraCharts.ScaleType.Numerical;
-                    int pointIndex = pointSeries.Points.Add(new SeriesPoint(row[StringLookup.Get(1499)], new object[] { row[StringLookup.Get(1591)] }));
+                    pointSeries.Points.Add(new SeriesPoint(row[StringLookup.Get(1499)], new object[] { row[StringLookup.Get(1591)] }));
                     ((PointSeriesView)pointSeries.View).Color = pixelColors[indicatorCounter % pixelColors.Length];
                     ++indicatorCounter;
                 }
@@ -244,12 +244,12 @@ namespace Reports
                 regionComboBox.ForeColor = System.Drawing.Color.Green;
             }
 
-            registrationPath = infoBox.Tag.ToString();
+            selectedResultText = infoBox.Tag.ToString();
 
             if (autoRefresh)
-                infoBox.Text = StringLookup.Get(31209) + registrationPath + StringLookup.Get(31248) + recordText + StringLookup.Get(3071);
+                infoBox.Text = StringLookup.Get(31209) + selectedResultText + StringLookup.Get(31248) + recordText + StringLookup.Get(3071);
             else
-                infoBox.Text = StringLookup.Get(31209) + registrationPath + StringLookup.Get(31299) + recordText + StringLookup.Get(3071);
+                infoBox.Text = StringLookup.Get(31209) + selectedResultText + StringLookup.Get(31299) + recordText + StringLookup.Get(3071);
 
             if (isLocked)
             {

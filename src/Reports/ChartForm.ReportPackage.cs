@@ -26,37 +26,37 @@ namespace Reports
                 bool showGrid = this.showGrid && sourceData != null;
                 // The photo page is built only when showGrid is set and sourceData is non-null.
                 // The merge step further down checks this combined showGrid before appending
-                // configuration.Pages.
+                // photoPageReport.Pages.
                 if (showGrid)
                 {
                     if (sourceData != null)
                     {
-                        configuration
+                        photoPageReport
                             = new PhotoPageReport(
                                   sourceData
                               );
-                        configuration.LogoPicture.Image = thumbnailPicture.Image;
-                        configuration.NameValue.Text = minValueTextBox.Text;
-                        configuration.CodeValue.Text = averageTextBox.Text;
-                        configuration.TitleValue.Text = totalTextBox.Text;
-                        configuration.LocationValue.Text = filterTextBox.Text;
-                        configuration.DateValue.Text = startDateTextBox.Text;
-                        configuration.DescriptionValue.Text = notesMemo.Text;
+                        photoPageReport.LogoPicture.Image = thumbnailPicture.Image;
+                        photoPageReport.NameValue.Text = minValueTextBox.Text;
+                        photoPageReport.CodeValue.Text = averageTextBox.Text;
+                        photoPageReport.TitleValue.Text = totalTextBox.Text;
+                        photoPageReport.LocationValue.Text = filterTextBox.Text;
+                        photoPageReport.DateValue.Text = startDateTextBox.Text;
+                        photoPageReport.DescriptionValue.Text = notesMemo.Text;
                         // Rows[1] is the second row, so this table must hold at least two rows or
                         // an IndexOutOfRangeException is thrown. The cast throws for DBNull or any
                         // non-string value. DataTableCollection's name indexer returns null when
                         // no table has that name.
-                        configuration.AddressValue.Text = (string)ActiveDataSet.Tables[Strings.Get(539)].Rows[1][Strings.Get(1211)];
-                        configuration.DataSource = sourceData;
+                        photoPageReport.AddressValue.Text = (string)ActiveDataSet.Tables[Strings.Get(539)].Rows[1][Strings.Get(1211)];
+                        photoPageReport.DataSource = sourceData;
                         string photoFormat = Strings.Get(44043);
                         // The format string is applied to the bound value of the caption heading
                         // when the document is generated. It has no effect on the other text
                         // fields set above.
                         DevExpress.XtraReports.UI.XRBinding photoBinding = new DevExpress.XtraReports.UI.XRBinding(Strings.Get(44066), sourceData, Strings.Get(44075), photoFormat);
-                        configuration.PhotoCaptionHeading.DataBindings.Add(photoBinding);
+                        photoPageReport.PhotoCaptionHeading.DataBindings.Add(photoBinding);
                         // Pages exist only after CreateDocument has run. Every report whose Pages
                         // are merged below is generated first, in this part of the method.
-                        configuration.CreateDocument();
+                        photoPageReport.CreateDocument();
                     }
                 }
                 // Exactly one of eight results reports is built, chosen by allowExport, showLegend
@@ -299,9 +299,9 @@ namespace Reports
                 // the merge branches that test showToolbar as true append it.
                 if (showToolbar)
                 {
-                    layoutOptions = new ChartPage();
-                    layoutOptions.DescriptionLabel.Text = notesMemo.Text;
-                    layoutOptions.LogoPicture.Image = thumbnailPicture.Image;
+                    mapChartPage = new ChartPage();
+                    mapChartPage.DescriptionLabel.Text = notesMemo.Text;
+                    mapChartPage.LogoPicture.Image = thumbnailPicture.Image;
                     // The path is plain string concatenation of the folder, a separator string and
                     // the file name. exportFolder must not already end with that separator, or it
                     // appears twice.
@@ -322,12 +322,12 @@ namespace Reports
                     }
                     // The map is loaded only after ExportMapImage has written it. A Bitmap made
                     // from a path keeps that file open until the Bitmap is disposed.
-                    layoutOptions.MapPicture.Image = (System.Drawing.Image)new System.Drawing.Bitmap(exportPath);
+                    mapChartPage.MapPicture.Image = new System.Drawing.Bitmap(exportPath);
                     if (isTrial)
                     {
-                        layoutOptions.StampPicture.Image = logoPicture.Image;
+                        mapChartPage.StampPicture.Image = logoPicture.Image;
                     }
-                    layoutOptions.CreateDocument();
+                    mapChartPage.CreateDocument();
                 }
                 // The summary page is always built and is the base document. Every other page in
                 // the package is appended after its own pages, in the order the merge step adds
@@ -368,7 +368,7 @@ namespace Reports
                 // an unreadable one throws, and the whole package is abandoned through the catch below.
                 if (ZalmeLia.Properties.Settings.Default.staffSignature != "" && System.IO.File.Exists(ZalmeLia.Properties.Settings.Default.staffSignature))
                 {
-                    summaryReport.SignaturePicture.Image = (System.Drawing.Image)new System.Drawing.Bitmap(ZalmeLia.Properties.Settings.Default.staffSignature);
+                    summaryReport.SignaturePicture.Image = new System.Drawing.Bitmap(ZalmeLia.Properties.Settings.Default.staffSignature);
                 }
                 // Both settings are shown through ToString, so their display text depends on the
                 // settings' types.
@@ -513,7 +513,7 @@ namespace Reports
                     // The field appended here is the one the build step chose for these flags.
                     // Changing one selection without the other appends a report from an earlier
                     // run, or a null field.
-                    summaryReport.Pages.AddRange(configuration.Pages);
+                    summaryReport.Pages.AddRange(photoPageReport.Pages);
                     if (allowExport)
                     {
                         if (autoRefresh)
@@ -537,7 +537,7 @@ namespace Reports
                         }
                     }
                     summaryReport.Pages.AddRange(chartReport.Pages);
-                    summaryReport.Pages.AddRange(layoutOptions.Pages);
+                    summaryReport.Pages.AddRange(mapChartPage.Pages);
                     // Page numbers run across all merged pages instead of restarting inside each
                     // source report.
                     summaryReport.PrintingSystem.ContinuousPageNumbering = true;
@@ -555,7 +555,7 @@ namespace Reports
                 }
                 else if (showGrid && allowEdit && showLegend && !showToolbar)
                 {
-                    summaryReport.Pages.AddRange(configuration.Pages);
+                    summaryReport.Pages.AddRange(photoPageReport.Pages);
                     if (allowExport)
                     {
                         if (autoRefresh)
@@ -614,7 +614,7 @@ namespace Reports
                         }
                     }
                     summaryReport.Pages.AddRange(chartReport.Pages);
-                    summaryReport.Pages.AddRange(layoutOptions.Pages);
+                    summaryReport.Pages.AddRange(mapChartPage.Pages);
                     summaryReport.PrintingSystem.ContinuousPageNumbering = true;
                     DevExpress.XtraReports.UI.ReportPrintTool printTool
                         = new DevExpress.XtraReports.UI.ReportPrintTool(
@@ -664,9 +664,9 @@ namespace Reports
                 {
                     // With allowEdit false no results report is appended. showLegend no longer
                     // changes the pages, so both legend states repeat the same body.
-                    summaryReport.Pages.AddRange(configuration.Pages);
+                    summaryReport.Pages.AddRange(photoPageReport.Pages);
                     summaryReport.Pages.AddRange(chartReport.Pages);
-                    summaryReport.Pages.AddRange(layoutOptions.Pages);
+                    summaryReport.Pages.AddRange(mapChartPage.Pages);
                     summaryReport.PrintingSystem.ContinuousPageNumbering = true;
                     DevExpress.XtraReports.UI.ReportPrintTool printTool
                         = new DevExpress.XtraReports.UI.ReportPrintTool(
@@ -679,7 +679,7 @@ namespace Reports
                 }
                 else if (showGrid && !allowEdit && showLegend && !showToolbar)
                 {
-                    summaryReport.Pages.AddRange(configuration.Pages);
+                    summaryReport.Pages.AddRange(photoPageReport.Pages);
                     summaryReport.Pages.AddRange(chartReport.Pages);
                     summaryReport.PrintingSystem.ContinuousPageNumbering = true;
                     DevExpress.XtraReports.UI.ReportPrintTool printTool
@@ -696,7 +696,7 @@ namespace Reports
                     // From here on, the results pages come from the family built when showLegend
                     // is false: sortOrder, filterState, locale and viewState. The flag checks
                     // mirror the build step above.
-                    summaryReport.Pages.AddRange(configuration.Pages);
+                    summaryReport.Pages.AddRange(photoPageReport.Pages);
                     if (allowExport)
                     {
                         if (autoRefresh)
@@ -720,7 +720,7 @@ namespace Reports
                         }
                     }
                     summaryReport.Pages.AddRange(chartReport.Pages);
-                    summaryReport.Pages.AddRange(layoutOptions.Pages);
+                    summaryReport.Pages.AddRange(mapChartPage.Pages);
                     summaryReport.PrintingSystem.ContinuousPageNumbering = true;
                     DevExpress.XtraReports.UI.ReportPrintTool printTool
                         = new DevExpress.XtraReports.UI.ReportPrintTool(
@@ -733,7 +733,7 @@ namespace Reports
                 }
                 else if (showGrid && allowEdit && !showLegend && !showToolbar)
                 {
-                    summaryReport.Pages.AddRange(configuration.Pages);
+                    summaryReport.Pages.AddRange(photoPageReport.Pages);
                     if (allowExport)
                     {
                         if (autoRefresh)
@@ -792,7 +792,7 @@ namespace Reports
                         }
                     }
                     summaryReport.Pages.AddRange(chartReport.Pages);
-                    summaryReport.Pages.AddRange(layoutOptions.Pages);
+                    summaryReport.Pages.AddRange(mapChartPage.Pages);
                     summaryReport.PrintingSystem.ContinuousPageNumbering = true;
                     DevExpress.XtraReports.UI.ReportPrintTool printTool
                         = new DevExpress.XtraReports.UI.ReportPrintTool(
@@ -840,9 +840,9 @@ namespace Reports
                 }
                 else if (showGrid && !allowEdit && !showLegend && showToolbar)
                 {
-                    summaryReport.Pages.AddRange(configuration.Pages);
+                    summaryReport.Pages.AddRange(photoPageReport.Pages);
                     summaryReport.Pages.AddRange(chartReport.Pages);
-                    summaryReport.Pages.AddRange(layoutOptions.Pages);
+                    summaryReport.Pages.AddRange(mapChartPage.Pages);
                     summaryReport.PrintingSystem.ContinuousPageNumbering = true;
                     DevExpress.XtraReports.UI.ReportPrintTool printTool
                         = new DevExpress.XtraReports.UI.ReportPrintTool(
@@ -855,7 +855,7 @@ namespace Reports
                 }
                 else if (showGrid && !allowEdit && !showLegend && !showToolbar)
                 {
-                    summaryReport.Pages.AddRange(configuration.Pages);
+                    summaryReport.Pages.AddRange(photoPageReport.Pages);
                     summaryReport.Pages.AddRange(chartReport.Pages);
                     summaryReport.PrintingSystem.ContinuousPageNumbering = true;
                     DevExpress.XtraReports.UI.ReportPrintTool printTool
@@ -875,7 +875,7 @@ namespace Reports
                     summaryReport.Pages.AddRange(chartReport.Pages);
                     if (showToolbar)
                     {
-                        summaryReport.Pages.AddRange(layoutOptions.Pages);
+                        summaryReport.Pages.AddRange(mapChartPage.Pages);
                     }
                     DevExpress.XtraReports.UI.ReportPrintTool printTool
                         = new DevExpress.XtraReports.UI.ReportPrintTool(

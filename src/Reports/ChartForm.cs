@@ -17,8 +17,8 @@ public partial class ChartForm : XtraForm
     private string productName;
     private string minText;
     private string maxText;
-    private string registrationPath;
-    private PhotoPageReport configuration;
+    private string selectedResultText;
+    private PhotoPageReport photoPageReport;
     private ComplianceReport viewState;
     private ThresholdReport themeSettings;
     private ComplianceReport5 locale;
@@ -27,7 +27,7 @@ public partial class ChartForm : XtraForm
     private ComplianceReport3 dataFilter;
     private ComplianceReport4 exportOptions;
     private AnalysisReport printSettings;
-    private ChartPage layoutOptions;
+    private ChartPage mapChartPage;
     private DisplayOptions displayOptions;
     private ChartOptions chartOptions;
     private bool showGrid;

@@ -11,7 +11,7 @@ namespace Reports
         private void OnRecalculateClick(object sender, EventArgs e)
         {
             int sampleRows;
-            int b;
+            int windowSize;
 
             // Results from an earlier run are cleared first, including both lists, so the moving
             // average only sees values from this run.
@@ -26,8 +26,8 @@ namespace Reports
                     if (UseFullPages)
                         MainTable.Rows[a1]["nullhiw"] = DBNull.Value;
                 }
-                latitudes.Clear();
-                longitudes.Clear();
+                rowEstimates.Clear();
+                scaledEstimates.Clear();
             }
 
             RowCount = Database.Tables["total"].Rows.Count;
@@ -111,47 +111,47 @@ namespace Reports
 
                 if (MainTable.Rows[row]["height_rud_int"] == DBNull.Value)
                 {
-                    latitudes.Add(Convert.ToDouble((string)null));
+                    rowEstimates.Add(Convert.ToDouble((string)null));
                 }
                 else
                 {
-                    latitudes.Add(Convert.ToDouble(MainTable.Rows[row]["height_rud_int"]));
+                    rowEstimates.Add(Convert.ToDouble(MainTable.Rows[row]["height_rud_int"]));
                 }
 
                 if (MainTable.Rows[row]["nullhiw"] == DBNull.Value)
                 {
-                    longitudes.Add(Convert.ToDouble((string)null));
+                    scaledEstimates.Add(Convert.ToDouble((string)null));
                 }
                 else
                 {
-                    longitudes.Add(Convert.ToDouble(MainTable.Rows[row]["nullhiw"]));
+                    scaledEstimates.Add(Convert.ToDouble(MainTable.Rows[row]["nullhiw"]));
                 }
             }
 
 
-            b = Convert.ToInt16(countUpDown.Text);
+            windowSize = Convert.ToInt16(countUpDown.Text);
             // The moving average needs at least as many values as the window size. Otherwise no
             // "mind" values are written.
-            if (!(latitudes.Count < b))
+            if (!(rowEstimates.Count < windowSize))
             {
                 if (UseFullPages)
                 {
-                    coordinates = ComputeMovingAverage(b, longitudes);
+                    coordinates = ComputeMovingAverage(windowSize, scaledEstimates);
                 }
                 else
                 {
-                    coordinates = ComputeMovingAverage(b, latitudes);
+                    coordinates = ComputeMovingAverage(windowSize, rowEstimates);
                 }
 
-                // coordinates[k] averages the window that ends at row k + b - 1, and is written
-                // there. With b = 3 the first average goes to row 2. If that row has no estimate,
+                // coordinates[k] averages the window that ends at row k + windowSize - 1, and is written
+                // there. With windowSize = 3 the first average goes to row 2. If that row has no estimate,
                 // it goes to the next row instead.
                 for (int k = 0; k < coordinates.Length; k++)
                 {
                     int n1 = Convert.ToInt16(countUpDown.Text) - 1;
-                    object obj10 = MainTable.Rows[k + n1]["height_rud_int"];
+                    object heightValue = MainTable.Rows[k + n1]["height_rud_int"];
 
-                    if (obj10 == DBNull.Value)
+                    if (heightValue == DBNull.Value)
                     {
                         MainTable.Rows[k + n1 + 1]["mind"] = Math.Round(coordinates[k], 0);
                     }
@@ -207,11 +207,11 @@ namespace Reports
 
         private string ComputeEstimate(DataRow[] rows)
         {
-            ArrayList extra_thicknesses = new ArrayList();
+            ArrayList maximumIndexes = new ArrayList();
 
-            string layerglu = "";
+            string estimate = "";
 
-            double strengths_IE;
+            double poissonRatio;
 
             int n = 0;
             // This reads the field childRows, which the caller assigns just before the call. The
@@ -220,7 +220,7 @@ namespace Reports
             {
                 if (dr["isMaximum"].ToString() == bool.TrueString)
                 {
-                    extra_thicknesses.Add(n);
+                    maximumIndexes.Add(n);
                     n++;
                 }
                 else
@@ -229,57 +229,57 @@ namespace Reports
                 }
             }
 
-            double hiw_marker4;
+            double density;
             double sum1 = 0;
 
-            hiw_marker4 = 0; strengths_IE = 0;
+            density = 0; poissonRatio = 0;
 
             if (modeCombo.SelectedIndex == 0)
             {
                 // When no child row is flagged as maximum there is no estimate, and the row is
                 // marked "*" by the caller.
-                if (extra_thicknesses.Count == 0)
+                if (maximumIndexes.Count == 0)
                 {
-                    layerglu = ""; return layerglu;
+                    estimate = ""; return estimate;
                 }
-                else if (extra_thicknesses.Count == 1)
+                else if (maximumIndexes.Count == 1)
                 {
-                    firstIndex = Convert.ToInt16(extra_thicknesses[0]);
+                    firstIndex = Convert.ToInt16(maximumIndexes[0]);
                     double L = Convert.ToDouble(childRows[firstIndex]["thickness"]);
                     double v = Convert.ToDouble(childRows[firstIndex]["shearvelocity"]);
-                    hiw_marker4 = Convert.ToDouble(childRows[firstIndex]["density"]);
-                    strengths_IE = Convert.ToDouble(childRows[firstIndex]["poisson"]);
+                    density = Convert.ToDouble(childRows[firstIndex]["density"]);
+                    poissonRatio = Convert.ToDouble(childRows[firstIndex]["poisson"]);
                     double pv = Convert.ToDouble(ResultCombo.SelectedItem);
                     double C = v / L * pv;
                     // Since C = v / L * pv, pv cancels and this equals 2(1 - poisson²) * density *
                     // L / v. With L = 2, v = 100, density 2000 and poisson 0.25, that is 2 *
                     // 0.9375 * 2000 * 2 / 100 = 75.
-                    hiw_marker4 = 2 * (1 - strengths_IE * strengths_IE) * hiw_marker4 * pv / C;
-                    return layerglu = Math.Round(hiw_marker4).ToString();
+                    density = 2 * (1 - poissonRatio * poissonRatio) * density * pv / C;
+                    return estimate = Math.Round(density).ToString();
                 }
-                else if (extra_thicknesses.Count >= 2)
+                else if (maximumIndexes.Count >= 2)
                 {
-                    for (int i = 0; i < extra_thicknesses.Count; i++)
+                    for (int i = 0; i < maximumIndexes.Count; i++)
                     {
-                        firstIndex = Convert.ToInt16(extra_thicknesses[i]);
+                        firstIndex = Convert.ToInt16(maximumIndexes[i]);
                         double L = Convert.ToDouble(childRows[firstIndex]["thickness"]);
                         double v = Convert.ToDouble(childRows[firstIndex]["shearvelocity"]);
-                        hiw_marker4 = Convert.ToDouble(childRows[firstIndex]["density"]);
-                        strengths_IE = Convert.ToDouble(childRows[firstIndex]["poisson"]);
+                        density = Convert.ToDouble(childRows[firstIndex]["density"]);
+                        poissonRatio = Convert.ToDouble(childRows[firstIndex]["poisson"]);
                         double pv = Convert.ToDouble(ResultCombo.SelectedItem);
                         double C = v / L * pv;
-                        sum1 = 2 * (1 - strengths_IE * strengths_IE) * hiw_marker4 * pv / C + sum1;
+                        sum1 = 2 * (1 - poissonRatio * poissonRatio) * density * pv / C + sum1;
                     }
 
                     // An average that is negative or NaN returns "", and the caller then clears
                     // the row and marks it "*".
-                    double hiwmean = sum1 / extra_thicknesses.Count;
+                    double hiwmean = sum1 / maximumIndexes.Count;
                     if (hiwmean < 0 || double.IsNaN(hiwmean))
                     {
-                        return layerglu = "";
+                        return estimate = "";
                     }
                     else
-                        return layerglu = Math.Round(hiwmean).ToString();
+                        return estimate = Math.Round(hiwmean).ToString();
                 }
 
             }
@@ -287,31 +287,31 @@ namespace Reports
             {
                 List<double> v_val = new List<double>();
                 List<double> L_val = new List<double>();
-                for (int i = 0; i < extra_thicknesses.Count; i++)
+                for (int i = 0; i < maximumIndexes.Count; i++)
                 {
-                    v_val.Add(Convert.ToDouble(childRows[Convert.ToInt16(extra_thicknesses[i])]["shearvelocity"]));
-                    L_val.Add(Convert.ToDouble(childRows[Convert.ToInt16(extra_thicknesses[i])]["thickness"]));
+                    v_val.Add(Convert.ToDouble(childRows[Convert.ToInt16(maximumIndexes[i])]["shearvelocity"]));
+                    L_val.Add(Convert.ToDouble(childRows[Convert.ToInt16(maximumIndexes[i])]["thickness"]));
                 }
 
                 double[] a_val = v_val.ToArray();
                 double[] L_valarray = L_val.ToArray();
 
                 // The out parameters land as r2 → scaleX, intercept → scaleY and slope →
-                // centerOffset, so top5 below is slope * selected value + intercept.
+                // centerOffset, so regressionEstimate below is slope * selected value + intercept.
                 ComputeLinearRegression(a_val, L_valarray, out scaleX, out scaleY, out centerOffset);
 
-                double top5 = centerOffset * Convert.ToDouble(ResultCombo.SelectedItem) + scaleY;
-                if (top5 < 0 || double.IsNaN(top5))
+                double regressionEstimate = centerOffset * Convert.ToDouble(ResultCombo.SelectedItem) + scaleY;
+                if (regressionEstimate < 0 || double.IsNaN(regressionEstimate))
                 {
-                    return layerglu = "";
+                    return estimate = "";
                 }
                 else
-                    return layerglu = Math.Round(top5).ToString();
+                    return estimate = Math.Round(regressionEstimate).ToString();
 
             }
 
-            extra_thicknesses.Clear();
-            return layerglu;
+            maximumIndexes.Clear();
+            return estimate;
         }
 
         private void OnRefreshClick(object sender, EventArgs e)
@@ -406,7 +406,7 @@ namespace Reports
                     UseFullPages = true;
                     importButton.Enabled = false;
                     coordinates = null;
-                    zoomLevel = 1;
+                    fullPagesSelected = 1;
                 }
                 else
                 {
@@ -414,9 +414,9 @@ namespace Reports
                     DetailGrid.Refresh();
                     UseFullPages = false;
                     importButton.Enabled = false;
-                    // After a full-pages run zoomLevel is 1, so switching back discards the old
-                    // averages. With zoomLevel 0 they are kept.
-                    if (zoomLevel != 0)
+                    // After a full-pages run fullPagesSelected is 1, so switching back discards the old
+                    // averages. With fullPagesSelected 0 they are kept.
+                    if (fullPagesSelected != 0)
                     {
                         coordinates = null;
                     }
@@ -424,7 +424,7 @@ namespace Reports
             }
             else
             {
-                DialogResult dialog1 = MessageBox.Show("Please enter the IW values! You can only select this option after the IW processing results.",
+                MessageBox.Show("Please enter the IW values! You can only select this option after the IW processing results.",
                     "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 // The handler is detached while the index is reset, so the reset does not call
                 // this method again and repeat the warning.

@@ -48,7 +48,7 @@ namespace Reports
                     // 0 binds to the prefix with "1", and a row holding 2 binds to "3". The number
                     // must fit in a short.
                     lineSeries.ValueDataMembers.AddRange(new string[] { B.Get(2297) + (Convert .ToInt16 ( dataRows [index][B.Get(1090)])+1).ToString() });
-                    var addedAt = selectedIndexes .Add(index); // tách datrowArray[i] ra để tái tạo...( lấy index)
+                    selectedIndexes .Add(index); // tách datrowArray[i] ra để tái tạo...( lấy index)
                     rowIndex++;
                     colorIndex++;
                 }
@@ -82,12 +82,12 @@ namespace Reports
                     pointSeries .ValueScaleType = ScaleType.Numerical;
                     // Same argument and value columns as the calculations below, one point per
                     // flagged row in dataRows order.
-                    var pointIndex = pointSeries .Points.Add(new SeriesPoint ( row [B.Get(1499)], new object[] { row [B.Get(1591)] }));
+                    pointSeries .Points.Add(new SeriesPoint ( row [B.Get(1499)], new object[] { row [B.Get(1591)] }));
                 }
             }
 
             if (selectedIndexes.Count == 0) {
-                DialogResult result = MessageBox.Show(B.Get(31335), B.Get(2804), MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(B.Get(31335), B.Get(2804), MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             else if (selectedIndexes.Count == 1)
             {

@@ -23,7 +23,7 @@ namespace Reports
                 this.ReportFooter = Strings.Get(31125);
             }
 
-            ChartForm PaletheologyMapper = new ChartForm(
+            ChartForm chartForm = new ChartForm(
                 this.TemplateData,
                 this.IncludeSummaryCheck.Checked,
                 this.IncludeAppendixCheck.Checked,
@@ -50,7 +50,7 @@ namespace Reports
                 this.ReportHeader,
                 this.ReportFooter,
                 this.IncludeMapCheck.Checked);
-            PaletheologyMapper.infoBox.Tag = Convert.ToDouble(this.ResultCombo.SelectedItem);
+            chartForm.infoBox.Tag = Convert.ToDouble(this.ResultCombo.SelectedItem);
             // Clearing to null drops the existing binding.
             this.DetailGrid.DataSource = null;
         }
@@ -87,10 +87,10 @@ namespace Reports
                     // Sub-item layout: 0 is the number, 1 the file name, 2 the directory, 3 the
                     // caption.
                     this.lastItem = new System.Windows.Forms.ListViewItem(i.ToString());
-                    System.Windows.Forms.ListViewItem.ListViewSubItem item1 = this.lastItem.SubItems.Add(fileInfo.Name);
-                    System.Windows.Forms.ListViewItem.ListViewSubItem item2 = this.lastItem.SubItems.Add(fileInfo.DirectoryName);
-                    System.Windows.Forms.ListViewItem.ListViewSubItem item3 = this.lastItem.SubItems.Add("");
-                    System.Windows.Forms.ListViewItem listViewItem = this.fileList.Items.Add(this.lastItem);
+                    this.lastItem.SubItems.Add(fileInfo.Name);
+                    this.lastItem.SubItems.Add(fileInfo.DirectoryName);
+                    this.lastItem.SubItems.Add("");
+                    this.fileList.Items.Add(this.lastItem);
                     System.Data.DataRow dataRow = this.ImageTable.NewRow();
                     dataRow[Strings.Get(31869)] = i;
                     dataRow[Strings.Get(31884)] = i;
@@ -100,7 +100,7 @@ namespace Reports
                     this.ImageTable.Rows.Add(dataRow);
                     // The order combo holds the same 1-based numbers, which UpdateCaption turns
                     // back into row indexes.
-                    int index = this.orderCombo.Properties.Items.Add(i);
+                    this.orderCombo.Properties.Items.Add(i);
                     i += 1;
                 }
                 if (this.fileList.Items.Count > 0)
@@ -169,7 +169,7 @@ namespace Reports
                 this.fileList.SelectedItems.Clear();
                 if (this.activeItem != null)
                 {
-                    System.Windows.Forms.ListViewItem item = this.fileList.GetItemAt(e.X, e.Y);
+                    this.fileList.GetItemAt(e.X, e.Y);
                     this.activeItem.Selected = true;
                     this.contextMenu.Show(this.fileList, e.Location);
                 }
@@ -241,7 +241,7 @@ namespace Reports
             if (itemIndex < oldlength - 1)
             {
                 this.fileList.Items.RemoveAt(itemIndex);
-                System.Windows.Forms.ListViewItem list = this.fileList.Items.Insert(itemIndex + 1, item);
+                this.fileList.Items.Insert(itemIndex + 1, item);
                 this.SwapImageDetails(itemIndex, itemIndex + 1);
             }
             int newlength = oldlength - 1;
@@ -294,7 +294,7 @@ namespace Reports
         /// </summary>
         private static Double[] ComputeMovingAverage(int windowSize, List<double> values)
         {
-            double sign = 0d;
+            double sum = 0d;
             List<double> zeros = values.FindAll(IsNonPositive);
             int zcount = zeros.Count;
             int zeroLength = 0;
@@ -326,15 +326,15 @@ namespace Reports
                         }
                         else
                         {
-                            sign += values[j];
+                            sum += values[j];
                             i++;
                             j++;
                         }
                     }
                     // Divides by windowSize, which equals the count of positive values summed when
                     // the inner loop completes. The sum is then reset for the next window.
-                    result[rollingwindow] = sign / windowSize;
-                    sign = 0;
+                    result[rollingwindow] = sum / windowSize;
+                    sum = 0;
                     start++;
                     if (j > values.Count)
                     {

@@ -232,7 +232,7 @@ namespace Reports
                     b.infoBox.Text = Strings.Get(31209) + resultLabel + Strings.Get(31299) + valueText + Strings.Get(3071);
                 }
 
-                DialogResult dialogResult = b.ShowDialog();
+                b.ShowDialog();
             }
         }
     }

@@ -82,7 +82,7 @@ namespace Reports {
             // An empty list shows the message and returns before the wait form opens, so nothing
             // is left to close.
             if ((this.itemList.Items.Count < 1)) {
-                System.Windows.Forms.DialogResult result = System.Windows.Forms.MessageBox.Show(Strings.Get(33210), Strings.Get(33309), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
+                System.Windows.Forms.MessageBox.Show(Strings.Get(33210), Strings.Get(33309), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
                 return;
             }
             this.loadingLabel.Visible = true;

@@ -138,15 +138,15 @@ namespace Reports {
         [System.Diagnostics.DebuggerStepThrough]
         [System.Diagnostics.DebuggerNonUserCode]
         private DevExpress.XtraMap.MapItem[] CreateMapCallouts() {
-            DevExpress.XtraMap.MapItem[] mapItemList1 = new DevExpress.XtraMap.MapItem[this.mapItems.Count];
+            DevExpress.XtraMap.MapItem[] callouts = new DevExpress.XtraMap.MapItem[this.mapItems.Count];
             for (int i = 0; (i < this.mapItems.Count); i++) {
                 DevExpress.XtraMap.MapCallout callout = new DevExpress.XtraMap.MapCallout();
                 // Labels count from 1, so row index 2 gets the suffix "3".
                 callout.Text = (Strings.Get(33050) + (i + 1).ToString());
                 callout.Location = new DevExpress.XtraMap.GeoPoint(System.Convert.ToDouble(this.MainTable.Rows[i][Strings.Get(764)]), System.Convert.ToDouble(this.MainTable.Rows[i][Strings.Get(745)]));
-                mapItemList1[i] = callout;
+                callouts[i] = callout;
             }
-            return mapItemList1;
+            return callouts;
         }
         
         [System.Diagnostics.DebuggerStepThrough]

@@ -41,13 +41,13 @@ namespace Reports
             this.helpLinkLabel.LinkVisited = true;
             // Process.Start hands the string to the shell, which opens it with its default
             // handler.
-            System.Diagnostics.Process process = System.Diagnostics.Process.Start(Strings.Get(6227));
+            System.Diagnostics.Process.Start(Strings.Get(6227));
         }
 
         private void OpenSecondHelpLink(object sender, EventArgs e)
         {
             this.helpLinkLabel.LinkVisited = true;
-            System.Diagnostics.Process process = System.Diagnostics.Process.Start(Strings.Get(10871));
+            System.Diagnostics.Process.Start(Strings.Get(10871));
         }
 
         private void OpenThirdHelpLink(object sender, EventArgs e)
@@ -69,13 +69,13 @@ namespace Reports
                 {
                     System.Windows.Forms.ListViewItem listViewItem = new System.Windows.Forms.ListViewItem(this.filterCombo.SelectedItem.ToString());
                     listViewItem.Name = this.filterCombo.SelectedItem.ToString();
-                    System.Windows.Forms.ListViewItem listViewItem2 = this.itemList.Items.Add(listViewItem);
+                    this.itemList.Items.Add(listViewItem);
                     return;
                 }
             }
             else
             {
-                System.Windows.Forms.DialogResult dialogResult = System.Windows.Forms.MessageBox.Show(Strings.Get(33210), Strings.Get(33309), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
+                System.Windows.Forms.MessageBox.Show(Strings.Get(33210), Strings.Get(33309), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
             }
         }
 
@@ -83,12 +83,12 @@ namespace Reports
         {
             // BeginInvoke posts the call to the message queue, so it runs only after this event
             // handler has returned.
-            IAsyncResult asyncResult = base.BeginInvoke(new Action(this.ToggleSelectAll));
+            base.BeginInvoke(new Action(this.ToggleSelectAll));
         }
 
         private void QueueSecondUpdate(object sender, EventArgs e)
         {
-            IAsyncResult asyncResult = base.BeginInvoke(new Action(this.ApplySelection));
+            base.BeginInvoke(new Action(this.ApplySelection));
         }
 
         protected override void Dispose(bool disposing)

@@ -19,11 +19,11 @@ namespace Reports
 
         private int pendingCount = 0;
 
-        System.Collections.Generic.List<double> latitudes = new System.Collections.Generic.List<double>();
-        System.Collections.Generic.List<double> longitudes = new System.Collections.Generic.List<double>();
+        System.Collections.Generic.List<double> rowEstimates = new System.Collections.Generic.List<double>();
+        System.Collections.Generic.List<double> scaledEstimates = new System.Collections.Generic.List<double>();
         private bool UseFullPages = false;
         private bool UseSourceRows = false;
-        private int zoomLevel = 0;
+        private int fullPagesSelected = 0;
         private int lastIndex = 0;
         private bool ShowSummary = false;
         private bool ShowNotes = false;
@@ -62,10 +62,10 @@ namespace Reports
             //create datatables
             ImageTable = new System.Data.DataTable("Inversion Grid");
             ImageTable.Columns.Add("Cell", System.Type.GetType("System.String"));
-            System.Data.DataColumn vsandColumn = ImageTable.Columns.Add("Vsand", System.Type.GetType("System.String"));
-            System.Data.DataColumn depthColumn = ImageTable.Columns.Add("Depth", System.Type.GetType("System.Double"));
-            System.Data.DataColumn thickColumn = ImageTable.Columns.Add("Thick", System.Type.GetType("System.Double"));
-            System.Data.DataColumn resistivityColumn = ImageTable.Columns.Add("Resistivity", System.Type.GetType("System.Double"));
+            ImageTable.Columns.Add("Vsand", System.Type.GetType("System.String"));
+            ImageTable.Columns.Add("Depth", System.Type.GetType("System.Double"));
+            ImageTable.Columns.Add("Thick", System.Type.GetType("System.Double"));
+            ImageTable.Columns.Add("Resistivity", System.Type.GetType("System.Double"));
             TemplateData.Tables.Add(ImageTable);
 
             //add primary key
