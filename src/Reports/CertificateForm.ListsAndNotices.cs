@@ -49,7 +49,7 @@ namespace Reports
                 dr["col6"] = notesEdit.Text;
                 table.Rows.Add(dr);
                 grid.DataSource = correlationTable;
-                int itemIndex = comboBox.Properties.Items.Add(idEdit.Text);
+                comboBox.Properties.Items.Add(idEdit.Text);
                 grid.Columns["col1"].Visible = false;
             }
             else
@@ -57,27 +57,27 @@ namespace Reports
 
                 if(titleEdit.Text == "")
                 {
-                    DialogResult result = MessageBox.Show("You must enter a title into the Certificate Title field!", "Important:", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show("You must enter a title into the Certificate Title field!", "Important:", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
                 else if(idEdit.Text == "")
                 {
-                    DialogResult result = MessageBox.Show("You must enter an ID into the Certificate ID field!", "Important:", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show("You must enter an ID into the Certificate ID field!", "Important:", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
                 else if(issuedByEdit.Text == "")
                 {
-                    DialogResult result = MessageBox.Show("You must enter an issued by into the Issued By field!", "Important:", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show("You must enter an issued by into the Issued By field!", "Important:", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
                 else if(pdfPathEdit.Text == "")
                 {
-                    DialogResult result = MessageBox.Show("You must enter an HTML file into the Certificate HTML field!", "Important:", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show("You must enter an HTML file into the Certificate HTML field!", "Important:", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
                 else if(notesEdit.Text == "")
                 {
-                    DialogResult result = MessageBox.Show("You must enter a date into the Issue Date field!", "Important:", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show("You must enter a date into the Issue Date field!", "Important:", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
             }
@@ -122,7 +122,7 @@ namespace Reports
             // Empty input is ignored with no message.
             if (certificateNumberEdit.Text != "")
             {
-                int itemIndex = itemComboBox.Properties.Items.Add(certificateNumberEdit.Text);
+                itemComboBox.Properties.Items.Add(certificateNumberEdit.Text);
                 int rowCount = itemsTable.Rows.Count;
                 DataRow dr = itemsTable.NewRow();
                 // col1 takes the row count from before the add, e.g. the third item gets 2.
@@ -176,7 +176,7 @@ namespace Reports
                         groupsTable.Rows.Add(temp);
                     }
                 }
-                int itemIndex = groupComboBox.Properties.Items.Add(groupNameEdit.Text);
+                groupComboBox.Properties.Items.Add(groupNameEdit.Text);
                 DataRow dr = groupsTable.NewRow();
                 // col1 takes the combo item count from before the add, so with 2 groups listed the
                 // new row gets 2.
@@ -224,7 +224,7 @@ namespace Reports
                         subgroupsTable.Rows.Add(temp);
                     }
                 }
-                int itemIndex = subgroupComboBox.Properties.Items.Add(subgroupNameEdit.Text);
+                subgroupComboBox.Properties.Items.Add(subgroupNameEdit.Text);
                 DataRow dr = subgroupsTable.NewRow();
                 dr["col1"] = rowCount;
                 dr["col2"] = subgroupNameEdit.Text;

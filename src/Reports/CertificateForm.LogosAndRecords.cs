@@ -33,10 +33,10 @@ namespace Reports
 
                 // This runs whether or not a file was picked, including when the dialog is
                 // cancelled.
-                if (defaultPath != "NewRecord")
+                if (loadState != "NewRecord")
                 {
                     placeholderLabel.Visible = true;
-                    editButton.Enabled = true;
+                    saveSettingsButton.Enabled = true;
                 }
             }
             catch (Exception ex)
@@ -62,7 +62,7 @@ namespace Reports
         {
             companyLogoPicture.Image = null;
             placeholderLabel.Visible = true;
-            editButton.Enabled = true;
+            saveSettingsButton.Enabled = true;
             // The setting becomes "" rather than null, so UploadCompanyLogo keeps saving paths
             // afterwards.
             Settings.Default.CompanyLogo = "";
@@ -89,10 +89,10 @@ namespace Reports
                     }
                 }
 
-                if (defaultPath != "NewRecord")
+                if (loadState != "NewRecord")
                 {
                     placeholderLabel.Visible = true;
-                    editButton.Enabled = true;
+                    saveSettingsButton.Enabled = true;
                 }
             }
             catch (Exception ex)
@@ -105,7 +105,7 @@ namespace Reports
         {
             staffSignaturePicture.Image = null;
             placeholderLabel.Visible = true;
-            editButton.Enabled = true;
+            saveSettingsButton.Enabled = true;
             // The setting becomes "" rather than null, so UploadStaffSignature keeps saving paths
             // afterwards.
             Settings.Default.staffSignature = "";
@@ -228,7 +228,7 @@ namespace Reports
 
             if (index < 0)
             {
-                DialogResult repairSetting = MessageBox.Show("You must select an injector!", "Save Failure!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show("You must select an injector!", "Save Failure!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             else
             {
@@ -271,10 +271,10 @@ namespace Reports
                     }
                 }
 
-                if (defaultPath != "NewRecord")
+                if (loadState != "NewRecord")
                 {
                     placeholderLabel.Visible = true;
-                    editButton.Enabled = true;
+                    saveSettingsButton.Enabled = true;
                 }
             }
             catch (Exception ex)
@@ -287,7 +287,7 @@ namespace Reports
         {
             ukasLogoPicture.Image = null;
             placeholderLabel.Visible = true;
-            editButton.Enabled = true;
+            saveSettingsButton.Enabled = true;
             // The setting becomes "" rather than null, so UploadUkasLogo keeps saving paths
             // afterwards.
             Settings.Default.UKASlogo = "";
@@ -310,17 +310,17 @@ namespace Reports
                     FileInfo f = new FileInfo(fileDialog.FileName);
                     // FullName is the absolute path. That path is shown in pdfPathEdit and is
                     // saved to the InjectorMin column by SaveSelectedRecord.
-                    string a = f.FullName.ToString();
-                    pdfViewer.LoadDocument(a);
+                    string fullPath = f.FullName.ToString();
+                    pdfViewer.LoadDocument(fullPath);
                     pdfViewer.ZoomMode = PdfZoomMode.FitToVisible;
 
-                    pdfPathEdit.Text = a;
+                    pdfPathEdit.Text = fullPath;
                 }
 
-                if (defaultPath != "NewRecord")
+                if (loadState != "NewRecord")
                 {
                     placeholderLabel.Visible = true;
-                    editButton.Enabled = true;
+                    saveSettingsButton.Enabled = true;
                 }
             }
             catch (Exception ex)
@@ -344,19 +344,19 @@ namespace Reports
                 if (result == DialogResult.OK)
                 {
                     FileInfo f = new FileInfo(fileDialog.FileName);
-                    string a = f.FullName.ToString();
-                    pdfViewer.LoadDocument(a);
+                    string fullPath = f.FullName.ToString();
+                    pdfViewer.LoadDocument(fullPath);
                     pdfViewer.ZoomMode = PdfZoomMode.FitToVisible;
 
                     // This handler puts the path in notesEdit, which saves to the VALVE column,
                     // not pdfPathEdit.
-                    notesEdit.Text = a;
+                    notesEdit.Text = fullPath;
                 }
 
-                if (defaultPath != "NewRecord")
+                if (loadState != "NewRecord")
                 {
                     placeholderLabel.Visible = true;
-                    editButton.Enabled = true;
+                    saveSettingsButton.Enabled = true;
                 }
             }
             catch (Exception ex)

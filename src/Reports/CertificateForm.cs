@@ -3,15 +3,15 @@ namespace Reports {
         /// <summary>
         /// This is null before loading, "Mismatch" while LoadSettings runs, and "Match" afterwards.
         /// </summary>
-        private string defaultPath;
+        private string loadState;
         private System.Windows.Forms.Label placeholderLabel;
-        private DevExpress.XtraEditors.SimpleButton saveButton;
-        private DevExpress.XtraEditors.SimpleButton closeButton;
+        private DevExpress.XtraEditors.SimpleButton clearCompanyLogoButton;
+        private DevExpress.XtraEditors.SimpleButton uploadCompanyLogoButton;
         private DevExpress.XtraEditors.PictureEdit companyLogoPicture;
         private DevExpress.XtraEditors.LabelControl companyLogoLabel;
         private DevExpress.XtraEditors.LabelControl headerLabel;
         private DevExpress.XtraEditors.GroupControl companyGroup;
-        private DevExpress.XtraEditors.SimpleButton editButton;
+        private DevExpress.XtraEditors.SimpleButton saveSettingsButton;
         private DevExpress.XtraEditors.SimpleButton doneButton;
         private DevExpress.XtraEditors.SimpleButton applyButton;
         private DevExpress.XtraEditors.SimpleButton browseLogoButton;
@@ -88,13 +88,13 @@ namespace Reports {
         private DevExpress.XtraEditors.SimpleButton refreshButton;
         private System.Windows.Forms.DataGridView itemGrid;
         private DevExpress.XtraEditors.TextEdit groupNameEdit;
-        private DevExpress.XtraEditors.SimpleButton addTestMethodButton;
-        private DevExpress.XtraEditors.SimpleButton removeTestMethodButton;
+        private DevExpress.XtraEditors.SimpleButton removeTestStandardButton;
+        private DevExpress.XtraEditors.SimpleButton addTestStandardButton;
         private DevExpress.XtraEditors.ComboBoxEdit groupComboBox;
         private DevExpress.XtraEditors.LabelControl testStandardLabel2;
         private DevExpress.XtraEditors.TextEdit subgroupNameEdit;
-        private DevExpress.XtraEditors.SimpleButton addTestStandardButton;
-        private DevExpress.XtraEditors.SimpleButton removeTestStandardButton;
+        private DevExpress.XtraEditors.SimpleButton removeTestMethodButton;
+        private DevExpress.XtraEditors.SimpleButton addTestMethodButton;
         private DevExpress.XtraEditors.ComboBoxEdit subgroupComboBox;
         private DevExpress.XtraEditors.LabelControl testMethodNameLabel;
         private System.Windows.Forms.DataGridView subgroupGrid;
@@ -190,20 +190,20 @@ namespace Reports {
             ZalmeLia.Properties.Settings.Default.ukastextChkbox = appendNoteCheck.Checked;
             ZalmeLia.Properties.Settings.Default.Save();
             placeholderLabel.Visible = false;
-            editButton.Enabled = false;
+            saveSettingsButton.Enabled = false;
             applyButton.Enabled = false;
             doneButton.Enabled = true;
             this.Close();
         }
         /// <summary>
-        /// Shows the unsaved-changes label and enables the edit button, except during loading.
+        /// Shows the unsaved-changes label and enables the save button, except during loading.
         /// </summary>
         private void MarkSettingsChanged(object sender, System.EventArgs e) {
-            // defaultPath is null before the form loads, and null is not "Mismatch", so changes
+            // loadState is null before the form loads, and null is not "Mismatch", so changes
             // raised before LoadSettings runs also mark the settings as changed.
-            if (defaultPath != "Mismatch") {
+            if (loadState != "Mismatch") {
                 placeholderLabel.Visible = true;
-                editButton.Enabled = true;
+                saveSettingsButton.Enabled = true;
             }
         }
         /// <summary>
@@ -215,7 +215,7 @@ namespace Reports {
             // MarkSettingsChanged ignores any change events that the filling raises. It sets
             // "Match" only as its last step; set it earlier and loading would look like a user
             // edit.
-            defaultPath = "Mismatch";
+            loadState = "Mismatch";
             // An empty stored value leaves the control's designer text unchanged. The same applies
             // to the other empty checks below.
             if (ZalmeLia.Properties.Settings.Default.CompanyAddress != "") {
@@ -341,7 +341,7 @@ namespace Reports {
             }
             appendNoteCheck.Checked = ZalmeLia.Properties.Settings.Default.ukastextChkbox;
             removeComplianceCheck.Checked = ZalmeLia.Properties.Settings.Default.removeComplianceChkbox;
-            defaultPath = "Match";
+            loadState = "Match";
         }
         private static System.Drawing.Bitmap LoadUnlockedBitmap(string path) {
             using (System.Drawing.Bitmap source = new System.Drawing.Bitmap(path)) {

@@ -60,7 +60,7 @@ namespace Reports
                 {
                     DevExpress.XtraEditors.Controls.CheckedListBoxItem item = new DevExpress.XtraEditors.Controls.CheckedListBoxItem();
                     item.Description = itemNames[i].ToString();
-                    int index = itemsList.Items.Add(item);
+                    itemsList.Items.Add(item);
                     item.CheckState = CheckState.Checked;
                     // Tag carries the matching value so callers can read it back from each checked
                     // item.

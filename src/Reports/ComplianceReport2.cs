@@ -155,12 +155,12 @@ namespace Reports {
             if (resultsTable.Rows[rowIndex]["RALVITRA_ARCADIS_VALUE"] != System.DBNull.Value)
             {
 
-                double temp = Convert.ToDouble(resultsTable.Rows[rowIndex]["RALVITRA_ARCADIS_VALUE"]);
+                double arcadisValue = Convert.ToDouble(resultsTable.Rows[rowIndex]["RALVITRA_ARCADIS_VALUE"]);
 
                 // The threshold string is parsed again for every row that has a value. Only values
                 // strictly below it turn red. A value equal to the threshold, e.g. 0.8 against
                 // "0.8", gets GreenYellow, the colour the legend marks PASS.
-                if (temp < Convert.ToDouble(threshold))
+                if (arcadisValue < Convert.ToDouble(threshold))
                 {
                     row.Cells[6].BackColor = Color.Red;
                 }

@@ -127,7 +127,7 @@ namespace Reports {
             // Builds the results table and puts it in the detail band each time this event fires,
             // replacing any earlier one, so the table reflects the dataSet and threshold given to the constructor.
             Detail.Controls.Clear();
-            int controlIndex = Detail.Controls.Add(this.BuildResultsTable());
+            Detail.Controls.Add(this.BuildResultsTable());
         }
         
         [System.Diagnostics.DebuggerStepThrough()]
@@ -156,7 +156,7 @@ namespace Reports {
                 DevExpress.XtraReports.UI.XRTableRow row = new DevExpress.XtraReports.UI.XRTableRow();
                 for (int cellIndex = 0; (cellIndex < columnCount); cellIndex = (cellIndex + 1)) {
                     DevExpress.XtraReports.UI.XRTableCell cell = new DevExpress.XtraReports.UI.XRTableCell();
-                    int cellPosition = row.Cells.Add(cell);
+                    row.Cells.Add(cell);
                 }
                 row.Cells[0].Text = this.resultsTable.Rows[rowIndex][StringLookup.Get(617)].ToString();
                 row.Cells[0].TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
@@ -214,7 +214,7 @@ namespace Reports {
                 row.Cells[6].Text = this.resultsTable.Rows[rowIndex][StringLookup.Get(1003)].ToString();
                 row.Cells[6].TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
                 row.Cells[6].WidthF = 77F;
-                int rowPosition = table.Rows.Add(row);
+                table.Rows.Add(row);
             }
             // EndInit pairs with BeginInit above, so rows and cells are laid out once after the
             // whole table is filled.

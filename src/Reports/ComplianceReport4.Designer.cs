@@ -71,15 +71,14 @@ namespace Reports
         private void OnDetailBeforePrint(object sender, System.ComponentModel.CancelEventArgs e)
         {
             this.Detail.Controls.Clear();
-            int index = ((DevExpress.XtraReports.UI.XRControl)this.Detail).Controls.Add(
-                        ((DevExpress.XtraReports.UI.XRControl)(this.BuildComplianceTable())));
+            this.Detail.Controls.Add(this.BuildComplianceTable());
         }
 
         [System.Diagnostics.DebuggerNonUserCode()]
         [System.Diagnostics.DebuggerStepThrough()]
         public DevExpress.XtraReports.UI.XRTable BuildComplianceTable() {
             this.paramsTable = this.dataSet.Tables[Strings.Get(520)];
-            int count = 10;
+            int columnCount = 10;
             int rowCount = this.paramsTable.Rows.Count;
             DevExpress.XtraReports.UI.XRTable table = 
                 new DevExpress.XtraReports.UI.XRTable();
@@ -92,10 +91,10 @@ namespace Reports
             for (int i = 0; i < rowCount; i++) {
                 DevExpress.XtraReports.UI.XRTableRow row = 
                     new DevExpress.XtraReports.UI.XRTableRow();
-                for (int j = 0; j < count; j++) {
+                for (int j = 0; j < columnCount; j++) {
                     DevExpress.XtraReports.UI.XRTableCell cell = 
                             new DevExpress.XtraReports.UI.XRTableCell();
-                    int cellIndex = row.Cells.Add(cell);
+                    row.Cells.Add(cell);
                 }
 
                 row.Cells[0].Text = 
@@ -217,7 +216,7 @@ namespace Reports
         {
             DevExpress.XtraReports.UI.XRTable table =
                 ((DevExpress.XtraReports.UI.XRTable)(sender));
-            table.LocationF = (System.Drawing.PointF)new DevExpress.Utils.PointFloat(0F, 0F);
+            table.LocationF = new DevExpress.Utils.PointFloat(0F, 0F);
             table.WidthF = this.PageWidth - this.Margins.Left - this.Margins.Right;
             
         } 

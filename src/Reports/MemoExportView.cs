@@ -150,7 +150,7 @@ namespace Reports
                 ((byte)(0))
             );
             saveButton.Appearance.Options.UseFont = true;
-            saveButton.ImageOptions.Image = ((System.Drawing.Image)(ZalmeLia.Properties.Resources.save_32x32));
+            saveButton.ImageOptions.Image = ZalmeLia.Properties.Resources.save_32x32;
             saveButton.Location =
             new System.Drawing.Point(
                 340,

@@ -648,8 +648,8 @@ namespace Reports {
         #region DevExpress Article code snippets
 
         private void Detail_BeforePrint(object sender, System.ComponentModel.CancelEventArgs args) {
-            ((DevExpress.XtraReports.UI.XRControl)(this.Detail)).Controls.Clear();
-            int e = ((DevExpress.XtraReports.UI.XRControl)(this.Detail)).Controls.Add(BuildResultsTable());
+            this.Detail.Controls.Clear();
+            this.Detail.Controls.Add(BuildResultsTable());
         }
 
         public DevExpress.XtraReports.UI.XRTable BuildResultsTable() {
@@ -673,7 +673,7 @@ namespace Reports {
                 for (int cellcount = 0; cellcount < columnCount; cellcount++)
                 {
                     XRTableCell xRTableCell = new XRTableCell();
-                    int catcount = dataTableRow.Cells.Add(xRTableCell);
+                    dataTableRow.Cells.Add(xRTableCell);
                 }
 
                 //Populate the cells with the data
@@ -720,7 +720,7 @@ namespace Reports {
                 {
                     var Deviation = Convert.ToDouble(resultsTable.Rows[rowNumber]["Deviation"]);
 
-                    if (Deviation < Convert.ToDouble(Message))
+                    if (Deviation < Convert.ToDouble(deviationThreshold))
                     {
                         dataTableRow.Cells[7].BackColor = System.Drawing.Color.Red;
                     }
@@ -759,7 +759,7 @@ namespace Reports {
                 dataTableRow.Cells[9].WordWrap = true;
 
 
-                int rowcount = ResultTable.Rows.Add(dataTableRow);
+                ResultTable.Rows.Add(dataTableRow);
             }
             ResultTable.BeforePrint += ResultsTable_BeforePrint;
             // Call the AdjustSize method to match the table size to its content.

@@ -12,14 +12,14 @@ namespace Reports {
         /// <summary>
         /// Parsed as a number at print time; deviations below it are coloured red.
         /// </summary>
-        private string Message;
+        private string deviationThreshold;
         private DataSet sourceData = null;
 
-        public ResultsReport(DataSet data, string message) {
+        public ResultsReport(DataSet data, string threshold) {
             InitializeComponent();
             // Must contain a "Report" table, which is read only when Detail prints.
             sourceData = data;
-            Message = message;
+            deviationThreshold = threshold;
         }
     }
 }

@@ -157,7 +157,6 @@ namespace Reports {
         [System.Diagnostics.DebuggerNonUserCode()]
         void TrendChart_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e) {
             DevExpress.XtraReports.UI.XRChart chart = ((DevExpress.XtraReports.UI.XRChart)(sender));
-            DevExpress.XtraCharts.SeriesCollection seriesCollection = chart.Series;
             chart.Series.Clear();
             int rowIndex = (Convert.ToInt16(GetCurrentColumnValue(Strings.ce6bddeed36a1676d9d4178fb478cb35d(577))) - 1);
             // The parent row is picked by the same 1-based group column as the point chart, minus

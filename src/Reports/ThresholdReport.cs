@@ -84,8 +84,8 @@ namespace Reports {
         /// given to the constructor.
         /// </summary>
         private void OnBeforePrint(object sender, System.ComponentModel.CancelEventArgs e) {
-            ((DevExpress.XtraReports.UI.XRControl)(this.detailBand)).Controls.Clear();
-            int controlIndex = ((DevExpress.XtraReports.UI.XRControl)(this.detailBand)).Controls.Add(this.BuildDataTable());
+            this.detailBand.Controls.Clear();
+            this.detailBand.Controls.Add(this.BuildDataTable());
         }
         
         public DevExpress.XtraReports.UI.XRTable BuildDataTable() {
@@ -111,7 +111,7 @@ namespace Reports {
                 DevExpress.XtraReports.UI.XRTableRow row = new DevExpress.XtraReports.UI.XRTableRow();
                 for (int cellIndex = 0; (cellIndex < columnCount); cellIndex = (cellIndex + 1)) {
                     DevExpress.XtraReports.UI.XRTableCell cell = new DevExpress.XtraReports.UI.XRTableCell();
-                    int cellPosition = row.Cells.Add(cell);
+                    row.Cells.Add(cell);
                 }
                 row.Cells[0].Text = this.resultsTable.Rows[rowIndex][Strings.ce6bddeed36a1676d9d4178fb478cb35d(617)].ToString();
                 row.Cells[0].TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
@@ -172,7 +172,7 @@ namespace Reports {
                 row.Cells[5].Text = this.resultsTable.Rows[rowIndex][Strings.ce6bddeed36a1676d9d4178fb478cb35d(1003)].ToString();
                 row.Cells[5].TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
                 row.Cells[5].WidthF = 133.33F;
-                int rowPosition = table.Rows.Add(row);
+                table.Rows.Add(row);
             }
             table.EndInit();
             return table;

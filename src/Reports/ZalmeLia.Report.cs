@@ -8,7 +8,7 @@ using DevExpress.XtraReports.UI;
 namespace Reports {
     public class ComplianceReport5 : DevExpress.XtraReports.UI.XtraReport {
         DataTable dt1;
-        string strVal;
+        string benchmarkThreshold;
         private DevExpress.XtraReports.UI.DetailBand detailBand1;
         private DevExpress.XtraReports.UI.TopMarginBand topMarginBand1;
         private DevExpress.XtraReports.UI.BottomMarginBand bottomMarginBand1;
@@ -64,7 +64,7 @@ namespace Reports {
             InitializeComponent();
             reportDataSet = ds;
 
-            strVal = RALVITRAVal;
+            benchmarkThreshold = RALVITRAVal;
             
         }
 
@@ -146,7 +146,7 @@ namespace Reports {
                     // Red below the threshold, green at or above it, so a value equal to the
                     // threshold passes. The threshold string is parsed again for every row;
                     // non-numeric text throws a FormatException.
-                    if (logBenchmark < Convert.ToDouble(strVal)) {
+                    if (logBenchmark < Convert.ToDouble(benchmarkThreshold)) {
                         row.Cells[4].BackColor = Color.Red;
                     } else {
                         row.Cells[4].BackColor = Color.GreenYellow;
@@ -183,7 +183,7 @@ namespace Reports {
                 row.Cells[6].WidthF = 77F;
 
 
-                int newRow = table1.Rows.Add(row);
+                table1.Rows.Add(row);
 
             }
 
