@@ -78,107 +78,107 @@ namespace Reports
                                 {
                                     // endDateTextBox.Text goes to the constructor and is also
                                     // shown in MetaValueFour further down.
-                                    printSettings
+                                    analysisReport
                                         = new AnalysisReport(
                                               ActiveDataSet,
                                               endDateTextBox.Text
                                           );
-                                    printSettings.LogoPicture.Image = thumbnailPicture.Image;
-                                    printSettings.DetailValueOne.Text = minValueTextBox.Text;
-                                    printSettings.DetailValueTwo.Text = averageTextBox.Text;
-                                    printSettings.DetailValueThree.Text = totalTextBox.Text;
-                                    printSettings.DetailValueFour.Text = filterTextBox.Text;
-                                    printSettings.DetailValueFive.Text = startDateTextBox.Text;
-                                    printSettings.DescriptionLabel.Text = notesMemo.Text;
-                                    printSettings.MetaValueTwo.Text = maxValueTextBox2.Text;
+                                    analysisReport.LogoPicture.Image = thumbnailPicture.Image;
+                                    analysisReport.DetailValueOne.Text = minValueTextBox.Text;
+                                    analysisReport.DetailValueTwo.Text = averageTextBox.Text;
+                                    analysisReport.DetailValueThree.Text = totalTextBox.Text;
+                                    analysisReport.DetailValueFour.Text = filterTextBox.Text;
+                                    analysisReport.DetailValueFive.Text = startDateTextBox.Text;
+                                    analysisReport.DescriptionLabel.Text = notesMemo.Text;
+                                    analysisReport.MetaValueTwo.Text = maxValueTextBox2.Text;
                                     // Every page family repeats this rule: the logo image is
                                     // stamped only in trial mode, and otherwise the picture keeps
                                     // its designer content.
                                     if (isTrial)
                                     {
-                                        printSettings.RightPicture.Image = logoPicture.Image;
+                                        analysisReport.RightPicture.Image = logoPicture.Image;
                                     }
-                                    printSettings.MetaValueThree.Text = categoryTextBox.Text;
-                                    printSettings.MetaValueFour.Text = endDateTextBox.Text;
+                                    analysisReport.MetaValueThree.Text = categoryTextBox.Text;
+                                    analysisReport.MetaValueFour.Text = endDateTextBox.Text;
                                     // The same second-row read as the photo page. It carries the
                                     // same two-row and string-cast preconditions.
-                                    printSettings.MetaValueOne.Text = (string)ActiveDataSet.Tables[Strings.Get(539)].Rows[1][Strings.Get(1211)];
-                                    printSettings.CreateDocument();
+                                    analysisReport.MetaValueOne.Text = (string)ActiveDataSet.Tables[Strings.Get(539)].Rows[1][Strings.Get(1211)];
+                                    analysisReport.CreateDocument();
                                 }
                                 else
                                 {
-                                    exportOptions
+                                    complianceReport4
                                         = new ComplianceReport4(
                                               ActiveDataSet,
                                               endDateTextBox.Text
                                           );
-                                    exportOptions.LeftImage.Image = thumbnailPicture.Image;
-                                    exportOptions.ValueRow1.Text = minValueTextBox.Text;
-                                    exportOptions.ValueRow2.Text = averageTextBox.Text;
-                                    exportOptions.ValueRow3.Text = totalTextBox.Text;
-                                    exportOptions.ValueRow4.Text = filterTextBox.Text;
-                                    exportOptions.ValueRow5.Text = startDateTextBox.Text;
-                                    exportOptions.DescriptionLabel.Text = notesMemo.Text;
-                                    exportOptions.RightValue2.Text = maxValueTextBox2.Text;
+                                    complianceReport4.LeftImage.Image = thumbnailPicture.Image;
+                                    complianceReport4.ValueRow1.Text = minValueTextBox.Text;
+                                    complianceReport4.ValueRow2.Text = averageTextBox.Text;
+                                    complianceReport4.ValueRow3.Text = totalTextBox.Text;
+                                    complianceReport4.ValueRow4.Text = filterTextBox.Text;
+                                    complianceReport4.ValueRow5.Text = startDateTextBox.Text;
+                                    complianceReport4.DescriptionLabel.Text = notesMemo.Text;
+                                    complianceReport4.RightValue2.Text = maxValueTextBox2.Text;
                                     if (isTrial)
                                     {
-                                        exportOptions.RightImage.Image = logoPicture.Image;
+                                        complianceReport4.RightImage.Image = logoPicture.Image;
                                     }
-                                    exportOptions.RightValue3.Text = categoryTextBox.Text;
-                                    exportOptions.RightValue4.Text = endDateTextBox.Text;
-                                    exportOptions.RightValue1.Text = (string)ActiveDataSet.Tables[Strings.Get(539)].Rows[1][Strings.Get(1211)];
-                                    exportOptions.CreateDocument();
+                                    complianceReport4.RightValue3.Text = categoryTextBox.Text;
+                                    complianceReport4.RightValue4.Text = endDateTextBox.Text;
+                                    complianceReport4.RightValue1.Text = (string)ActiveDataSet.Tables[Strings.Get(539)].Rows[1][Strings.Get(1211)];
+                                    complianceReport4.CreateDocument();
                                 }
                             }
                             else
                             {
                                 if (!autoRefresh)
                                 {
-                                    filterState
+                                    complianceReport2
                                         = new ComplianceReport2(
                                               ActiveDataSet,
                                               endDateTextBox.Text
                                           );
-                                    filterState.LeftPictureBox.Image = thumbnailPicture.Image;
-                                    filterState.ValueRow1Label.Text = minValueTextBox.Text;
-                                    filterState.ValueRow2Label.Text = averageTextBox.Text;
-                                    filterState.ValueRow3Label.Text = totalTextBox.Text;
-                                    filterState.ValueRow4Label.Text = filterTextBox.Text;
-                                    filterState.ValueRow5Label.Text = startDateTextBox.Text;
-                                    filterState.NotesLabel.Text = notesMemo.Text;
-                                    filterState.FarRightRow2Label.Text = maxValueTextBox2.Text;
+                                    complianceReport2.LeftPictureBox.Image = thumbnailPicture.Image;
+                                    complianceReport2.ValueRow1Label.Text = minValueTextBox.Text;
+                                    complianceReport2.ValueRow2Label.Text = averageTextBox.Text;
+                                    complianceReport2.ValueRow3Label.Text = totalTextBox.Text;
+                                    complianceReport2.ValueRow4Label.Text = filterTextBox.Text;
+                                    complianceReport2.ValueRow5Label.Text = startDateTextBox.Text;
+                                    complianceReport2.NotesLabel.Text = notesMemo.Text;
+                                    complianceReport2.FarRightRow2Label.Text = maxValueTextBox2.Text;
                                     if (isTrial)
                                     {
-                                        filterState.RightPictureBox.Image = logoPicture.Image;
+                                        complianceReport2.RightPictureBox.Image = logoPicture.Image;
                                     }
-                                    filterState.FarRightRow3Label.Text = categoryTextBox.Text;
-                                    filterState.FarRightRow4Label.Text = endDateTextBox.Text;
-                                    filterState.MiddleRow1Label.Text = (string)ActiveDataSet.Tables[Strings.Get(539)].Rows[1][Strings.Get(1211)];
-                                    filterState.CreateDocument();
+                                    complianceReport2.FarRightRow3Label.Text = categoryTextBox.Text;
+                                    complianceReport2.FarRightRow4Label.Text = endDateTextBox.Text;
+                                    complianceReport2.MiddleRow1Label.Text = (string)ActiveDataSet.Tables[Strings.Get(539)].Rows[1][Strings.Get(1211)];
+                                    complianceReport2.CreateDocument();
                                 }
                                 else
                                 {
-                                    sortOrder
+                                    resultsReport
                                         = new ResultsReport(
                                               ActiveDataSet,
                                               endDateTextBox.Text
                                           );
-                                    sortOrder.LeftPictureBox.Image = thumbnailPicture.Image;
-                                    sortOrder.ReferenceValueLabel.Text = minValueTextBox.Text;
-                                    sortOrder.CodeValueLabel.Text = averageTextBox.Text;
-                                    sortOrder.StatusValueLabel.Text = totalTextBox.Text;
-                                    sortOrder.OwnerValueLabel.Text = filterTextBox.Text;
-                                    sortOrder.DateValueLabel.Text = startDateTextBox.Text;
-                                    sortOrder.NoteLabel.Text = notesMemo.Text;
-                                    sortOrder.RevisionValueLabel.Text = maxValueTextBox2.Text;
+                                    resultsReport.LeftPictureBox.Image = thumbnailPicture.Image;
+                                    resultsReport.ReferenceValueLabel.Text = minValueTextBox.Text;
+                                    resultsReport.CodeValueLabel.Text = averageTextBox.Text;
+                                    resultsReport.StatusValueLabel.Text = totalTextBox.Text;
+                                    resultsReport.OwnerValueLabel.Text = filterTextBox.Text;
+                                    resultsReport.DateValueLabel.Text = startDateTextBox.Text;
+                                    resultsReport.NoteLabel.Text = notesMemo.Text;
+                                    resultsReport.RevisionValueLabel.Text = maxValueTextBox2.Text;
                                     if (isTrial)
                                     {
-                                        sortOrder.RightPictureBox.Image = logoPicture.Image;
+                                        resultsReport.RightPictureBox.Image = logoPicture.Image;
                                     }
-                                    sortOrder.VersionValueLabel.Text = categoryTextBox.Text;
-                                    sortOrder.ApprovalValueLabel.Text = endDateTextBox.Text;
-                                    sortOrder.IssueDateValueLabel.Text = (string)ActiveDataSet.Tables[Strings.Get(539)].Rows[1][Strings.Get(1211)];
-                                    sortOrder.CreateDocument();
+                                    resultsReport.VersionValueLabel.Text = categoryTextBox.Text;
+                                    resultsReport.ApprovalValueLabel.Text = endDateTextBox.Text;
+                                    resultsReport.IssueDateValueLabel.Text = (string)ActiveDataSet.Tables[Strings.Get(539)].Rows[1][Strings.Get(1211)];
+                                    resultsReport.CreateDocument();
                                 }
                             }
                         }
@@ -190,106 +190,106 @@ namespace Reports
                                 {
                                     // Only this variant also receives detailCodeBox and
                                     // detailNoteBox.
-                                    themeSettings
+                                    thresholdReport
                                         = new ThresholdReport(
                                               ActiveDataSet,
                                               endDateTextBox.Text
                                           );
-                                    themeSettings.LogoPicture.Image = thumbnailPicture.Image;
-                                    themeSettings.LeftValueTop.Text = minValueTextBox.Text;
-                                    themeSettings.LeftValueUpper.Text = averageTextBox.Text;
-                                    themeSettings.LeftValueMiddle.Text = totalTextBox.Text;
-                                    themeSettings.LeftValueLower.Text = filterTextBox.Text;
-                                    themeSettings.LeftValueBottom.Text = startDateTextBox.Text;
-                                    themeSettings.DescriptionLabel.Text = notesMemo.Text;
-                                    themeSettings.RightValueUpper.Text = maxValueTextBox2.Text;
+                                    thresholdReport.LogoPicture.Image = thumbnailPicture.Image;
+                                    thresholdReport.LeftValueTop.Text = minValueTextBox.Text;
+                                    thresholdReport.LeftValueUpper.Text = averageTextBox.Text;
+                                    thresholdReport.LeftValueMiddle.Text = totalTextBox.Text;
+                                    thresholdReport.LeftValueLower.Text = filterTextBox.Text;
+                                    thresholdReport.LeftValueBottom.Text = startDateTextBox.Text;
+                                    thresholdReport.DescriptionLabel.Text = notesMemo.Text;
+                                    thresholdReport.RightValueUpper.Text = maxValueTextBox2.Text;
                                     // ThresholdReport is the only results layout that shows the
                                     // detail code and note values.
-                                    themeSettings.RightUnitLabelUpper.Text = detailCodeBox.Text;
-                                    themeSettings.RightValueUnit.Text = detailNoteBox.Text;
+                                    thresholdReport.RightUnitLabelUpper.Text = detailCodeBox.Text;
+                                    thresholdReport.RightValueUnit.Text = detailNoteBox.Text;
                                     if (isTrial)
                                     {
-                                        themeSettings.StampPicture.Image = logoPicture.Image;
+                                        thresholdReport.StampPicture.Image = logoPicture.Image;
                                     }
-                                    themeSettings.RightValueLower.Text = categoryTextBox.Text;
-                                    themeSettings.RightValueBottom.Text = endDateTextBox.Text;
-                                    themeSettings.RightValueTop.Text = (string)ActiveDataSet.Tables[Strings.Get(539)].Rows[1][Strings.Get(1211)];
-                                    themeSettings.CreateDocument();
+                                    thresholdReport.RightValueLower.Text = categoryTextBox.Text;
+                                    thresholdReport.RightValueBottom.Text = endDateTextBox.Text;
+                                    thresholdReport.RightValueTop.Text = (string)ActiveDataSet.Tables[Strings.Get(539)].Rows[1][Strings.Get(1211)];
+                                    thresholdReport.CreateDocument();
                                 }
                                 else
                                 {
-                                    dataFilter
+                                    complianceReport3
                                         = new ComplianceReport3(
                                               ActiveDataSet,
                                               endDateTextBox.Text
                                           );
-                                    dataFilter.logoLeft.Image = thumbnailPicture.Image;
-                                    dataFilter.LeftValue1.Text = minValueTextBox.Text;
-                                    dataFilter.LeftValue2.Text = averageTextBox.Text;
-                                    dataFilter.LeftValue3.Text = totalTextBox.Text;
-                                    dataFilter.LeftValue4.Text = filterTextBox.Text;
-                                    dataFilter.LeftValue5.Text = startDateTextBox.Text;
-                                    dataFilter.NotesLabel.Text = notesMemo.Text;
-                                    dataFilter.RightValue2.Text = maxValueTextBox2.Text;
+                                    complianceReport3.logoLeft.Image = thumbnailPicture.Image;
+                                    complianceReport3.LeftValue1.Text = minValueTextBox.Text;
+                                    complianceReport3.LeftValue2.Text = averageTextBox.Text;
+                                    complianceReport3.LeftValue3.Text = totalTextBox.Text;
+                                    complianceReport3.LeftValue4.Text = filterTextBox.Text;
+                                    complianceReport3.LeftValue5.Text = startDateTextBox.Text;
+                                    complianceReport3.NotesLabel.Text = notesMemo.Text;
+                                    complianceReport3.RightValue2.Text = maxValueTextBox2.Text;
                                     if (isTrial)
                                     {
-                                        dataFilter.logoRight.Image = logoPicture.Image;
+                                        complianceReport3.logoRight.Image = logoPicture.Image;
                                     }
-                                    dataFilter.RightValue3.Text = categoryTextBox.Text;
-                                    dataFilter.RightValue4.Text = endDateTextBox.Text;
-                                    dataFilter.RightValue1.Text = (string)ActiveDataSet.Tables[Strings.Get(539)].Rows[1][Strings.Get(1211)];
-                                    dataFilter.CreateDocument();
+                                    complianceReport3.RightValue3.Text = categoryTextBox.Text;
+                                    complianceReport3.RightValue4.Text = endDateTextBox.Text;
+                                    complianceReport3.RightValue1.Text = (string)ActiveDataSet.Tables[Strings.Get(539)].Rows[1][Strings.Get(1211)];
+                                    complianceReport3.CreateDocument();
                                 }
                             }
                             else
                             {
                                 if (!autoRefresh)
                                 {
-                                    viewState
+                                    complianceReport
                                         = new ComplianceReport(
                                               ActiveDataSet,
                                               endDateTextBox.Text
                                           );
-                                    viewState.LeftLogo.Image = thumbnailPicture.Image;
-                                    viewState.LeftValueRow1.Text = minValueTextBox.Text;
-                                    viewState.LeftValueRow2.Text = averageTextBox.Text;
-                                    viewState.LeftValueRow3.Text = totalTextBox.Text;
-                                    viewState.LeftValueRow4.Text = filterTextBox.Text;
-                                    viewState.LeftValueRow5.Text = startDateTextBox.Text;
-                                    viewState.DescriptionLabel.Text = notesMemo.Text;
-                                    viewState.RightValueRow2.Text = maxValueTextBox2.Text;
+                                    complianceReport.LeftLogo.Image = thumbnailPicture.Image;
+                                    complianceReport.LeftValueRow1.Text = minValueTextBox.Text;
+                                    complianceReport.LeftValueRow2.Text = averageTextBox.Text;
+                                    complianceReport.LeftValueRow3.Text = totalTextBox.Text;
+                                    complianceReport.LeftValueRow4.Text = filterTextBox.Text;
+                                    complianceReport.LeftValueRow5.Text = startDateTextBox.Text;
+                                    complianceReport.DescriptionLabel.Text = notesMemo.Text;
+                                    complianceReport.RightValueRow2.Text = maxValueTextBox2.Text;
                                     if (isTrial)
                                     {
-                                        viewState.RightLogo.Image = logoPicture.Image;
+                                        complianceReport.RightLogo.Image = logoPicture.Image;
                                     }
-                                    viewState.RightValueRow3.Text = categoryTextBox.Text;
-                                    viewState.RightValueRow4.Text = endDateTextBox.Text;
-                                    viewState.RightValueRow1.Text = (string)ActiveDataSet.Tables[Strings.Get(539)].Rows[1][Strings.Get(1211)];
-                                    viewState.CreateDocument();
+                                    complianceReport.RightValueRow3.Text = categoryTextBox.Text;
+                                    complianceReport.RightValueRow4.Text = endDateTextBox.Text;
+                                    complianceReport.RightValueRow1.Text = (string)ActiveDataSet.Tables[Strings.Get(539)].Rows[1][Strings.Get(1211)];
+                                    complianceReport.CreateDocument();
                                 }
                                 else
                                 {
-                                    locale
+                                    complianceReport5
                                         = new ComplianceReport5(
                                               ActiveDataSet,
                                               endDateTextBox.Text
                                           );
-                                    locale.logoPicture.Image = thumbnailPicture.Image;
-                                    locale.customerValueLabel.Text = minValueTextBox.Text;
-                                    locale.referenceValueLabel.Text = averageTextBox.Text;
-                                    locale.dateValueLabel.Text = totalTextBox.Text;
-                                    locale.versionValueLabel.Text = filterTextBox.Text;
-                                    locale.statusValueLabel.Text = startDateTextBox.Text;
-                                    locale.notesLabel.Text = notesMemo.Text;
-                                    locale.buyerValueLabel.Text = maxValueTextBox2.Text;
+                                    complianceReport5.logoPicture.Image = thumbnailPicture.Image;
+                                    complianceReport5.customerValueLabel.Text = minValueTextBox.Text;
+                                    complianceReport5.referenceValueLabel.Text = averageTextBox.Text;
+                                    complianceReport5.dateValueLabel.Text = totalTextBox.Text;
+                                    complianceReport5.versionValueLabel.Text = filterTextBox.Text;
+                                    complianceReport5.statusValueLabel.Text = startDateTextBox.Text;
+                                    complianceReport5.notesLabel.Text = notesMemo.Text;
+                                    complianceReport5.buyerValueLabel.Text = maxValueTextBox2.Text;
                                     if (isTrial)
                                     {
-                                        locale.stampPicture.Image = logoPicture.Image;
+                                        complianceReport5.stampPicture.Image = logoPicture.Image;
                                     }
-                                    locale.contactValueLabel.Text = categoryTextBox.Text;
-                                    locale.addressValueLabel.Text = endDateTextBox.Text;
-                                    locale.sellerValueLabel.Text = (string)ActiveDataSet.Tables[Strings.Get(539)].Rows[1][Strings.Get(1211)];
-                                    locale.CreateDocument();
+                                    complianceReport5.contactValueLabel.Text = categoryTextBox.Text;
+                                    complianceReport5.addressValueLabel.Text = endDateTextBox.Text;
+                                    complianceReport5.sellerValueLabel.Text = (string)ActiveDataSet.Tables[Strings.Get(539)].Rows[1][Strings.Get(1211)];
+                                    complianceReport5.CreateDocument();
                                 }
                             }
                         }
@@ -518,22 +518,22 @@ namespace Reports
                     {
                         if (autoRefresh)
                         {
-                            summaryReport.Pages.AddRange(exportOptions.Pages);
+                            summaryReport.Pages.AddRange(complianceReport4.Pages);
                         }
                         else
                         {
-                            summaryReport.Pages.AddRange(printSettings.Pages);
+                            summaryReport.Pages.AddRange(analysisReport.Pages);
                         }
                     }
                     else
                     {
                         if (autoRefresh)
                         {
-                            summaryReport.Pages.AddRange(dataFilter.Pages);
+                            summaryReport.Pages.AddRange(complianceReport3.Pages);
                         }
                         else
                         {
-                            summaryReport.Pages.AddRange(themeSettings.Pages);
+                            summaryReport.Pages.AddRange(thresholdReport.Pages);
                         }
                     }
                     summaryReport.Pages.AddRange(chartReport.Pages);
@@ -560,22 +560,22 @@ namespace Reports
                     {
                         if (autoRefresh)
                         {
-                            summaryReport.Pages.AddRange(exportOptions.Pages);
+                            summaryReport.Pages.AddRange(complianceReport4.Pages);
                         }
                         else
                         {
-                            summaryReport.Pages.AddRange(printSettings.Pages);
+                            summaryReport.Pages.AddRange(analysisReport.Pages);
                         }
                     }
                     else
                     {
                         if (autoRefresh)
                         {
-                            summaryReport.Pages.AddRange(dataFilter.Pages);
+                            summaryReport.Pages.AddRange(complianceReport3.Pages);
                         }
                         else
                         {
-                            summaryReport.Pages.AddRange(themeSettings.Pages);
+                            summaryReport.Pages.AddRange(thresholdReport.Pages);
                         }
                     }
                     summaryReport.Pages.AddRange(chartReport.Pages);
@@ -595,22 +595,22 @@ namespace Reports
                     {
                         if (autoRefresh)
                         {
-                            summaryReport.Pages.AddRange(exportOptions.Pages);
+                            summaryReport.Pages.AddRange(complianceReport4.Pages);
                         }
                         else
                         {
-                            summaryReport.Pages.AddRange(printSettings.Pages);
+                            summaryReport.Pages.AddRange(analysisReport.Pages);
                         }
                     }
                     else
                     {
                         if (autoRefresh)
                         {
-                            summaryReport.Pages.AddRange(dataFilter.Pages);
+                            summaryReport.Pages.AddRange(complianceReport3.Pages);
                         }
                         else
                         {
-                            summaryReport.Pages.AddRange(themeSettings.Pages);
+                            summaryReport.Pages.AddRange(thresholdReport.Pages);
                         }
                     }
                     summaryReport.Pages.AddRange(chartReport.Pages);
@@ -631,22 +631,22 @@ namespace Reports
                     {
                         if (autoRefresh)
                         {
-                            summaryReport.Pages.AddRange(exportOptions.Pages);
+                            summaryReport.Pages.AddRange(complianceReport4.Pages);
                         }
                         else
                         {
-                            summaryReport.Pages.AddRange(printSettings.Pages);
+                            summaryReport.Pages.AddRange(analysisReport.Pages);
                         }
                     }
                     else
                     {
                         if (autoRefresh)
                         {
-                            summaryReport.Pages.AddRange(dataFilter.Pages);
+                            summaryReport.Pages.AddRange(complianceReport3.Pages);
                         }
                         else
                         {
-                            summaryReport.Pages.AddRange(themeSettings.Pages);
+                            summaryReport.Pages.AddRange(thresholdReport.Pages);
                         }
                     }
                     summaryReport.Pages.AddRange(chartReport.Pages);
@@ -694,29 +694,29 @@ namespace Reports
                 else if (showGrid && allowEdit && !showLegend && showToolbar)
                 {
                     // From here on, the results pages come from the family built when showLegend
-                    // is false: sortOrder, filterState, locale and viewState. The flag checks
+                    // is false: resultsReport, complianceReport2, complianceReport5 and complianceReport. The flag checks
                     // mirror the build step above.
                     summaryReport.Pages.AddRange(photoPageReport.Pages);
                     if (allowExport)
                     {
                         if (autoRefresh)
                         {
-                            summaryReport.Pages.AddRange(sortOrder.Pages);
+                            summaryReport.Pages.AddRange(resultsReport.Pages);
                         }
                         else
                         {
-                            summaryReport.Pages.AddRange(filterState.Pages);
+                            summaryReport.Pages.AddRange(complianceReport2.Pages);
                         }
                     }
                     else
                     {
                         if (autoRefresh)
                         {
-                            summaryReport.Pages.AddRange(locale.Pages);
+                            summaryReport.Pages.AddRange(complianceReport5.Pages);
                         }
                         else
                         {
-                            summaryReport.Pages.AddRange(viewState.Pages);
+                            summaryReport.Pages.AddRange(complianceReport.Pages);
                         }
                     }
                     summaryReport.Pages.AddRange(chartReport.Pages);
@@ -738,22 +738,22 @@ namespace Reports
                     {
                         if (autoRefresh)
                         {
-                            summaryReport.Pages.AddRange(sortOrder.Pages);
+                            summaryReport.Pages.AddRange(resultsReport.Pages);
                         }
                         else
                         {
-                            summaryReport.Pages.AddRange(filterState.Pages);
+                            summaryReport.Pages.AddRange(complianceReport2.Pages);
                         }
                     }
                     else
                     {
                         if (autoRefresh)
                         {
-                            summaryReport.Pages.AddRange(locale.Pages);
+                            summaryReport.Pages.AddRange(complianceReport5.Pages);
                         }
                         else
                         {
-                            summaryReport.Pages.AddRange(viewState.Pages);
+                            summaryReport.Pages.AddRange(complianceReport.Pages);
                         }
                     }
                     summaryReport.Pages.AddRange(chartReport.Pages);
@@ -773,22 +773,22 @@ namespace Reports
                     {
                         if (autoRefresh)
                         {
-                            summaryReport.Pages.AddRange(sortOrder.Pages);
+                            summaryReport.Pages.AddRange(resultsReport.Pages);
                         }
                         else
                         {
-                            summaryReport.Pages.AddRange(filterState.Pages);
+                            summaryReport.Pages.AddRange(complianceReport2.Pages);
                         }
                     }
                     else
                     {
                         if (autoRefresh)
                         {
-                            summaryReport.Pages.AddRange(locale.Pages);
+                            summaryReport.Pages.AddRange(complianceReport5.Pages);
                         }
                         else
                         {
-                            summaryReport.Pages.AddRange(viewState.Pages);
+                            summaryReport.Pages.AddRange(complianceReport.Pages);
                         }
                     }
                     summaryReport.Pages.AddRange(chartReport.Pages);
@@ -809,22 +809,22 @@ namespace Reports
                     {
                         if (autoRefresh)
                         {
-                            summaryReport.Pages.AddRange(sortOrder.Pages);
+                            summaryReport.Pages.AddRange(resultsReport.Pages);
                         }
                         else
                         {
-                            summaryReport.Pages.AddRange(filterState.Pages);
+                            summaryReport.Pages.AddRange(complianceReport2.Pages);
                         }
                     }
                     else
                     {
                         if (autoRefresh)
                         {
-                            summaryReport.Pages.AddRange(locale.Pages);
+                            summaryReport.Pages.AddRange(complianceReport5.Pages);
                         }
                         else
                         {
-                            summaryReport.Pages.AddRange(viewState.Pages);
+                            summaryReport.Pages.AddRange(complianceReport.Pages);
                         }
                     }
                     summaryReport.Pages.AddRange(chartReport.Pages);
