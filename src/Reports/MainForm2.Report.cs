@@ -26,7 +26,7 @@ namespace Reports
             }
 
             // Open report form
-            using (ChartForm b = new ChartForm(
+            using (ChartForm chartForm = new ChartForm(
                 TemplateData,
                 IncludeSummaryCheck.Checked,
                 IncludeAppendixCheck.Checked,
@@ -61,28 +61,28 @@ namespace Reports
                 ZalmeLia.Properties.Settings.Default.TestMethod = MethodCombo.SelectedItem.ToString();
 
                 // Pass data to report form
-                b.ActiveDataSet = Database;
+                chartForm.ActiveDataSet = Database;
 
                 // Field pass-throughs
-                b.notesMemo.Text = NotesMemo.Text;
-                b.thumbnailPicture.Image = FrontImageEdit.Image;
-                b.logoPicture.Image = BackImageEdit.Image;
-                b.minValueTextBox.Text = DateEdit.Text;
-                b.averageTextBox.Text = ApprovedByEdit.Text;
-                b.serialTextBox.Text = TestedByEdit.Text;
-                b.emailTextBox.Text = SpecEdit.Text;
-                b.summaryMemo.Text = ScopeMemo.Text;
-                b.phoneTextBox.Text = ProcedureEdit.Text;
-                b.totalTextBox.Text = PreparedByEdit.Text;
-                b.filterTextBox.Text = ContractEdit.Text;
-                b.startDateTextBox.Text = SiteEdit.Text;
-                b.maxValueTextBox2.Text = JobEdit.Text;
-                b.categoryTextBox.Text = IssueNumberEdit.Text;
-                b.endDateTextBox.Text = ReferenceEdit.Text;
+                chartForm.notesMemo.Text = NotesMemo.Text;
+                chartForm.thumbnailPicture.Image = FrontImageEdit.Image;
+                chartForm.logoPicture.Image = BackImageEdit.Image;
+                chartForm.minValueTextBox.Text = DateEdit.Text;
+                chartForm.averageTextBox.Text = ApprovedByEdit.Text;
+                chartForm.serialTextBox.Text = TestedByEdit.Text;
+                chartForm.emailTextBox.Text = SpecEdit.Text;
+                chartForm.summaryMemo.Text = ScopeMemo.Text;
+                chartForm.phoneTextBox.Text = ProcedureEdit.Text;
+                chartForm.totalTextBox.Text = PreparedByEdit.Text;
+                chartForm.filterTextBox.Text = ContractEdit.Text;
+                chartForm.startDateTextBox.Text = SiteEdit.Text;
+                chartForm.maxValueTextBox2.Text = JobEdit.Text;
+                chartForm.categoryTextBox.Text = IssueNumberEdit.Text;
+                chartForm.endDateTextBox.Text = ReferenceEdit.Text;
 
                 // Reads the second row, so the secondary table must hold at least two rows. The
                 // cast throws if the field holds DBNull.
-                b.codeTextBox.Text = (string)Database.Tables[
+                chartForm.codeTextBox.Text = (string)Database.Tables[
                     Strings.Get(539)].Rows[1][Strings.Get(1211)];
 
                 if (UseSourceRows)
@@ -95,19 +95,19 @@ namespace Reports
                     // Otherwise the stored value is shown unchanged.
                     if (refinerInspectorNames != Strings.Get(31163))
                     {
-                        b.countTextBox.Text = refinerInspectorNames;
+                        chartForm.countTextBox.Text = refinerInspectorNames;
                         Database.Tables[
                             Strings.Get(520)].Rows[0][Strings.Get(1063)] = refinerInspectorNames;
                     }
                     else
                     {
-                        b.countTextBox.Text = Database.Tables[
+                        chartForm.countTextBox.Text = Database.Tables[
                             Strings.Get(520)].Rows[0][Strings.Get(1063)].ToString();
                     }
                 }
                 else
                 {
-                    b.countTextBox.Text = Database.Tables[
+                    chartForm.countTextBox.Text = Database.Tables[
                         Strings.Get(520)].Rows[0][Strings.Get(1063)].ToString();
                 }
 
@@ -122,50 +122,50 @@ namespace Reports
                     childRows = currentRow.GetChildRows(ChildRelation);
 
                     // At least one child row must exist under the relation.
-                    b.detailCodeBox.Text = childRows[0][Strings.Get(1112)].ToString();
-                    b.detailNoteBox.Text = childRows[0][Strings.Get(1135)].ToString();
+                    chartForm.detailCodeBox.Text = childRows[0][Strings.Get(1112)].ToString();
+                    chartForm.detailNoteBox.Text = childRows[0][Strings.Get(1135)].ToString();
                 }
                 else
                 {
-                    b.detailCodeBox.Text = ClientEdit.Text;
-                    b.detailNoteBox.Text = ContactEdit.Text;
+                    chartForm.detailCodeBox.Text = ClientEdit.Text;
+                    chartForm.detailNoteBox.Text = ContactEdit.Text;
                 }
 
-                b.nameTextBox.Text = StandardNameCombo.SelectedItem.ToString();
+                chartForm.nameTextBox.Text = StandardNameCombo.SelectedItem.ToString();
 
                 if (AlternateSourceToggle.IsOn)
                 {
-                    b.descriptionBox.Text = MainTable.Rows[0][
+                    chartForm.descriptionBox.Text = MainTable.Rows[0][
                         Strings.Get(806)].ToString();
                 }
                 else
                 {
-                    b.descriptionBox.Text = MainTable.Rows[0][
+                    chartForm.descriptionBox.Text = MainTable.Rows[0][
                         Strings.Get(617)].ToString();
                 }
 
                 // Record count
                 RowCount = Database.Tables[
                     Strings.Get(520)].Rows.Count;
-                b.pageLabel.Text = Strings.Get(31164) + RowCount.ToString();
+                chartForm.pageLabel.Text = Strings.Get(31164) + RowCount.ToString();
 
                 // Scrollbar setup
-                b.recordScrollBar.Value = 0;
+                chartForm.recordScrollBar.Value = 0;
                 // The scrollbar covers record indexes 0 to RowCount - 1, so 5 rows give 0..4. The
                 // Rows[0] reads above already need at least one row.
-                b.recordScrollBar.Maximum = RowCount - 1;
+                chartForm.recordScrollBar.Maximum = RowCount - 1;
 
                 // Evaluation licence restrictions
                 license.ValidationKey = Strings.Get(3078);
                 if (license.IsEvaluationLicense())
                 {
-                    b.browseButton.Enabled = false;
-                    b.chartCaption.Visible = true;
-                    b.mapCaption.Visible = true;
+                    chartForm.browseButton.Enabled = false;
+                    chartForm.chartCaption.Visible = true;
+                    chartForm.mapCaption.Visible = true;
                 }
 
                 // Load the selected record
-                int d = b.recordScrollBar.Value;
+                int d = chartForm.recordScrollBar.Value;
                 MainTable = Database.Tables[
                     Strings.Get(520)];
                 SecondaryTable = Database.Tables[
@@ -176,7 +176,7 @@ namespace Reports
                     Database.Relations[Strings.Get(2206)]);
 
                 BindChartSeries(childRows, SecondaryTable, Database,
-                    b.seriesChart, b.salesChart);
+                    chartForm.seriesChart, chartForm.salesChart);
 
                 // Pass/Fail logic and UI
                 string valueText;
@@ -209,30 +209,30 @@ namespace Reports
                 // empty field, shows index 1 in red.
                 if (resultText == Strings.Get(31190))
                 {
-                    b.regionComboBox.SelectedIndex = 0;
-                    b.regionComboBox.ForeColor = Color.Green;
+                    chartForm.regionComboBox.SelectedIndex = 0;
+                    chartForm.regionComboBox.ForeColor = Color.Green;
                 }
                 else
                 {
-                    b.regionComboBox.SelectedIndex = 1;
-                    b.regionComboBox.ForeColor = Color.Red;
+                    chartForm.regionComboBox.SelectedIndex = 1;
+                    chartForm.regionComboBox.ForeColor = Color.Red;
                 }
 
                 string resultLabel = ResultCombo.SelectedItem.ToString();
                 // Tag keeps the bare label apart from the composed text.
-                b.infoBox.Tag = resultLabel;
+                chartForm.infoBox.Tag = resultLabel;
 
                 // Both modes build the same sentence and differ only in the middle text.
                 if (UseFullPages)
                 {
-                    b.infoBox.Text = Strings.Get(31209) + resultLabel + Strings.Get(31248) + valueText + Strings.Get(3071);
+                    chartForm.infoBox.Text = Strings.Get(31209) + resultLabel + Strings.Get(31248) + valueText + Strings.Get(3071);
                 }
                 else
                 {
-                    b.infoBox.Text = Strings.Get(31209) + resultLabel + Strings.Get(31299) + valueText + Strings.Get(3071);
+                    chartForm.infoBox.Text = Strings.Get(31209) + resultLabel + Strings.Get(31299) + valueText + Strings.Get(3071);
                 }
 
-                b.ShowDialog();
+                chartForm.ShowDialog();
             }
         }
     }
