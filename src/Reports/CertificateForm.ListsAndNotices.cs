@@ -107,7 +107,7 @@ namespace Reports
                 reportAlphaNumLabel.Text = "Certificates will not include field tickets";
 
             }
-            placeholderLabel.Visible = true;
+            unsavedChangesLabel.Visible = true;
         }
         private void OnPdfPathChanged(object sender, EventArgs e)
         {
@@ -132,7 +132,7 @@ namespace Reports
                 itemGrid.DataSource = itemsTable;
                 itemGrid.Columns["col1"].Visible = false;
                 certificateNumberEdit.Text = "";
-                placeholderLabel.Visible = true;
+                unsavedChangesLabel.Visible = true;
             }
         }
         private void RemoveItem_Click(object sender, EventArgs e)
@@ -149,7 +149,7 @@ namespace Reports
                 // item gives an empty string, so the edit box is emptied as well.
                 itemComboBox.SelectedIndex = -1;
                 certificateNumberEdit.Text = "";
-                placeholderLabel.Visible = true;
+                unsavedChangesLabel.Visible = true;
             }
         }
         private void ItemComboBox_SelectedIndexChanged(object sender, EventArgs e)
@@ -186,7 +186,7 @@ namespace Reports
                 groupGrid.DataSource = groupsTable;
                 groupGrid.Columns["col1"].Visible = false;
                 groupNameEdit.Text = "";
-                placeholderLabel.Visible = true;
+                unsavedChangesLabel.Visible = true;
             }
         }
         private void RemoveGroup_Click(object sender, EventArgs e)
@@ -199,7 +199,7 @@ namespace Reports
                 groupComboBox.Properties.Items.Remove(groupComboBox.SelectedItem);
                 groupComboBox.SelectedIndex = -1;
                 groupNameEdit.Text = "";
-                placeholderLabel.Visible = true;
+                unsavedChangesLabel.Visible = true;
             }
         }
         private void GroupComboBox_SelectedIndexChanged(object sender, EventArgs e)
@@ -232,7 +232,7 @@ namespace Reports
                 subgroupGrid.DataSource = subgroupsTable;
                 subgroupGrid.Columns["col1"].Visible = false;
                 subgroupNameEdit.Text = "";
-                placeholderLabel.Visible = true;
+                unsavedChangesLabel.Visible = true;
             }
         }
         private void RemoveSubgroup_Click(object sender, EventArgs e)
@@ -245,7 +245,7 @@ namespace Reports
                 subgroupComboBox.Properties.Items.Remove(subgroupComboBox.SelectedItem);
                 subgroupComboBox.SelectedIndex = -1;
                 subgroupNameEdit.Text = "";
-                placeholderLabel.Visible = true;
+                unsavedChangesLabel.Visible = true;
             }
         }
         private void SubgroupComboBox_SelectedIndexChanged(object sender, EventArgs e)
@@ -254,19 +254,19 @@ namespace Reports
         }
 
         /// <summary>
-        /// Each of these three handlers only shows placeholderLabel.
+        /// Each of these three handlers only shows unsavedChangesLabel.
         /// </summary>
         private void ShowNoticeOnCheck(object sender, EventArgs e)
         {
-            placeholderLabel.Visible = true;
+            unsavedChangesLabel.Visible = true;
         }
         private void ShowNoticeOnEdit(object sender, EventArgs e)
         {
-            placeholderLabel.Visible = true;
+            unsavedChangesLabel.Visible = true;
         }
         private void ShowNoticeOnChange(object sender, EventArgs e)
         {
-            placeholderLabel.Visible = true;
+            unsavedChangesLabel.Visible = true;
         }
 
         // include Certification in Attachments
@@ -282,7 +282,7 @@ namespace Reports
             {
                 ZalmeLia.Properties.Settings.Default.includeCertReport = false;
             }
-            placeholderLabel.Visible = true;
+            unsavedChangesLabel.Visible = true;
         }
         private void OnReserved(object sender, EventArgs e)
         {
@@ -314,7 +314,7 @@ namespace Reports
             if (removeComplianceCheck.Checked)
             {
                 // This setting is held in memory like includeCertReport, and unlike the other
-                // handlers this one leaves placeholderLabel as it is.
+                // handlers this one leaves unsavedChangesLabel as it is.
                 ZalmeLia.Properties.Settings.Default.removeComplianceChkbox = true;
             }
             else

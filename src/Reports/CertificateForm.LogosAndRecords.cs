@@ -35,7 +35,7 @@ namespace Reports
                 // cancelled.
                 if (loadState != "NewRecord")
                 {
-                    placeholderLabel.Visible = true;
+                    unsavedChangesLabel.Visible = true;
                     saveSettingsButton.Enabled = true;
                 }
             }
@@ -61,7 +61,7 @@ namespace Reports
         private void ClearCompanyLogo(object sender, EventArgs e)
         {
             companyLogoPicture.Image = null;
-            placeholderLabel.Visible = true;
+            unsavedChangesLabel.Visible = true;
             saveSettingsButton.Enabled = true;
             // The setting becomes "" rather than null, so UploadCompanyLogo keeps saving paths
             // afterwards.
@@ -91,7 +91,7 @@ namespace Reports
 
                 if (loadState != "NewRecord")
                 {
-                    placeholderLabel.Visible = true;
+                    unsavedChangesLabel.Visible = true;
                     saveSettingsButton.Enabled = true;
                 }
             }
@@ -104,7 +104,7 @@ namespace Reports
         private void ClearStaffSignature(object sender, EventArgs e)
         {
             staffSignaturePicture.Image = null;
-            placeholderLabel.Visible = true;
+            unsavedChangesLabel.Visible = true;
             saveSettingsButton.Enabled = true;
             // The setting becomes "" rather than null, so UploadStaffSignature keeps saving paths
             // afterwards.
@@ -273,7 +273,7 @@ namespace Reports
 
                 if (loadState != "NewRecord")
                 {
-                    placeholderLabel.Visible = true;
+                    unsavedChangesLabel.Visible = true;
                     saveSettingsButton.Enabled = true;
                 }
             }
@@ -286,7 +286,7 @@ namespace Reports
         private void ClearUkasLogo(object sender, EventArgs e)
         {
             ukasLogoPicture.Image = null;
-            placeholderLabel.Visible = true;
+            unsavedChangesLabel.Visible = true;
             saveSettingsButton.Enabled = true;
             // The setting becomes "" rather than null, so UploadUkasLogo keeps saving paths
             // afterwards.
@@ -319,7 +319,7 @@ namespace Reports
 
                 if (loadState != "NewRecord")
                 {
-                    placeholderLabel.Visible = true;
+                    unsavedChangesLabel.Visible = true;
                     saveSettingsButton.Enabled = true;
                 }
             }
@@ -355,7 +355,7 @@ namespace Reports
 
                 if (loadState != "NewRecord")
                 {
-                    placeholderLabel.Visible = true;
+                    unsavedChangesLabel.Visible = true;
                     saveSettingsButton.Enabled = true;
                 }
             }

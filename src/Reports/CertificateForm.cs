@@ -4,7 +4,7 @@ namespace Reports {
         /// This is null before loading, "Mismatch" while LoadSettings runs, and "Match" afterwards.
         /// </summary>
         private string loadState;
-        private System.Windows.Forms.Label placeholderLabel;
+        private System.Windows.Forms.Label unsavedChangesLabel;
         private DevExpress.XtraEditors.SimpleButton clearCompanyLogoButton;
         private DevExpress.XtraEditors.SimpleButton uploadCompanyLogoButton;
         private DevExpress.XtraEditors.PictureEdit companyLogoPicture;
@@ -189,7 +189,7 @@ namespace Reports {
             }
             ZalmeLia.Properties.Settings.Default.ukastextChkbox = appendNoteCheck.Checked;
             ZalmeLia.Properties.Settings.Default.Save();
-            placeholderLabel.Visible = false;
+            unsavedChangesLabel.Visible = false;
             saveSettingsButton.Enabled = false;
             applyButton.Enabled = false;
             doneButton.Enabled = true;
@@ -202,7 +202,7 @@ namespace Reports {
             // loadState is null before the form loads, and null is not "Mismatch", so changes
             // raised before LoadSettings runs also mark the settings as changed.
             if (loadState != "Mismatch") {
-                placeholderLabel.Visible = true;
+                unsavedChangesLabel.Visible = true;
                 saveSettingsButton.Enabled = true;
             }
         }
