@@ -162,7 +162,6 @@ namespace Reports
                 }
                 int preTrigger = loader.GetMetadataValue<int>("MeasuredData", "PreTrigger");
                 double sampleRate = loader.GetMetadataValue<double>("MeasuredData", "SWPSampleRate");
-                int echoCount = loader.GetMetadataValue<int>("MeasuredData", "SelectedEchoIndex");
                 // impactIndex now holds the total number of impact rows, so this makes one LOAD
                 // and one DISP column per impact, numbered from 1.
                 for (int i = 1; i <= impactIndex; i++)

@@ -181,7 +181,6 @@ namespace ZalmeLia {
         int NbSamples = dynzFactory.GetProperty<int>("ParamsAcqu", "NbSamples");
 
         double FreqAcqu = dynzFactory.GetProperty<double>("ParamsAcqu", "FreqAcqu");
-        int NbPts = dynzFactory.GetProperty<int>("ParamsPoint", "NbTotal");
 
         // Fill the cells for the history curve display
         for (int i = 1; i <= Ndrops; i++) {
