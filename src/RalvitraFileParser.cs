@@ -11,11 +11,10 @@ public class RalvitraFileParser
 {
     /// <summary>
     /// Expects degrees, minutes and seconds separated by any non-digits, then an optional
-    /// hemisphere letter. For example, "51 30 15.5 N" matches. At least one separator character is
-    /// required between the seconds and the letter.
+    /// hemisphere letter. For example, "51 30 15.5 N" and "51 30 15.5" match.
     /// </summary>
     internal static readonly Regex LatLonParser =
-        new Regex("^(?<deg>[-+0-9]+)[^0-9]+(?<min>[0-9]+)[^0-9]+(?<sec>[0-9.,]+)[^0-9.,ENSW]+(?<pos>[ENSW]*)$");
+        new Regex("^(?<deg>[-+0-9]+)[^0-9]+(?<min>[0-9]+)[^0-9]+(?<sec>[0-9.,]+)[^0-9.,ENSW]*(?<pos>[ENSW]*)$");
 
     public RalvitraFileParser()
     {

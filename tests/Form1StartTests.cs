@@ -60,6 +60,7 @@ public class Form1LatLonTests
     {
         Assert.Equal(-51.51, Form1.ParseLatLonValue("\"51 30 36\"\" S\""), 6);
         Assert.Equal(51.51, Form1.ParseLatLonValue("51 30 36 "), 6);
+        Assert.Equal(51.51, Form1.ParseLatLonValue("51 30 36"), 6);
         Assert.Equal(-51.504306, Form1.ParseLatLonValue("-51 30 15,5 "), 6);
         Assert.Throws<ArgumentException>(() => Form1.ParseLatLonValue("51.51"));
     }
