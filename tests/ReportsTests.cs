@@ -82,17 +82,17 @@ public class ReportsTests
     }
 
     [Fact]
-    public void ComplianceReport2_WithComplianceRemoved_HidesComplianceColumn()
+    public void ComplianceReport2_ColoursPassGreen_AndHidesRemovedComplianceColumn()
     {
         DataTable table = new DataSet().Tables.Add("Table9");
         foreach (string c in new[] { "Depth", "Depth_1", "XANG", "DIFF_MMLCMC", "ARCADIS", "RALVITRA_Stretch_VALUE", "RALVITRA_ARCADIS_VALUE", "Overall Consistency (%)", "Assessment" })
             table.Columns.Add(c);
         table.Rows.Add("1.0", "1.5", "0.1", "0.2", "3", "4", "0.9", "PASS", "Good");
         ComplianceReport2 report = new ComplianceReport2(table.DataSet, "0.8");
+        Assert.Equal(Color.Green, PrintedRows(report).Single().Cells[7].ForeColor); // PASS, as the legend shows
         SetRemoveCompliance(true);
         try
         {
-            PrintedRows(report);
             XRTableRow row = PrintedRows(report).Single();
             Assert.Equal(Color.GreenYellow, row.Cells[6].BackColor);
             Assert.Equal(Color.White, row.Cells[7].ForeColor);

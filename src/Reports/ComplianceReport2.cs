@@ -181,9 +181,9 @@ namespace Reports {
 
 
                 if (row.Cells[7].Text == "PASS") {
-					row.Cells[7].ForeColor = Color.Red;
-				} else {
 					row.Cells[7].ForeColor = Color.Green;
+				} else {
+					row.Cells[7].ForeColor = Color.Red;
 				}
 
                 // These header and footer texts are shared by all rows, so they are set on every

@@ -148,10 +148,10 @@ namespace Reports {
                 // The comparison is exact and case-sensitive. Any other text, including an empty
                 // string, takes the else branch.
                 if ((row.Cells[4].Text == "PASS")) {
-                    row.Cells[4].ForeColor = System.Drawing.Color.Red;
+                    row.Cells[4].ForeColor = System.Drawing.Color.Green;
                 }
                 else {
-                    row.Cells[4].ForeColor = System.Drawing.Color.Green;
+                    row.Cells[4].ForeColor = System.Drawing.Color.Red;
                 }
 
                 // The setting is read once per row, but the footer text and the header caption
