@@ -148,7 +148,7 @@ namespace Reports
                                         // 150 / pi * 1e6 ≈ 353.7, stored as 354.
                                         impact["LWINDEX"] = Math.Round((double)impact["AMPLITUDE"] / (double)impact["FIXEDDIST"] / (double)impact["FIXEDDIST"] / Math.PI * 1000000.0, 0);
                                         impact["TUBELOSS"] = Math.Round(parameter["Loss"].Value<double>() * 1000000.0, 0);
-                                        impact["STRETCH"] = Math.Round(parameter["Strch"].Value<double>() / 1000000.0, 0);
+                                        impact["STRETCH"] = Math.Round(parameter["Strch"].Value<double>() * 1000000.0, 0);
                                         // Replaces the empty value set a few lines up with the
                                         // ADSampleRate metadata value.
                                         impact["RPZONE"] = zone;
