@@ -493,7 +493,7 @@ namespace Reports
 						}
 						itemNumber = 1;
 						RowComboBox.Properties.Items.Clear();
-						for (int i = 0; i < peakNumber - 1; i++)
+						for (int i = 0; i < Locations.Rows.Count; i++)
 						{
 							RowComboBox.Properties.Items.Add(itemNumber);
 							itemNumber++;
